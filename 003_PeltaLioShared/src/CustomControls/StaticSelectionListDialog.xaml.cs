@@ -1,0 +1,49 @@
+namespace PeltaLio.Shared.CustomControls
+{
+    using System.CodeDom.Compiler;
+    using PeltaLio.Shared.Providers;
+    using PeltaLio.Shared.Views;
+    using Xamarin.Forms;
+    using Xamarin.Forms.Xaml;
+
+    [XamlFilePath("CustomControls/StaticSelectionListDialog.xaml")]
+    public class StaticSelectionListDialog : BaseDialog
+    {
+        public static readonly BindableProperty CustomAutomationIdProperty = BindableProperty.Create(nameof(CustomAutomationId), typeof(string), typeof(StaticSelectionListDialog), string.Empty);
+
+        public StaticSelectionListDialog()
+        {
+            this.InitializeComponent();
+            this.Content = this.Inject(this.Content, this.StaticSelectionListDialogHeader);
+        }
+
+        public string CustomAutomationId
+        {
+            get => (string)this.GetValue(CustomAutomationIdProperty);
+            set => this.SetValue(CustomAutomationIdProperty, value);
+        }
+
+        internal override void OnAppearing()
+        {
+            base.OnAppearing();
+            if (this.StaticSelectionListDialogHeader.IsVisible)
+            {
+                this.StaticSelectionListDialogHeader.SetAdaFocus(false);
+            }
+        }
+
+        private async void Handle_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            await AppContainer.Resolve<INavigationProvider>().CloseDialog<object>(this.BindingContext, null);
+        }
+
+        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
+        private void InitializeComponent()
+        {
+            global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(StaticSelectionListDialog));
+            StaticSelectionListDialogHeader = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::PeltaLio.Shared.CustomControls.CustomLabel>(this, "StaticSelectionListDialogHeader");
+        }
+
+        [GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")] private global::PeltaLio.Shared.CustomControls.CustomLabel StaticSelectionListDialogHeader;
+    }
+}

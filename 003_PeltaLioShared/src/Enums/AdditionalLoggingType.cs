@@ -1,0 +1,12 @@
+namespace PeltaLio.Shared.Enums
+{
+	/// <summary>
+	/// None is last, so default(AdditionalLoggingType) is Authentication, not None.
+	/// </summary>
+	public enum AdditionalLoggingType
+	{
+		Authentication,
+		RemoteDeposit,
+		None,
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Text.RegularExpressions;
+
+namespace PeltaLio.Shared.Models.Accounts
+{
+    public class TrustAccount : BaseModel
+    {
+        private string _advisorPhone;
+
+        public string AsOfDate { get; set; }
+        public string Title { get; set; }
+        public string MarketValue { get; set; }
+        public string AccountNumber { get; set; }
+        public string AdvisorName { get; set; }
+        public string AdvisorEmail { get; set; }
+        /// <summary>
+        /// The setter keeps only the digits and formats them. "(205) 555-0100" gives
+        /// "205-555-0100", and eleven digits such as 12055550100 give "1-205-555-0100".
+        /// </summary>
+        public string AdvisorPhone
+        {
+            get
+            {
+                return _advisorPhone;
+            }
+            set
+            {
+
+                // A null value leaves the previous number in place. Text with no digits makes
+                // Convert.ToInt64 throw.
+                if (value != null)
+                {
+                    var phone = Convert.ToInt64(Regex.Replace(value, @"[^0-9]", string.Empty));
+
+                    _advisorPhone = phone > 9999999999 ? $"{phone:#-###-###-####}" : $"{phone:###-###-####}";
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Styles.Theme1
+{
+    public partial class Colors : ResourceDictionary
+    {
+        /// <summary>
+        /// Loads the XAML resources for this style dictionary.
+        /// </summary>
+        public Colors()
+        {
+            InitializeComponent();
+        }
+    }
+}

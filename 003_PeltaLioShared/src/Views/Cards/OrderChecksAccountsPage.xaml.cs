@@ -1,0 +1,34 @@
+using PeltaLio.Shared.Events;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views.Cards
+{
+	[XamlFilePath("Views/Cards/OrderChecksAccountsPage.xaml")]
+	public partial class OrderChecksAccountsPage : BasePage
+	{
+		public OrderChecksAccountsPage()
+		{
+			InitializeComponent();
+			// Passing showFooter as true enables the footer for the account list.
+			SetContentListView(AcctListView, showFooter: true);
+		}
+
+		/// <summary>
+		/// Clearing the selection straight away keeps rows from staying highlighted.
+		/// </summary>
+		void AccountSelected(object sender, SelectedItemChangedEventArgs e)
+		{
+			AcctListView.SelectedItem = null;
+		}
+
+		/// <summary>
+		/// Selecting the touched row's data context raises the list's selection, which
+		/// AccountSelected then clears.
+		/// </summary>
+		public void Handle_TouchCompleted(VisualElement sender, TouchCompletedEventArgs args)
+		{
+			AcctListView.SelectedItem = sender?.Parent?.BindingContext;
+		}
+	}
+}

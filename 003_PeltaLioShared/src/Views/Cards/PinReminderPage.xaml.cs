@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views.Cards
+{
+    [XamlFilePath("Views/Cards/PinReminderPage.xaml")]
+    public partial class PinReminderPage : BasePage
+    {
+        /// <summary>
+        /// No code-behind logic; the page is defined in XAML.
+        /// </summary>
+        public PinReminderPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

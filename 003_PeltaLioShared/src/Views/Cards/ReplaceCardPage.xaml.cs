@@ -1,0 +1,19 @@
+using PeltaLio.Shared.ApplicationHelpers;
+using PeltaLio.Shared.Exceptions;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views.Cards
+{
+    [XamlFilePath("Views/Cards/ReplaceCardPage.xaml")]
+    public partial class ReplaceCardPage : BasePage
+    {
+        /// <summary>
+        /// Replacement content and behaviour come from the XAML.
+        /// </summary>
+        public ReplaceCardPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using PeltaLio.Shared.Providers;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views.HelpAndResources
+{
+    [XamlFilePath("Views/HelpAndResources/AboutUsContent.xaml")]
+    public partial class AboutUsContent : BasePage
+    {
+        /// <summary>
+        /// Page that shows the about-us content defined in its XAML.
+        /// </summary>
+        public AboutUsContent()
+        {
+            InitializeComponent();
+        }
+    }
+}

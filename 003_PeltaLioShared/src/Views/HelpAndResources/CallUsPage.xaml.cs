@@ -1,0 +1,16 @@
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views.HelpAndResources
+{
+    [XamlFilePath("Views/HelpAndResources/CallUsPage.xaml")]
+    public partial class CallUsPage : BasePage
+    {
+        /// <summary>
+        /// Page that shows the call-us information defined in XAML.
+        /// </summary>
+        public CallUsPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views.Payments
+{
+    [XamlFilePath("Views/Payments/EvvovikInfoDialog.xaml")]
+    public partial class EvvovikInfoDialog : BaseDialog
+    {
+        /// <summary>
+        /// Injects the XAML content through BaseDialog after it is built.
+        /// </summary>
+        public EvvovikInfoDialog()
+        {
+            InitializeComponent();
+            Content = Inject(Content);
+        }
+    }
+}

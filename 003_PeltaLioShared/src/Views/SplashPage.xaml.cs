@@ -1,0 +1,16 @@
+using Xamarin.Forms.Xaml;
+
+namespace PeltaLio.Shared.Views
+{
+    [XamlFilePath("Views/SplashPage.xaml")]
+    public partial class SplashPage : Xamarin.Forms.ContentPage
+    {
+        /// <summary>
+        /// Shows only the XAML-defined layout; it has no logic of its own.
+        /// </summary>
+        public SplashPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using PeltaLio.Shared.ViewModels;
+using PeltaLio.Shared.ViewModels.Accounts;
+using PeltaLio.Shared.ViewModels.Transfers;
+using PeltaLio.Shared.Messages;
+using Xamarin.Forms;
+using Xamarin.Forms.CustomAttributes;
+using Xamarin.Forms.Xaml;
+using PeltaLio.Shared.Services.DynatraceCustomActions;
+using PeltaLio.Shared.Services.EventLog;
+using PeltaLio.Shared.Providers.Language;
+using Xamarin.Essentials;
+using PeltaLio.Shared.Providers.Device;
+
+namespace PeltaLio.Shared.Views.Transfers
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [XamlFilePath("Views/Transfers/TransferLandingPage.xaml")]
+    public partial class TransferLandingPage : BasePage
+    {
+        /// <summary>
+        /// The landing page's layout and bindings come entirely from XAML, so changes belong in the
+        /// markup.
+        /// </summary>
+        public TransferLandingPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
