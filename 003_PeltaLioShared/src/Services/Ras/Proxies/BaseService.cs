@@ -38,7 +38,7 @@ namespace PeltaLio.Shared.Services.Ras.Proxies
             return client.Request().WithTimeout(30);
         }
 
-        private void HandleFlurlError(HttpCall call)
+        private void HandleFlurlError(FlurlCall call)
         {
             CrashLogger.TrackError(call.Exception);
         }

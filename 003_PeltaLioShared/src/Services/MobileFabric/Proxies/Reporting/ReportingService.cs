@@ -118,7 +118,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Reporting
                 // A missing or malformed setting lands in the catch and resets the options to
                 // defaults.
                 var jsonOptions = AppContainer.Resolve<IAppSettingsProvider>().GetSetting<string>(AppSettingName.AdditionalLoggingOptions);
-                _additionalLoggingOptions = System.Text.Json.JsonSerializer.Deserialize<AdditionalLoggingOptions>(jsonOptions);
+                _additionalLoggingOptions = Newtonsoft.Json.JsonConvert.DeserializeObject<AdditionalLoggingOptions>(jsonOptions);
             } catch(Exception ex) {
                 _additionalLoggingOptions = new AdditionalLoggingOptions();
                 CrashLogger.TrackError(ex);

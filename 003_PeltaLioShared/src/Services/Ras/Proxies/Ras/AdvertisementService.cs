@@ -130,7 +130,7 @@ namespace PeltaLio.Shared.Services.Ras.Proxies.Ras
         /// Removes itself from the global settings before throwing. As a result, one registration
         /// handles at most one error.
         /// </summary>
-        internal static void flurlErr(HttpCall httpCall)
+        internal static void flurlErr(FlurlCall httpCall)
         {
             FlurlHttp.Configure(flurlSettings =>
             {
@@ -138,7 +138,7 @@ namespace PeltaLio.Shared.Services.Ras.Proxies.Ras
             });
             // The error is classified by the request path: GetAds calls become GetadsFlurlError
             // and everything else becomes UnknownError.
-            Classification classification = httpCall.FlurlRequest.Url.Path.Contains(GET_ADS_PATH_SEGMENT) ? Classification.GetadsFlurlError : Classification.UnknownError;
+            Classification classification = httpCall.Request.Url.Path.Contains(GET_ADS_PATH_SEGMENT) ? Classification.GetadsFlurlError : Classification.UnknownError;
             throw new AdvertisementClassificationException(classification, httpCall.Exception);
         }
     }

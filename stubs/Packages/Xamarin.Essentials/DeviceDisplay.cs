@@ -1,0 +1,34 @@
+// Stand-in for the Xamarin.Essentials package: the screen of a portrait phone.
+namespace Xamarin.Essentials
+{
+    public enum DisplayOrientation { Unknown, Portrait, Landscape }
+
+    public enum DisplayRotation { Unknown, Rotation0, Rotation90, Rotation180, Rotation270 }
+
+    public struct DisplayInfo
+    {
+        public DisplayInfo(double width, double height, double density, DisplayOrientation orientation, DisplayRotation rotation)
+        {
+            Width = width;
+            Height = height;
+            Density = density;
+            Orientation = orientation;
+            Rotation = rotation;
+        }
+
+        public double Width { get; }
+
+        public double Height { get; }
+
+        public double Density { get; }
+
+        public DisplayOrientation Orientation { get; }
+
+        public DisplayRotation Rotation { get; }
+    }
+
+    public static class DeviceDisplay
+    {
+        public static DisplayInfo MainDisplayInfo { get; } = new DisplayInfo(1080, 2340, 2.75, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
+    }
+}
