@@ -1,3 +1,5 @@
+global using Common = PeltaLio.Shared.LanguageKeys;
+global using TranslationKey = PeltaLio.Shared.LanguageKeys;
 using System.Linq;
 using System.Collections.Generic;
 
@@ -672,6 +674,9 @@ namespace PeltaLio.Shared
 		#region CardServices
 		public const string CardServices_ActivateCard_InvalidSsn = "CardServices_ActivateCard_InvalidSsn";
 		public const string CardServices_ActivateCard_InvalidCard = "CardServices_ActivateCard_InvalidCard";
+		public const string CardServices_ActivateCard_InvalidExpirationDate = "CardServices_ActivateCard_InvalidExpirationDate";
+		public const string CardServices_ActivateCard_SuccessOne = "CardServices_ActivateCard_SuccessOne";
+		public const string CardServices_ActivateCard_SuccessTwo = "CardServices_ActivateCard_SuccessTwo";
 		public const string MenuLogOut = "MenuLogOut";
 		#endregion
 
@@ -765,6 +770,9 @@ namespace PeltaLio.Shared
 		public const string Confirm_Alert_Title = "Confirm_Alert_Title";
 		public const string Deposit_Cancel_Alert_Continue_Button_Text = "Deposit_Cancel_Alert_Continue_Button_Text";
 		public const string Deposit_Cancel_Alert_Cancel_Button_Text = "Deposit_Cancel_Alert_Cancel_Button_Text";
+		public const string Deposit_ReviewDeposit_PageTitle = "Deposit_ReviewDeposit_PageTitle";
+		public const string Deposit_ReviewDeposit_ValidationError_ = "Deposit_ReviewDeposit_ValidationError_";
+		public const string Deposit_ReviewDeposit_ValidationError_500 = "Deposit_ReviewDeposit_ValidationError_500";
 		public const string Transfer_CancelNextTransfer_ActionSheet_Button_Text = "Transfer_CancelNextTransfer_ActionSheet_Button_Text";
 		public const string Transfer_CancelEntireTransfer_ActionSheet_Button_Text = "Transfer_CancelEntireTransfer_ActionSheet_Button_Text";
 		#endregion
@@ -792,6 +800,8 @@ namespace PeltaLio.Shared
 
 		#region StatementsEnrollmentPageBody
 		public const string Statements_Enroll_Page_Body = "Statements_Enroll_Page_Body";
+		public const string Statements_Enroll_Page_Title = "Statements_Enroll_Page_Title";
+		public const string Statements_Enroll_Page_Body_Part2 = "Statements_Enroll_Page_Body_Part2";
 		public const string Statements_EmailAddress_Format_Error = "Statements_EmailAddress_Format_Error";
 		public const string Statements_Download_ADA = "Statements_Download_ADA";
 		public const string Statements_Pretext_Download_ADA = "Statements_Pretext_Download_ADA";
