@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Newtonsoft.Json;
-using PeltaLio.Shared.JsonConverter;
 
 
 namespace PeltaLio.Shared.Enums
@@ -93,5 +92,10 @@ namespace PeltaLio.Shared.Enums
         OpenRplocAccountUrl,
         OpenCreditCardAccountUrl,
         ReferAFriendUrl,
+        MobileFabricBaseUrl,
+        MuleSoftBaseUrl,
+        ClientAppSetting,
+        ObvetraFormUrlAndroid,
+        ObvetraFormUrlIos,
     }
 }

@@ -24,7 +24,7 @@ namespace PeltaLio.Shared.Helpers
             return attribute == null ? value.ToString() : attribute.Description;
         }
 
-        public static T GetEnum<T>(string description, bool canThrowNotFoundException = true)
+        public static T GetEnum<T>(this string description, bool canThrowNotFoundException = true)
         {
             var t = typeof(T);
 

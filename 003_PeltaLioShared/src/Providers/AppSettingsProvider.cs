@@ -90,7 +90,7 @@ namespace PeltaLio.Shared.Providers
         private void StoreInLocalFileSystem(List<AppSetting> appSettings)
         {
             _fileSystemProvider?.WriteAllText(_filePath, JsonConvert.SerializeObject(appSettings
-                                                                                     .Select(x => new { Key = x.Name.GetDescription(), value = x.Value, value_es = x.Value_ES })
+                                                                                     .Select(x => new { Name = x.Name.GetDescription(), value = x.Value, value_es = x.Value_ES })
                                                                                      .ToList(), Formatting.Indented));
         }
 

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Exceptions;
+using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
@@ -42,6 +43,8 @@ namespace PeltaLio.Shared.Services.MobileFabric
 
         private readonly ISession _session;
 
+        private readonly IAppSettingsProvider _appSettingsProvider;
+
         private HttpClient _client;
         private CookieContainer _cookieJar;
         private HttpClientHandler _clientHandler;
@@ -56,9 +59,10 @@ namespace PeltaLio.Shared.Services.MobileFabric
         /// HttpService constructor
         /// </summary>
         /// <param name="deviceInfoProvider">Device information provider</param>
-        public HttpService(IDeviceInfoProvider deviceInfoProvider, ISession session, ILanguageProvider languageProvider)
+        public HttpService(IDeviceInfoProvider deviceInfoProvider, ISession session, ILanguageProvider languageProvider, IAppSettingsProvider appSettingsProvider)
         {
             _deviceInfoProvider = deviceInfoProvider;
+            _appSettingsProvider = appSettingsProvider;
 
             _session = session;
             _muleSoftClientId = languageProvider["MuleSoftClientId"];
@@ -99,7 +103,7 @@ namespace PeltaLio.Shared.Services.MobileFabric
 
             HttpClient client = new HttpClient(clientHandler)
             {
-                BaseAddress = new Uri("https://api.bank.example/services/"),
+                BaseAddress = new Uri(_appSettingsProvider.GetSetting<string>(AppSettingName.MobileFabricBaseUrl)),
                 Timeout = new TimeSpan(0, 0, timeout)
             };
             _client = client;
@@ -185,11 +189,28 @@ namespace PeltaLio.Shared.Services.MobileFabric
             return responseObj;
         }
 
+        /// <summary>
+        /// Sends a MuleSoft request (path under the MuleSoft base) with the same headers as
+        /// PostAsync; throws HttpRequestException without sending when there is no internet access.
+        /// </summary>
+        public Task<HttpResponseMessage> SendAsync(HttpMethod method, string path, HttpContent content, Dictionary<string, string> customHeaders, CancellationToken cancellationToken)
+        {
+            if (Connectivity.NetworkAccess != NetworkAccess.Internet)
+            {
+                throw new HttpRequestException();
+            }
+
+            HttpRequestMessage requestMsg = SetDefaultHeaders(new Endpoint(path, null), customHeaders, true);
+            requestMsg.Method = method;
+            requestMsg.Content = content;
+            return _client.SendAsync(requestMsg, cancellationToken);
+        }
+
         private HttpRequestMessage SetDefaultHeaders(Endpoint serviceInfo, Dictionary<string, string> customHeaders, bool useMulesoftBaseUrl)
         {
             // The two bases differ in path: the fabric base ends in services/, the MuleSoft one is
-            // the host root on port 443.
-            string baseUrl = useMulesoftBaseUrl ? "https://api.bank.example:443/" : "https://api.bank.example/services/";
+            // the host root.
+            string baseUrl = _appSettingsProvider.GetSetting<string>(useMulesoftBaseUrl ? AppSettingName.MuleSoftBaseUrl : AppSettingName.MobileFabricBaseUrl);
             HttpRequestMessage requestMsg = new HttpRequestMessage(HttpMethod.Post, baseUrl + serviceInfo.Url);
 
             // Auth headers are added only for a live session; otherwise the request goes out with
