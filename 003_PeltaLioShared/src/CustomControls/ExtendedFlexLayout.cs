@@ -1,6 +1,5 @@
-using PeltaLio.Shared.Constants;
 using PeltaLio.Shared.Models.CardHub;
-using PeltaLio.Shared.ViewModels.CardHub;
+using PeltaLio.Shared.ViewModels.Cards;
 using System.Text.RegularExpressions;
 using Xamarin.Forms;
 

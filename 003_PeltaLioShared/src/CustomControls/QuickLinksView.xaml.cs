@@ -1,4 +1,3 @@
-using Plugin.Fingerprint.Abstractions;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Security;

@@ -1,5 +1,4 @@
 using System.Windows.Input;
-using PeltaLio.ViewModels;
 using Xamarin.Forms;
 
 namespace PeltaLio.Shared.CustomControls

@@ -1,4 +1,3 @@
-using PeltaLio.Shared.DependencyInjection;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Views; 
 using Xamarin.Forms;

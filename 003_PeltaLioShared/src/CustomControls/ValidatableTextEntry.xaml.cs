@@ -1,6 +1,4 @@
 using System;
-using PeltaLio.Shared.CustomEventArgs;
-using PeltaLio.Shared.DependencyInjection;
 using PeltaLio.Shared.Extensions;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.ViewModels;

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using PeltaLio.Shared.Views.EventArguments;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Region.Controls;
 using PeltaLio.Shared.Helpers;
 
 namespace PeltaLio.Shared.Views

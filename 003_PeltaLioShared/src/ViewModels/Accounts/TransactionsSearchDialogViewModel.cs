@@ -16,7 +16,6 @@ using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Services.Contracts;
 using PeltaLio.Shared.Views;
-using PeltaLio.Shared.Dtos.Accounts;
 
 
 namespace PeltaLio.Shared.ViewModels.Accounts

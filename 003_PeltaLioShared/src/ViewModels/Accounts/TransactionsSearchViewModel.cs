@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Exceptions;
-using PeltaLio.Shared.Interfaces.Navigation.ParameterObjects;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Models.TransactionImages;
@@ -16,7 +15,6 @@ using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Validations;
 using Xamarin.Forms.Extended;
 
 namespace PeltaLio.Shared.ViewModels.Accounts

@@ -6,7 +6,6 @@ using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Cards;
 using PeltaLio.Shared.Models.CardHub;
-using PeltaLio.Shared.Models.Profile;
 using PeltaLio.Shared.Models.Validation;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;

@@ -24,7 +24,6 @@ using Syvaren;
 using TalreRex.Enums;
 using TalreRex.Helpers;
 using Xamarin.Forms;
-using Xamarin.Forms.Extended;
 using Device = Xamarin.Forms.Device;
 
 namespace PeltaLio.Shared.ViewModels.Cards

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using PeltaLio.Shared.Enums;
-using PeltaLio.Shared.Helpers.ExtensionMethods;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.CardHub;
 using PeltaLio.Shared.Models.Cards;

@@ -10,7 +10,6 @@ using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.ViewModels.Transactions;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

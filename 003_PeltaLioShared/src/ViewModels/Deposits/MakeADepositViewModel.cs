@@ -16,7 +16,6 @@ using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Models.Deposits;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Providers.Analytics;
-using PeltaLio.Shared.Providers.Cache;
 using PeltaLio.Shared.Helpers;
 using Xamarin.Essentials;
 

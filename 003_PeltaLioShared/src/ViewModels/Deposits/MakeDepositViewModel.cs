@@ -10,7 +10,6 @@ using System.Windows.Input;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Exceptions;
 using PeltaLio.Shared.Helpers;
-using PeltaLio.Shared.Helpers.CustomCamera;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Models.Deposits;

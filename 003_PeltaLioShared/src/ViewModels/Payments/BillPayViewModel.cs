@@ -9,7 +9,6 @@ using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Resources;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Models.Consent;
 using PeltaLio.Shared.Enums;
 
 namespace PeltaLio.Shared.ViewModels.Payments

@@ -1,4 +1,3 @@
-using Microsoft.AppCenter.Analytics;
 using PeltaLio.Shared.Extensions;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.CardHub;

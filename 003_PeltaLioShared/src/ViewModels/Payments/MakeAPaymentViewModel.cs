@@ -19,12 +19,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using PeltaLio.Shared.Extensions;
-using PeltaLio.Shared.Providers.Messages;
-using PeltaLio.Shared.ViewModels.Shared;
-using PeltaLio.Shared.ViewModels.Transfers.RecurringTransferList;
-using PeltaLio.Shared.ViewModels.Payments.PaymentClasses;
 using Xamarin.Forms;
-using PeltaLio.Shared.Models.Customers;
 using PeltaLio.Shared.Models.Validation.Rules;
 using PeltaLio.Shared.Models.Validation;
 

@@ -9,7 +9,6 @@ using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
-using PeltaLio.Shared.Providers.Sentry;
 using PeltaLio.Shared.Services.Contracts;
 using System;
 using System.Threading.Tasks;

@@ -3,7 +3,6 @@ using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
-using PeltaLio.Shared.Models.Session;
 using PeltaLio.Shared.Models.Validation;
 using PeltaLio.Shared.Models.Validation.Rules;
 using PeltaLio.Shared.Providers;

@@ -2,7 +2,6 @@ using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
-using PeltaLio.Shared.Models.Session;
 using PeltaLio.Shared.Models.Settings;
 using PeltaLio.Shared.Models.Validation;
 using PeltaLio.Shared.Models.Validation.Rules;

@@ -1,6 +1,5 @@
 using Flurl.Http;
 using Newtonsoft.Json.Linq;
-using PeltaLio.Shared.Dependency_Injection_Bootstrapping;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;

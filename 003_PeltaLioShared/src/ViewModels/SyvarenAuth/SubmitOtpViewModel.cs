@@ -7,7 +7,6 @@ using PeltaLio.Shared.Models.Validation;
 using PeltaLio.Shared.Models.Validation.Rules;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
-using PeltaLio.Shared.Providers.Io;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Services.Contracts;

@@ -1,4 +1,3 @@
-using Plugin.Fingerprint;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;

@@ -1,4 +1,3 @@
-using PeltaLio.Shared.Config;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;

@@ -1,6 +1,5 @@
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
-using PeltaLio.Shared.Locale;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Models.Transfers;

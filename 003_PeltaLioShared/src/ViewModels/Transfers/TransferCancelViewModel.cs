@@ -12,7 +12,6 @@ using System.Windows.Input;
 using PeltaLio.Shared.Models.Payments;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Models.Alerts;
 using PeltaLio.Shared.Providers.AccountsCache;
 using PeltaLio.Shared.Models.Transfers;
 

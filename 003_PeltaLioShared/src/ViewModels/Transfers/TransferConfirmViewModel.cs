@@ -15,7 +15,6 @@ using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Resources;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Utilities;
 using Account = PeltaLio.Shared.Models.Accounts.Account;
 using Transfer = PeltaLio.Shared.Models.Transfers.Transfer;
 

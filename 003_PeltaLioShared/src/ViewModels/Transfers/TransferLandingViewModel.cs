@@ -13,15 +13,11 @@ using PeltaLio.Shared.Models.Transfers;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.AccountsCache;
 using PeltaLio.Shared.Providers.Analytics;
-using PeltaLio.Shared.Providers.BottomNavigation;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.SignonBiometrics;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.ViewModels.Regulatory;
 using PeltaLio.Shared.ViewModels.Settings;
-using PeltaLio.Shared.ViewModels.Tabs;
 
 namespace PeltaLio.Shared.ViewModels.Transfers
 {

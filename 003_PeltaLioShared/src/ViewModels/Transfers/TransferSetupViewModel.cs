@@ -22,7 +22,6 @@ using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Resources;
 using PeltaLio.Shared.Extensions;
-using PeltaLio.Shared.Models.Transactions;
 
 namespace PeltaLio.Shared.ViewModels.Transfers
 {

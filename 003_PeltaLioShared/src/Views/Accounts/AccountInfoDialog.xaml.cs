@@ -1,10 +1,7 @@
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.System;
-using PeltaLio.Shared.Resources.Constants;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Themes.Managers;
 using PeltaLio.Shared.ViewModels.Accounts;
 using Xamarin.Essentials;
 using Xamarin.Forms;

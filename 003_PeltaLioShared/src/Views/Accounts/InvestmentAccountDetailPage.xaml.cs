@@ -4,35 +4,14 @@ using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Plugin.Fingerprint;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.SecurePrefs;
-using PeltaLio.Shared.Providers.Contracts;
-using PeltaLio.Shared.Providers.User;
 using PeltaLio.Shared.ViewModels;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Services.Accounts.Contracts;
-using PeltaLio.Shared.Providers.Accounts;
-using PeltaLio.Shared.Providers.Fingerprint;
 using PeltaLio.Shared.ViewModels.Accounts;
 using Element = Xamarin.Forms.Element;
 using ListView = Xamarin.Forms.ListView;
-using PeltaLio.Shared.Resources.Constants;
-using PeltaLio.Shared.ViewModels.Recents;
-using PeltaLio.Shared.ViewModels.P2P;
-using PeltaLio.Shared.Services.P2P.Contracts;
-using PeltaLio.Shared.Providers.P2P;
-using PeltaLio.Shared.Tasks.P2P;
 using PeltaLio.Shared.Enums;
-using PeltaLio.Shared.Themes;
 using PeltaLio.Shared.Providers.Security;
-using PeltaLio.Shared.Providers.Navigation;
-using PeltaLio.Shared.Providers.System;
-using PeltaLio.Shared.Util;
-using PeltaLio.Shared.Providers.Account.MFA;
-using PeltaLio.Shared.Providers.Banking;
-using PeltaLio.Shared.Providers.Renewal;
-using PeltaLio.Shared.Services.Banking.Contracts;
 
 
 namespace PeltaLio.Shared.Views.Accounts

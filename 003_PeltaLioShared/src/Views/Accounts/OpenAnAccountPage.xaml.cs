@@ -1,15 +1,8 @@
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers;
-using PeltaLio.Shared.Providers.Contracts;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.Mortgage;
-using PeltaLio.Shared.Providers.Renewal;
-using PeltaLio.Shared.Providers.Session;
-using PeltaLio.Shared.Providers.System;
-using PeltaLio.Shared.Providers.User;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.ViewModels.Mortgage;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

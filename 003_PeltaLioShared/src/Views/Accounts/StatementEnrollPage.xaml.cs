@@ -1,4 +1,3 @@
-using Microsoft.AppCenter.Crashes;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Providers;
 using System;

@@ -1,11 +1,7 @@
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Providers;
-using PeltaLio.Shared.Providers.Accounts;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
-using PeltaLio.Shared.Providers.Session;
-using PeltaLio.Shared.Providers.System;
-using PeltaLio.Shared.Providers.User;
 using PeltaLio.Shared.Services.Contracts;
 using PeltaLio.Shared.ViewModels.Alerts;
 using Xamarin.Forms;

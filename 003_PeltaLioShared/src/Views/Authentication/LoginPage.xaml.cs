@@ -1,12 +1,9 @@
 using Autofac;
-using PeltaLio.Shared.Configuration;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
-using PeltaLio.Shared.Providers.BarcodeScanner;
-using PeltaLio.Shared.Providers.CardIO;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.ViewModels.Authentication;
 using PeltaLio.Shared.Views.EventArguments;

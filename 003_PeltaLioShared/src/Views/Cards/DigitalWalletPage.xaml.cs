@@ -2,7 +2,6 @@ using Autofac;
 using PeltaLio.Shared.Enums;
 using System.Linq;
 using System.Text;
-using PeltaLio.Shared.ApplicationHelpers;
 using PeltaLio.Shared.Exceptions;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Device;

@@ -1,5 +1,4 @@
 using Autofac;
-using PeltaLio.Shared.Managers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Providers;
 using Xamarin.Forms;

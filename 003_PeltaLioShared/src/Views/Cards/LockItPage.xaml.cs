@@ -1,6 +1,5 @@
 using Autofac;
 using PeltaLio.Shared.Enums;
-using PeltaLio.Shared.Managers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.ViewModels.Cards;
 using System;

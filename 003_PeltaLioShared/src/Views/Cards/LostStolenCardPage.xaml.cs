@@ -8,7 +8,6 @@ using System.Text;
 using System.Linq;
 using PeltaLio.Shared.Exceptions;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.Logging;
 
 namespace PeltaLio.Shared.Views.Cards
 {

@@ -1,4 +1,3 @@
-using PeltaLio.Shared.ApplicationHelpers;
 using PeltaLio.Shared.Exceptions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

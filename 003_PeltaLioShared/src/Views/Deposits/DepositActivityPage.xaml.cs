@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using PeltaLio.Shared.Views.Templates;
 
 namespace PeltaLio.Shared.Views.Deposits
 {

@@ -1,8 +1,6 @@
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.ViewModels.Templates;
 using PeltaLio.Shared.Resources;
 using Xamarin.Forms;
-using PeltaLio.Shared.Views.Templates;
 
 namespace PeltaLio.Shared.Views.Deposits
 {

@@ -1,13 +1,11 @@
 using System;
 using System.Text;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.ViewModels.Templates;
 using PeltaLio.Shared.Resources;
 using System.Linq;
 using Xamarin.Forms;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.ViewModels.Deposits;
-using PeltaLio.Shared.Views.Templates;
 
 namespace PeltaLio.Shared.Views.Deposits
 {

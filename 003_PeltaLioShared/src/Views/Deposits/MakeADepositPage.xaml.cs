@@ -1,7 +1,5 @@
-using PeltaLio.Shared.ViewModels.Templates;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using PeltaLio.Shared.Views.Templates;
 
 namespace PeltaLio.Shared.Views.Deposits
 {

@@ -12,8 +12,6 @@ using PeltaLio.Shared.ViewModels.Fico;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using PeltaLio.Shared.Models.Fico;
-using PeltaLio.Shared.Utilities;
-using Microsoft.AppCenter.Crashes;
 
 namespace PeltaLio.Shared.Views.Fico
 {

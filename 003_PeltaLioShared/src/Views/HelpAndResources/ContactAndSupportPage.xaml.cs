@@ -5,7 +5,6 @@ using PeltaLio.Shared.Providers.Language;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Extended;
 using Microsoft.AppCenter.Crashes;
 using PeltaLio.Shared.CustomControls;
 

@@ -1,7 +1,5 @@
 using System;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Security.Models;
-using PeltaLio.Shared.ViewModels.Account;
 using PeltaLio.Shared.ViewModels.Rewards;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,5 @@
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
-using System.Text.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

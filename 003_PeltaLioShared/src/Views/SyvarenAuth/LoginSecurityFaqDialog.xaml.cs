@@ -5,9 +5,6 @@ using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Resources;
-using PeltaLio.Shared.Utilities;
-using PeltaLio.Shared.ViewModels.MoPay;
-using PeltaLio.Shared.ViewModels.MoPayDeposit;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -4,9 +4,7 @@ using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Utilities;
 using PeltaLio.Shared.ViewModels.SyvarenAuth;
-using PeltaLio.Shared.ViewModels.SyvarenAuth.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

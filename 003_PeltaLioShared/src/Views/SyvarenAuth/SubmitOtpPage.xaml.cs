@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using PeltaLio.Shared.ViewModels.MoPay;
-using PeltaLio.Shared.ViewModels.MoPayDeposit;
 using PeltaLio.Shared.ViewModels.Transfers;
 using PeltaLio.Shared.ViewModels.SyvarenAuth;
 using Xamarin.Forms;

@@ -1,6 +1,3 @@
-using PeltaLio.Shared.Analytics;
-using PeltaLio.Shared.Constants;
-using PeltaLio.Shared.Controls;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Models.TermIt;
 using PeltaLio.Shared.ViewModels.TermIt;

@@ -1,4 +1,3 @@
-using PeltaLio.Shared.Analytics;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

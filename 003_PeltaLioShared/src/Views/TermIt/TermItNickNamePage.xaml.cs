@@ -1,4 +1,3 @@
-using PeltaLio.Shared.Constants;
 using PeltaLio.Shared.Providers.Language;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using PeltaLio.Shared.Providers.Constants;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,5 @@
 using Autofac;
 using PeltaLio.Shared.Providers;
-using PeltaLio.Shared.Providers.Constants;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.ViewModels;

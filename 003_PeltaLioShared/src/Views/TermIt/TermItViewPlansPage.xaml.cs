@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using PeltaLio.Shared.Models.Dtos.TermIt;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers;

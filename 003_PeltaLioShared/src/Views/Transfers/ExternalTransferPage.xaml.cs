@@ -2,8 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Resources;
-using PeltaLio.Shared.Services.Syvaren;
-using PeltaLio.Shared.Utilities;
 using PeltaLio.Shared.ViewModels.Transfers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using Xamarin.Forms.Internals;
-using PeltaLio.Shared.Utilities;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.CustomControls;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Services.DynatraceCustomActions;
 using PeltaLio.Shared.ViewModels;
 using PeltaLio.Shared.ViewModels.Transfers;
 using Xamarin.Forms;

@@ -1,10 +1,8 @@
 using PeltaLio.Shared.Events;
 using PeltaLio.Shared.Models.Transfers;
-using PeltaLio.Shared.Services.DynatraceCustomActions;
 using PeltaLio.Shared.ViewModels.Transfers;
 using PeltaLio.Shared.Views.Accounts;
 using Xamarin.Forms;
-using Xamarin.Forms.CustomAttributes;
 using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Transfers

@@ -1,13 +1,9 @@
-using static PeltaLio.Shared.SharedConstants;
-using PeltaLio.Shared.Messages;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.ViewModels.Transfers;
 using PeltaLio.Shared.Views.Accounts;
 using Xamarin.Forms;
-using Xamarin.Forms.CustomAttributes;
 using Xamarin.Forms.Xaml;
-using PeltaLio.Shared.Services.DynatraceCustomActions;
 
 namespace PeltaLio.Shared.Views.Transfers
 {

@@ -1,5 +1,4 @@
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Services.EventLog;
 using PeltaLio.Shared.ViewModels.Transfers;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

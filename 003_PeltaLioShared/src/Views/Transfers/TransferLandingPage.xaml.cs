@@ -1,12 +1,8 @@
 using PeltaLio.Shared.ViewModels;
 using PeltaLio.Shared.ViewModels.Accounts;
 using PeltaLio.Shared.ViewModels.Transfers;
-using PeltaLio.Shared.Messages;
 using Xamarin.Forms;
-using Xamarin.Forms.CustomAttributes;
 using Xamarin.Forms.Xaml;
-using PeltaLio.Shared.Services.DynatraceCustomActions;
-using PeltaLio.Shared.Services.EventLog;
 using PeltaLio.Shared.Providers.Language;
 using Xamarin.Essentials;
 using PeltaLio.Shared.Providers.Device;

@@ -1,11 +1,7 @@
-using PeltaLio.Shared.Analytics;
 using PeltaLio.Shared.CustomControls;
-using PeltaLio.Shared.Models.BillPayments;
 using PeltaLio.Shared.Models.Transfers;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Services;
-using PeltaLio.Shared.Services.Navigation;
-using PeltaLio.Shared.ViewModels.BillPayments;
 using PeltaLio.Shared.ViewModels.Transfers;
 using System;
 using Xamarin.Forms;

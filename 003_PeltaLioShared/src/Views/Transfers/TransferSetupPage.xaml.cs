@@ -1,5 +1,3 @@
-using PeltaLio.Shared.Analytics;
-using PeltaLio.Shared.Constants;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.ViewModels.Transfers;
 using System.Collections.Generic;
