@@ -356,11 +356,11 @@ namespace PeltaLio.Shared.CustomControls
             // field is invalid. The inline error still follows IsValid.
             if ((bool)newValue || instance.IgnoreInvalidBorder)
             {
-                instance.Container.BorderColor = Colors["SecondaryColor"];
+                instance.Container.BorderColor = (Color)Colors["SecondaryColor"];
             }
             else
             {
-                instance.Container.BorderColor = Colors["ErrorColor"];
+                instance.Container.BorderColor = (Color)Colors["ErrorColor"];
             }
 
             // The error shows only when the field is invalid and the error text is non-empty. A
@@ -470,7 +470,7 @@ namespace PeltaLio.Shared.CustomControls
         protected virtual void Input_Focused(object sender, FocusEventArgs e)
         {
             // The primary colour marks focus. Losing focus replaces it with the validity colour.
-            Container.BorderColor = Colors["PrimaryColor"];
+            Container.BorderColor = (Color)Colors["PrimaryColor"];
             InputFocused?.Invoke(this, null);
         }
 
@@ -483,7 +483,7 @@ namespace PeltaLio.Shared.CustomControls
         {
             OnModified();
 
-            Container.BorderColor = IsValid || IgnoreInvalidBorder ? Colors["SecondaryColor"] : Colors["ErrorColor"];
+            Container.BorderColor = IsValid || IgnoreInvalidBorder ? (Color)Colors["SecondaryColor"] : (Color)Colors["ErrorColor"];
 
             InputUnfocused?.Invoke(this, null);
         }

@@ -1,3 +1,4 @@
+using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Models.CardHub;
 using PeltaLio.Shared.ViewModels.Cards;
 using System.Text.RegularExpressions;
@@ -71,10 +72,10 @@ namespace PeltaLio.Shared.CustomControls
                     CustomAutomationId = Regex.Replace(viewModel.LineOne + viewModel.LineTwo, @"\s+", string.Empty)
                 };
 
-                // Accounts-grid tiles send ServiceId to the security command, and all other tiles
+                // Security tiles send ServiceId to the security command, and all other tiles
                 // send ConvenienceId to the convenience command. Both bindings resolve against the
                 // inherited binding context, which must expose these commands.
-                if (viewModel.Service == ServiceType.AccountsGrid)
+                if (viewModel.Service == CardHubServices.Security)
                 {
                     button.CommandParam = viewModel.ServiceId;
                     button.SetBinding(CustomImageButton.CommandProperty, new Binding(nameof(CardHubViewModel.CardHubSecurity), BindingMode.Default));

@@ -6,6 +6,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
+using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 using PeltaLio.Shared.Services;
 using System.Collections.ObjectModel;
 using PeltaLio.Shared.Enums;

@@ -86,7 +86,7 @@ namespace PeltaLio.Shared.CustomControls
 
         public static void RemoveBorderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((bindable as SelectionEntry).Container.BorderColor = (bool)newValue ? Color.Transparent : (Color)BaseEntry.Colors["SecondaryColor"]);
+            (bindable as SelectionEntry).Container.BorderColor = (bool)newValue ? Color.Transparent : (Color)BaseEntry.Colors["SecondaryColor"];
         }
 
         private static void UpdateHeaderColorPropertyChanged(BindableObject bindable, object oldValue, object newValue)

@@ -18,6 +18,7 @@ using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
 using PeltaLio.Shared.Services.Contracts;
 using Xamarin.Essentials;
+using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 
 namespace PeltaLio.Shared.ViewModels.Deposits
 {

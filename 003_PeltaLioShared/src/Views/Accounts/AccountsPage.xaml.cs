@@ -10,6 +10,7 @@ using PeltaLio.Shared.Services.Contracts;
 using PeltaLio.Shared.ViewModels.Accounts;
 using System;
 using Xamarin.Essentials;
+using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
