@@ -144,7 +144,7 @@ namespace PeltaLio.Shared.Views
             else
             {
                 OnDisappearing();
-                await TranslateTo(0, Height, (uint)(DisplayModelPopup ? 0 : 750), Easing.CubicInOut);
+                await this.TranslateTo(0, Height, (uint)(DisplayModelPopup ? 0 : 750), Easing.CubicInOut);
 
                 // The view model's popup flag is cleared once the dialog has hidden, before the
                 // callback runs.

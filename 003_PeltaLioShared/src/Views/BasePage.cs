@@ -408,6 +408,25 @@ namespace PeltaLio.Shared.Views
             return default(T);
         }
 
+        private IEnumerable<T> GetChildren<T>(View view) where T : class
+        {
+            if (view is T t)
+            {
+                yield return t;
+            }
+
+            if (view is Layout layout)
+            {
+                foreach (var child in layout.Children.OfType<View>())
+                {
+                    foreach (var descendant in GetChildren<T>(child))
+                    {
+                        yield return descendant;
+                    }
+                }
+            }
+        }
+
         public void GetScrollPercentageForAnalytics(object sender, ItemVisibilityEventArgs e, bool isScrolled, string category)
         {
             var customListview = sender as CustomListView;

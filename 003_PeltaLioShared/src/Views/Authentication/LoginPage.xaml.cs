@@ -9,12 +9,15 @@ using PeltaLio.Shared.ViewModels.Authentication;
 using PeltaLio.Shared.Views.EventArguments;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using Application = Xamarin.Forms.Application;
+using NavigationPage = Xamarin.Forms.NavigationPage;
 using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Authentication

@@ -93,7 +93,7 @@ namespace PeltaLio.Shared.Views.Authentication
 
             // Phones switch the buttons to a horizontal row and move them up by 42% of the content
             // height, rounded down. A 700-unit page moves them up by 294.
-            if (screensize == ScreenSize.Phone)
+            if (screensize == DeviceIdiom.Phone)
             {
                 dialogSelections.Orientation = headingInfoIsVisible ? StackOrientation.Vertical : StackOrientation.Horizontal;
 

@@ -18,7 +18,7 @@ namespace PeltaLio.Shared.Views.BudgetAndPlanning
             InitializeComponent();
             // Content is wrapped before anything else touches it, so later lookups act on the
             // injected tree.
-            Content = BasePage.Inject(Content, null);
+            Content = Inject(Content, null);
 
             _languageProvider = AppContainer.Resolve<ILanguageProvider>();
 

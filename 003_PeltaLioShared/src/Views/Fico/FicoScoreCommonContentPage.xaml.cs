@@ -100,7 +100,7 @@ namespace PeltaLio.Shared.Views.Fico
 
             var navigationProvider = AppContainer.Resolve<INavigationProvider>();
 
-            await navigationProvider.OpenUri(e.Url, openExternal: true);
+            await navigationProvider.OpenUri(e.Url, showExitNotice: true);
             e.Cancel = true;
         }
     }

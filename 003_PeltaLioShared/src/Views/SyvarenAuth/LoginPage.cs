@@ -18,6 +18,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using Application = Xamarin.Forms.Application;
+using NavigationPage = Xamarin.Forms.NavigationPage;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Services.Contracts;
 using Xamarin.Essentials;
@@ -145,10 +147,9 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
 
                 _reportingService.ReportAdditionalLogging(
                                   eventType: EventType.LoginPageAppearingSuccessful,
-                                  additionalLogginType: AdditionalLoggingType.Authentication,
-                                  transactionId: "Success",
-                                  transactionRef: "",
-                                  transactionType: null
+                                  loggingType: AdditionalLoggingType.Authentication,
+                                  transType: null,
+                                  eventData: "Success"
                               );
             }
             catch (Exception ex)
@@ -156,13 +157,14 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
                 // The rooted flag is sent encrypted as a lowercase "true" or "false" string.
                 _reportingService.ReportingServiceMoreInfo(
                     eventType: EventType.LoginPageAppearingFailed,
-                    errorMessage: ex.ToString(),
-                    deviceUdid: _deviceInfoProvider.Udid,
-                    deviceApplicationVersion: _deviceInfoProvider.AppVersion,
+                    transType: null,
+                    eventData: ex.ToString(),
+                    udid: _deviceInfoProvider.Udid,
+                    appVersion: _deviceInfoProvider.AppVersion,
                     deviceType: _deviceInfoProvider.DeviceType,
-                    deviceIsRooted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
-                    deviceUserAgent: _deviceInfoProvider.UserAgent,
-                    deviceOperatingSystemVersion: _deviceInfoProvider.DeviceOsVersion
+                    isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                    userAgent: _deviceInfoProvider.UserAgent,
+                    deviceOsVersion: _deviceInfoProvider.DeviceOsVersion
                 );
             }
 

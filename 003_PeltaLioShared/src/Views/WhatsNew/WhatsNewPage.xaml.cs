@@ -97,7 +97,7 @@ namespace PeltaLio.Shared.Views.WhatsNew
                 // rebinds the carousel. This reloads the content after a rotation.
                 if (Device.RuntimePlatform == "iOS" && Device.Idiom == TargetIdiom.Tablet && _width > 0 && _height > 0 && (_previousWidth != width || _previousHeight != height))
                 {
-                    await _model.InitializeAsync();
+                    await _model.InitializeAsync(null);
                     this.WhatsNewCarousel.ItemsSource = this._model.WhatsNewItemSource;
                 }
                 _previousWidth = width;
