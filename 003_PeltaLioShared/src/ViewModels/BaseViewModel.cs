@@ -203,7 +203,7 @@ namespace PeltaLio.Shared.ViewModels
 
         public IMessagingProvider MessagingProvider { get; set; }
 
-        public IAppRatingProvider AppRatingProvider { get; set; }
+        public Providers.AppRating.IAppRatingProvider AppRatingProvider { get; set; }
 
         public IAppSettingsProvider AppSettingsProvider { get; set; }
 
@@ -1067,7 +1067,7 @@ namespace PeltaLio.Shared.ViewModels
                     if (dialogResult == AppResources.Confirm_Alert_Title)
                     {
                         RefreshScreen = true;
-                        ReportEvent(selectedLanguage == AppResources.Spanish_Language ? EventType.SpanishLanguageSelectionConfirmed : EventType.EnglishLanguageSelectionConfirmed, additionalInfo);
+                        ReportEvent(selectedLanguage == AppResources.Spanish_Language ? EventType.LanguageSwitchSpanishSuccessful : EventType.LanguageSwitchEnglishSuccessful, additionalInfo);
 
                         // The survey locale is updated only when the feature is on and a session
                         // is alive.
@@ -1085,7 +1085,7 @@ namespace PeltaLio.Shared.ViewModels
                         AdditionalInfo = additionalInfo,
                         ExceptionMessage = ex.Message
                     };
-                    ReportEvent(selectedLanguage == AppResources.Spanish_Language ? EventType.SpanishLanguageSelectionFailed : EventType.EnglishLanguageSelectionFailed, errorEventData.ToString());
+                    ReportEvent(selectedLanguage == AppResources.Spanish_Language ? EventType.LanguageSwitchSpanishFailed : EventType.LanguageSwitchEnglishFailed, errorEventData.ToString());
                 }
             }
 

@@ -3,6 +3,7 @@ using PeltaLio.Shared.Services.Contracts;
 using System.Threading.Tasks;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
+using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;

@@ -1,5 +1,6 @@
 using PeltaLio.Shared.Providers.Language;
 using System.Threading.Tasks;
+using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
 
 namespace PeltaLio.Shared.ViewModels.Accounts

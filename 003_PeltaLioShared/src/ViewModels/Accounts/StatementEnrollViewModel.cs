@@ -2,6 +2,7 @@ using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Services.Contracts;
 using System.Windows.Input;
 using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Views.Accounts;

@@ -145,7 +145,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                         // this page left behind it.
                         await _navigationProvider.RemoveLastFromBackStackAsync();
 
-                        await NavigateTab<StatementsViewModel, StatementsPage>(_session.StatementsInstance, CurrentAccount);
+                        await NavigateTab<StatementsViewModel, StatementsPage>((StatementsPage)_session.StatementsInstance, CurrentAccount);
 
                         // Sent after navigation so the statements view is present to receive the
                         // focus message.

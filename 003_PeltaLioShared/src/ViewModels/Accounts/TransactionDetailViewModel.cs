@@ -9,7 +9,6 @@ using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
-using PeltaLio.Shared.Models.Transaction;
 using PeltaLio.Shared.Models.TransactionImages;
 using PeltaLio.Shared.Models.Validation;
 using PeltaLio.Shared.Models.Validation.Rules;
@@ -643,7 +642,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
         private ImageMediaType GetMediaType()
         {
             var isPhone = _deviceInfoProvider.Idiom == DeviceIdiom.Phone;
-            var setting = isPhone ? AppSettingName.TransactionCheckImageMediaType : AppSettingName.TransactionCheckImageMediaTypeForTablet;
+            var setting = isPhone ? AppSettingName.TransactionDetailsImageMediaType : AppSettingName.TransactionDetailsImageMediaTypeForTablet;
             // The setting is lower-cased before the enum lookup. Any value that does not map,
             // including a missing setting, falls through to the catch and uses the per-idiom
             // constant.

@@ -147,7 +147,7 @@ namespace PeltaLio.Shared.ViewModels.BudgetAndPlanning
         {
             // The availability message comes from the provider, so the alert body is shown as
             // given, with an empty title and an upper-cased OK button.
-            AvailabilityStatus availabilityStatus = _moduleAvailabilityProvider.IsModuleAvailable(Module.BudgetAndPlanning);
+            AvailabilityStatus availabilityStatus = _moduleAvailabilityProvider.IsModuleAvailable(Enums.Module.BudgetAndPlanning);
             if (!availabilityStatus.IsAvailable)
             {
                 Alert = new Alert

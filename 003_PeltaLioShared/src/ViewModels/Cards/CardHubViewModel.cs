@@ -141,7 +141,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
             _visaProvider.VerifyWalletSuccess = VerifyWalletSuccess;
             // The callbacks are assigned before Configure so that results raised during or after
             // configuration reach this view model's handlers.
-            _visaProvider.Configure(VisaInAppEnvironmentType.Production,
+            _visaProvider.Configure(CaldezaInAppEnvironmentType.Production,
                 _appSettingsProvider.GetSetting<string>(AppSettingName.VisaAppId));
         }
 
@@ -458,12 +458,12 @@ namespace PeltaLio.Shared.ViewModels.Cards
             var details = ". Visa Supported Wallet Details : ";
             foreach (var supportedWallet in supportedWallets)
                 details += $"{supportedWallet.Name} : {supportedWallet.SupportedWalletCode} - {supportedWallet.ProvisionStatus}-{supportedWallet.SupportedDevice}" +
-                           $"-{supportedWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.Mobile)?.TokenStatus}" +
-                           $"-{supportedWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.WearableWatch)?.TokenStatus}. ";
+                           $"-{supportedWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.Current)?.TokenStatus}" +
+                           $"-{supportedWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.Paired)?.TokenStatus}. ";
 
             // This test does not look at the provision status. Any card-on-file wallet that lists
             // a mobile device takes this branch.
-            if (supportedWallets.Any(w => w.SupportedWalletCode == SupportedWalletCodeType.CardOnFile && w.SupportedDevice?.Any(device => device.DeviceType == DeviceType.Mobile) == true))
+            if (supportedWallets.Any(w => w.SupportedWalletCode == SupportedWalletCodeType.CardOnFile && w.SupportedDevice?.Any(device => device.DeviceType == DeviceType.Current) == true))
             {
                 CancelBusyDialog();
                 _reportingService.ReportingServiceMoreInfo(EventType.DeviceTokenStatusAppleBlocked, null, details, _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType, _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion);
@@ -484,7 +484,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
 
             else if (supportedWallets.Any(w => w.SupportedWalletCode == SupportedWalletCodeType.FundControl 
                                           && w.ProvisionStatus == ProvisionStatusType.AlreadyProvisioned 
-                                          && w.SupportedDevice?.Any(device => device.TokenStatus == TokenStatus.Suspended) == true))
+                                          && w.SupportedDevice?.Any(device => device.TokenStatus == TokenStatus.Suspending) == true))
             {
                 CancelBusyDialog();
                 // The result of verification comes back through VerifyWalletSuccess. That handler
@@ -532,7 +532,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
             // A device that is still suspended after verification ends the flow with the generic
             // wallet error. Any other status starts the supported-wallet query again with the
             // stored token, which re-enters SupportedWalletSuccess.
-            if (supportedDevice.TokenStatus != TokenStatus.Suspended)
+            if (supportedDevice.TokenStatus != TokenStatus.Suspending)
             {
                 _visaProvider.GetSupportedWallets(EncryptedCardData.EncryptedCardToken);
                 _reportingService.ReportingServiceMoreInfo(EventType.GetVerifyTokenSuccessful, null, null, _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType, _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion);

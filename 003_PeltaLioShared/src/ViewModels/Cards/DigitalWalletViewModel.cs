@@ -145,11 +145,11 @@ namespace PeltaLio.Shared.ViewModels.Cards
         {
             // A Google wallet that lists a mobile phone device is not provisioned from here;
             // instead the token statuses are reported and the user is offered a call to support.
-            if (digitalWallet.IsGoogleWallet && digitalWallet.SupportedDevice?.Any(device => device.DeviceType == DeviceType.MobilePhone) == true)
+            if (digitalWallet.IsGoogleWallet && digitalWallet.SupportedDevice?.Any(device => device.DeviceType == DeviceType.Current) == true)
             {
-                var mobilePhoneDevice = digitalWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.MobilePhone);
+                var mobilePhoneDevice = digitalWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.Current);
                 var mobilePhoneTokenStatus = mobilePhoneDevice?.TokenStatus;
-                var wearablesTokenStatus = digitalWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.Wearables)?.TokenStatus;
+                var wearablesTokenStatus = digitalWallet.SupportedDevice?.FirstOrDefault(device => device.DeviceType == DeviceType.Paired)?.TokenStatus;
                 // The report text joins the phone and wearable token statuses, for example
                 // "ACTIVE-. " when no wearable is listed, because a null status formats as empty.
                 string errorMessage = $"{mobilePhoneTokenStatus}-{wearablesTokenStatus}. ";
@@ -270,13 +270,13 @@ namespace PeltaLio.Shared.ViewModels.Cards
         {
             switch (walletName)
             {
-                case SupportedWalletCodeType.SAMSUNGPAY:
+                case SupportedWalletCodeType.SamsungPayPushProvision:
                     return new Tuple<string, string>(_languageProvider[TranslationKey.Digital_Wallet_Setup_Samusung_ADA], _languageProvider[TranslationKey.Digital_Wallet_Active_Samusung_ADA]);
 
-                case SupportedWalletCodeType.GOOGLEPAY:
+                case SupportedWalletCodeType.GooglePayPushProvision:
                     return new Tuple<string, string>(_languageProvider[TranslationKey.Digital_Wallet_Setup_Gpay_ADA], _languageProvider[TranslationKey.Digital_Wallet_Active_Gpay_ADA]);
 
-                case SupportedWalletCodeType.APPLEPAY:
+                case SupportedWalletCodeType.ApplePayPushProvision:
                     return new Tuple<string, string>(_languageProvider[TranslationKey.Digital_Wallet_Setup_Apple_ADA], _languageProvider[TranslationKey.Digital_Wallet_Active_Apple_ADA]);
 
                 default:
@@ -300,8 +300,8 @@ namespace PeltaLio.Shared.ViewModels.Cards
             // collections below, and each run builds new DigitalWallet instances; the two
             // collections therefore never share an item.
             var walltes = Card.SupportedWallets
-                .Where(wallet => (wallet.SupportedWalletCode == SupportedWalletCodeType.APPLEPAY && Device.RuntimePlatform == Device.iOS) ||
-                                 ((wallet.SupportedWalletCode == SupportedWalletCodeType.GOOGLEPAY || wallet.SupportedWalletCode == SupportedWalletCodeType.SAMSUNGPAY) && Device.RuntimePlatform == Device.Android))
+                .Where(wallet => (wallet.SupportedWalletCode == SupportedWalletCodeType.ApplePayPushProvision && Device.RuntimePlatform == Device.iOS) ||
+                                 ((wallet.SupportedWalletCode == SupportedWalletCodeType.GooglePayPushProvision || wallet.SupportedWalletCode == SupportedWalletCodeType.SamsungPayPushProvision) && Device.RuntimePlatform == Device.Android))
                 .Select(wallet =>
                 new DigitalWallet
                 {

@@ -284,7 +284,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 return depositAccounts;
             }
 
-            await InvokeMethod(ServiceMethod, "");
+            await InvokeMethod(async () => await ServiceMethod(), "");
 
             // Zero accounts, a null list and a failed call all lead to the no-eligible-accounts
             // alert instead of navigation. depositAccounts is set only inside ServiceMethod.

@@ -102,7 +102,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             {
                 result = await _depositService.CancelDeposit(Deposit.Id, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.DeviceCategory);
                 // A null service result throws here rather than being reported as a failed cancel.
-                await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.CancelDepositSucceeded : EventType.CancelDepositFailed, AdditionalLoggingType.RemoteDeposit, text: JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
+                await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.CancelRemoteDepositSuccessful : EventType.CancelRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
                 return result;
             }, canRetry: true, displayAlertErrors: true);
 
@@ -121,7 +121,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 await InvokeMethod(async () =>
                 {
                     result = await _depositService.SubmitDeposit(_isAccepted: true, _usdAmount: Deposit.Amount, _feeItemId: Deposit.FeeItemId, _depositId: Deposit.Id, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.DeviceCategory);
-                    await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.ApproveRemoteDepositSucceeded : EventType.ApproveRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, text: JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
+                    await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.ApproveRemoteDepositSuccessful : EventType.ApproveRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
                     return result;
                 }, canRetry: false, displayAlertErrors: true);
 

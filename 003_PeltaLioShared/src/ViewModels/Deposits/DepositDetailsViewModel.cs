@@ -185,7 +185,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 result = await _depositService.GetDepositActivities(_deviceInfoProvider?.AppVersion, _deviceInfoProvider?.AppId, _deviceInfoProvider?.Channel, _deviceInfoProvider?.DeviceType, Deposit.PagePosition);
                 // result is dereferenced here, so a null service result throws inside the wrapper
                 // instead of being logged as a failed refresh.
-                await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.RefreshDepositStatus : EventType.RefreshDepositStatusFailed, AdditionalLoggingType.RemoteDeposit, text: JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
+                await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.RefreshDepositStatusSuccessful : EventType.RefreshDepositStatusFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
                 return result;
             });
 
@@ -255,7 +255,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             await InvokeMethod(async () =>
             {
                 result = await _depositService.CancelDeposit(Deposit.Id, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.DeviceCategory);
-                await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.CancelDepositSucceeded : EventType.CancelDepositFailed, AdditionalLoggingType.RemoteDeposit, text: JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
+                await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.CancelRemoteDepositSuccessful : EventType.CancelRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
                 return result;
             }, canRetry: true, displayAlertErrors: true);
 
@@ -285,7 +285,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 await InvokeMethod(async () =>
                 {
                     result = await _depositService.SubmitDeposit(_isAccepted: true, _usdAmount: Deposit.Amount, _feeItemId: Deposit.FeeItemId, _depositId: Deposit.Id, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.DeviceCategory);
-                    await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.ApproveRemoteDepositSucceeded : EventType.ApproveRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, text: JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
+                    await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.ApproveRemoteDepositSuccessful : EventType.ApproveRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
                     return result;
                 }, canRetry: false, displayAlertErrors: true);
 

@@ -498,10 +498,10 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     // width minus 160. The result is divided by the font size used in
                     // BindAvailabilityInfoHtml, 16 on Android and 15 elsewhere. For example, a
                     // width of 400 on Android gives (400-160)/16 = 15 characters.
-                    var charactersPerLine = (int)(((_deviceInfoProvider.Idiom == TargetIdiom.Unsupported 
+                    var charactersPerLine = (int)(((Device.Idiom == TargetIdiom.Unsupported 
                                                 ? _deviceInfoProvider.DisplayWidth - 35 
                                                 : (_deviceInfoProvider.DisplayWidth) > 720 ? 540 : _deviceInfoProvider.DisplayWidth - 160)) 
-                                                / (_deviceInfoProvider.DeviceCategory == DeviceCategories.Android ? 16 : 15));
+                                                / (_deviceInfoProvider.DeviceCategory == "Android" ? 16 : 15));
                     var charCount = textNoHtml.ToCharArray().Count();
                     // Integer division drops any partial last line, so 40 characters at 15 per
                     // line gives 2 lines and a height of 34.
@@ -910,7 +910,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                             .Append("; color:#333333;}")
                             .Append("li { font-family: ").Append(promptFontStyleRegularSetter.Value.ToString()).Append("; } li {color:#333333; margin-bottom:10px; text-ident:-7px}")
                             .Append("ul { font-family: ").Append(promptFontStyleRegularSetter.Value.ToString()).Append("; } ul {color:#333333; margin-left:15px; margin-top:0px; margin-right:15px; margin-bottom:15px; padding:2px}")
-                            .Append(_deviceInfoProvider.DeviceCategory == DeviceCategories.Android ? "div.title, div.label, li, ul {font-size:16; }" : "div.title, div.label, li, ul {font-size:15; }")
+                            .Append(_deviceInfoProvider.DeviceCategory == "Android" ? "div.title, div.label, li, ul {font-size:16; }" : "div.title, div.label, li, ul {font-size:15; }")
                             .Append("body { font-family: ").Append(promptFontStyleRegularSetter.Value.ToString()).Append("; } b { font-family: ").Append(promptFontStyleSemiBoldSetter.Value.ToString()).Append("; } a:link { color: #117788;font-size:16; } </style>");
                 }
             }

@@ -66,7 +66,7 @@ namespace PeltaLio.Shared.ViewModels.Fico
         private async Task LoadTermsAndConditions()
         {
             FicoScoreTermsAndConditions ficoTermsAndConditionResult = null;
-            var tncResult = await InvokeMethod(async () => ficoTermsAndConditionResult = await _customerService.GetTermsAndConditions());
+            await InvokeMethod(async () => ficoTermsAndConditionResult = await _customerService.GetTermsAndConditions());
 
             // The terms dialog reads ShowAcceptance from this object without a null check, so a
             // failed load reaches that view model as null.

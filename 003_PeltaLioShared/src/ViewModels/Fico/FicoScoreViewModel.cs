@@ -283,7 +283,7 @@ namespace PeltaLio.Shared.ViewModels.Fico
         private async Task LoadTermsAndConditions()
         {
             FicoScoreTermsAndConditions ficoTermsAndConditionResult = null;
-            var tncResult = await InvokeMethod(async () => ficoTermsAndConditionResult = await _customerService.GetTermsAndConditions());
+            await InvokeMethod(async () => ficoTermsAndConditionResult = await _customerService.GetTermsAndConditions());
 
             await _navigationProvider.DisplayDialog<FicoTermsAndConditionsViewModel, FicoScoreTermsAndConditions>(null, ficoTermsAndConditionResult);
         }

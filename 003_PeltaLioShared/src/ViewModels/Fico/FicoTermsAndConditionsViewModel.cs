@@ -102,7 +102,7 @@ namespace PeltaLio.Shared.ViewModels.Fico
             AnalyticsServiceProvider.TrackActionForLinkClick("other-fico accept", string.Empty, "mob|services|fico terms", "mob|services|fico terms");
 
             FicoScore fico = null;
-            var acceptTermsAndCondResult = await InvokeMethod(async () => fico = await _customerService.AcceptTermsAndConditions());
+            await InvokeMethod(async () => fico = await _customerService.AcceptTermsAndConditions());
             // Only the two known statuses act. A null result, which includes a failed call, or any
             // other status leaves the dialog open with no feedback.
             switch (fico?.Status)

@@ -1344,14 +1344,14 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth
 
             switch (error?.code)
             {
-                case AuthenticationErrorCode.ExternalConfigError:
+                case AuthenticationErrorCode.AuthenticatorExternalConfigError:
                     await HandleExternalConfigError(error);
                     return;
-                case AuthenticationErrorCode.Cancelled:
+                case AuthenticationErrorCode.UserCanceled:
                     Xamarin.Forms.MessagingCenter.Send<Syvaren.ISyvarenSDK>(_syvarenProvider.Instance, CustomUIHandler.Messages.EndActivityIndicator);
                     Xamarin.Forms.MessagingCenter.Send<Syvaren.ISyvarenSDK>(_syvarenProvider.Instance, CustomUIHandler.Messages.EndActivityIndicator);
                     return;
-                case AuthenticationErrorCode.Rejected:
+                case AuthenticationErrorCode.PolicyRejection:
                     AnalyticsServiceProvider.TrackActionForLoginFailure(LoginType.Biometric.ToString(), error?.code.ToString(), "login");
                     return;
                 case AuthenticationErrorCode.AuthenticatorInvalidated:

@@ -1,4 +1,5 @@
 using PeltaLio.Shared.Models.TermIt;
+using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.ViewModels.Accounts;

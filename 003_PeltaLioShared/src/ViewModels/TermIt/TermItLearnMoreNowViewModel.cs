@@ -1,5 +1,6 @@
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
+using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;

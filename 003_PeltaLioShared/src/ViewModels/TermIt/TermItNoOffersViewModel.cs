@@ -1,4 +1,5 @@
 using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;

@@ -273,7 +273,7 @@ namespace PeltaLio.Shared.ViewModels.TermIt
             // are numbered 11 to 15 of 15.
             int listCount = TransactionGroups.Count + Offers.Transactions.Count;
 
-            foreach (Transaction item in Offers.Transactions)
+            foreach (Models.TermIt.Transaction item in Offers.Transactions)
             {
                 TermItTransactionViewModel vm = new TermItTransactionViewModel
                 {

@@ -63,7 +63,7 @@ namespace PeltaLio.Shared.ViewModels.Transfers
             IConfigurationProvider configurationProvider,
             ICryptoProvider cryptoProvider,
             IAppSettingsProvider appSettingsProvider,
-            PeltaLio.Shared.Providers.Session.ISession session) : base(session)
+            ISession session) : base(session)
         {
             _accountService = accountsService;
             _transferService = transferService;

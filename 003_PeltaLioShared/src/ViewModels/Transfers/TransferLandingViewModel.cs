@@ -300,14 +300,14 @@ namespace PeltaLio.Shared.ViewModels.Transfers
         /// </summary>
         private async Task NavigateToRecentAndScheduledTransfers(bool isRecentTransfers)
         {
-            if (_navigationProvider.CanNavigateToModule(isRecentTransfers ? Module.ViewRecentTransfer : Module.ViewSchedulingTransfer))
+            if (_navigationProvider.CanNavigateToModule(isRecentTransfers ? Module.RecentTransfers : Module.ScheduledTransfers))
             {
                 AccountList result = null;
                 ServiceMethod method = async () =>
                 {
                     // The recent list asks the service for transfer-from accounts. The scheduled
                     // list fetches all available accounts and filters them locally below.
-                    result = await _accountsService.GetAccounts(isRecentTransfers ? AccountsFilter.TransfersFrom : AccountsFilter.AllAvailable, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.Channel, _deviceInfoProvider.DeviceCategory, _deviceInfoProvider.DeviceType);
+                    result = await _accountsService.GetAccounts(isRecentTransfers ? AccountsFilter.TransferFromEligible : AccountsFilter.AllAvailable, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.Channel, _deviceInfoProvider.DeviceCategory, _deviceInfoProvider.DeviceType);
                     return result;
                 };
 

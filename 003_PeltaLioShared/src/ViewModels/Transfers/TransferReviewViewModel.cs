@@ -648,11 +648,11 @@ namespace PeltaLio.Shared.ViewModels.Transfers
 
             if (isSuccess)
             {
-                type = EventType.TransferSuccess;
+                type = EventType.TransferSuccessful;
             }
             else
             {
-                type = EventType.TransferFailure;
+                type = EventType.TransferFailed;
             }
 
             // Substring(Length - 5) throws ArgumentOutOfRangeException when a non-null account

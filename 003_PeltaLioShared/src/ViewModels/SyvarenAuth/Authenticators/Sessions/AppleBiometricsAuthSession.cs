@@ -33,13 +33,13 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
         }
 
         /// <summary>
-        /// Every error gets Fallback regardless of the error or of validRecoveries, so the user is
+        /// Every error gets ChangeAuthenticator regardless of the error or of validRecoveries, so the user is
         /// sent to the fallback method rather than asked to retry.
         /// </summary>
         public void PromiseRecoveryForError(AuthenticationError error, IList<AuthenticationErrorRecovery> validRecoveries, AuthenticationErrorRecovery defaultRecovery, System.Action<AuthenticationErrorRecovery> handler)
         {
             // fallback to use passcode
-            handler(AuthenticationErrorRecovery.Fallback);
+            handler(AuthenticationErrorRecovery.ChangeAuthenticator);
         }
 
         /// <summary>

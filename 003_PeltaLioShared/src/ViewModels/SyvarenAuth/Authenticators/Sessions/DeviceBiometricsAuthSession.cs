@@ -76,11 +76,11 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
             if (error != null && (AuthenticationErrorCode)error.code == AuthenticationErrorCode.UserAuthenticationBiometricsInvalid)
             {
                 isInvalidFingerprint = true;
-                handler(AuthenticationErrorRecovery.Retry);
+                handler(AuthenticationErrorRecovery.RetryAuthenticator);
                 return;
             }
 
-            handler(AuthenticationErrorRecovery.Fallback);
+            handler(AuthenticationErrorRecovery.ChangeAuthenticator);
         }
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
                 Action<ControlRequest> lastHandler = this.handler;
                 this.handler = null;
 
-                lastHandler(new ControlRequest(ControlRequestType.Verify)
+                lastHandler(new ControlRequest(ControlRequestType.SubmitOtp)
                 {
                     Otp = otp
                 });
@@ -77,7 +77,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
                 Action<ControlRequest> lastHandler = this.handler;
                 this.handler = null;
 
-                lastHandler(new ControlRequest(ControlRequestType.Cancel));
+                lastHandler(new ControlRequest(ControlRequestType.AbortAuthentication));
             }
         }
 
@@ -93,7 +93,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
 
                 // Both escapes resume the flow by option id: "escape_1" here for a decline,
                 // "escape_2" in GoBack.
-                lastHandler(new ControlRequest(ControlRequestType.EscapeResume)
+                lastHandler(new ControlRequest(ControlRequestType.EscapeOption)
                 {
                     EscapeOption = "escape_1"
                 });
@@ -110,7 +110,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
                 Action<ControlRequest> lastHandler = this.handler;
                 this.handler = null;
 
-                lastHandler(new ControlRequest(ControlRequestType.EscapeResume)
+                lastHandler(new ControlRequest(ControlRequestType.EscapeOption)
                 {
                     EscapeOption = "escape_2"
                 });
@@ -127,7 +127,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
                 Action<ControlRequest> lastHandler = this.handler;
                 this.handler = null;
 
-                lastHandler(new ControlRequest(ControlRequestType.Resend));
+                lastHandler(new ControlRequest(ControlRequestType.ResendOtp));
             }
         }
         #endregion

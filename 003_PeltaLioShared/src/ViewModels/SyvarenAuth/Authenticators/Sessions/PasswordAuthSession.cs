@@ -51,7 +51,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions
                 this.handler = null;
 
                 // A cancel passes no password, only the control request.
-                lastHandler(null, ControlRequestType.Cancel);
+                lastHandler(null, ControlRequestType.AbortAuthentication);
             }
         }
         #endregion
