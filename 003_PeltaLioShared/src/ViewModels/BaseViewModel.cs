@@ -602,11 +602,11 @@ namespace PeltaLio.Shared.ViewModels
         /// Use when the command method is just a call to its viewmodel
         /// </summary>
         /// <param name="t">Delegate</param>
-        public ICommand CreateRelayCommandAsync<TParameter>(Func<TParameter, Task> t, bool renewSessionOnExecute = true)
+        public ICommand CreateRelayCommandAsync<TParameter>(Func<TParameter, Task> t, bool renewSessionOnExecute = true, bool allowConsecutiveExecutes = false)
         {
             return new Command(async (p) =>
             {
-                if (_isCommandExecuting)
+                if (_isCommandExecuting && !allowConsecutiveExecutes)
                     return;
 
                 _isCommandExecuting = true;

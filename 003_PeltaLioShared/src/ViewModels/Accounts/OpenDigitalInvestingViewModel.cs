@@ -91,18 +91,18 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                     sb.Append("<script>function submit() { document.getElementById(\"wealthForm\").submit(); }</script>");
                     sb.Append("</body></html>");
                     AnalyticsServiceProvider.TrackStateForPageLoad("mob|services|digital investing getting started", "accounts");
-                    _reportingService.ReportingServiceMoreInfo(EventType.InvestSamlSsoDataSuccessful);
+                    _reportingService.ReportingServiceMoreInfo(EventType.InvestSamlSsoDataSuccessful, null, null);
                     _navigationProvider.OpenInAppBrowser(new HtmlWebViewSource { Html = sb.ToString() });
                 }
                 else
                 {
-                    _reportingService.ReportingServiceMoreInfo(EventType.InvestSamlSsoDataFailed, errorMessage: response.ErrorMessage);
+                    _reportingService.ReportingServiceMoreInfo(EventType.InvestSamlSsoDataFailed, null, response.ErrorMessage);
                     var phoneNumber = _appSettingsProvider.GetSetting<string>(AppSettingName.CustomerSupportPhoneNumber);
                     // Cancel on this alert dials customer support; OK only closes it.
                     Alert = new Shared.Models.Alert() { Title = _languageProvider["Error_Title"], Message = _languageProvider["UnableToProcessContactCustomerService"], AcceptButtonText = _languageProvider["Ok_Button"], CancelButtonText = _languageProvider["Call_Us"], ResponseAction = () => { }, CancelAction = () => _navigationProvider.OpenUri("tel:" + phoneNumber, false) };
                 }
             };
-            await this.DisplayAlert(_deviceInfoProvider, _languageProvider["DigitalInvesting_Exit_Notice_Title"], _languageProvider["DigitalInvesting_Exit_Notice"], _languageProvider["Alert_Confirm"], _languageProvider["Alert_Cancel"], userAction: action);
+            await this.DisplayAlert(_deviceInfoProvider, _languageProvider["DigitalInvesting_Exit_Notice_Title"], _languageProvider["DigitalInvesting_Exit_Notice"], _languageProvider["Alert_Confirm"], _languageProvider["Alert_Cancel"], acceptAction: action);
         }
 
        

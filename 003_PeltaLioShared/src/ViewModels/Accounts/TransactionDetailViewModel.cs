@@ -692,10 +692,10 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 
             // The rooted flag is sent as the encrypted form of "true" or "false". All other device
             // fields go out as they are.
-            await _reportingService.ReportingServiceMoreInfo(eventType: EventType.TransactionImagesLoadFailed, transactionType: null,
+            await _reportingService.ReportingServiceMoreInfo(eventType: EventType.TransactionImagesLoadFailed, transType: null,
                 messageEventData.ToJson, udid: _deviceInfoProvider.Udid, appVersion: _deviceInfoProvider.AppVersion, deviceType: _deviceInfoProvider.DeviceType,
-                isRooted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString()
-                    .ToLower()), userAgent: _deviceInfoProvider.UserAgent, osVersion: _deviceInfoProvider.DeviceOsVersion);
+                isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString()
+                    .ToLower()), userAgent: _deviceInfoProvider.UserAgent, deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
         }
 
         private bool ValidateMemoText()

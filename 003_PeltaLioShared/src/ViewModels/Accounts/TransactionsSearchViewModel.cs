@@ -489,9 +489,9 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 				_isEligibleForMX = _isFeatureCleansedTransactionsEnabled && GetAccountEligibilityForTransactionDetails();
 
 				AnalyticsServiceProvider.TrackStateForPageLoad(
-							pageName: "mob|accounts|search date",
-							type: "accountDetail",
-							series: "search");
+							page: "mob|accounts|search date",
+							category: "accountDetail",
+							subChannel: "search");
 
 				// MX-eligible accounts may search back 18 months instead of the default 90 days.
 				if (_isEligibleForMX)
@@ -514,9 +514,9 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 		private void OnBackToPageLoad()
 		{
 			AnalyticsServiceProvider.TrackStateForPageLoad(
-						pageName: "mob|accounts|search date",
-						type: "accountDetail",
-						series: "search");
+						page: "mob|accounts|search date",
+						category: "accountDetail",
+						subChannel: "search");
 		}
 
 		#endregion
@@ -642,19 +642,19 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 			{
 				if(_isEligibleForMX)
 				{
-					var resultObject = await _transactionsService.GetTransactions(accountNumber: _account.NolbAccountSubType != AccountSubType.GprProduct ? _account.AccountAliasId : _account.NWAccountAliasId,
-																					nolbAccountType: _account.NolbAccountType,
-																					nolbAccountSubType: _account.NolbAccountSubType,
-																					bankNumber: _account.BankNumber,
+					var resultObject = await _transactionsService.GetTransactions(accountAliasId: _account.NolbAccountSubType != AccountSubType.GprProduct ? _account.AccountAliasId : _account.NWAccountAliasId,
+																					type: _account.NolbAccountType,
+																					subType: _account.NolbAccountSubType,
+																					bankType: _account.BankNumber,
 																					pageNumber: _currentPageNumber,
 																					pageToken: _pageToken,
-																					maxNumberOfRecords: MAX_COUNT,
+																					pageSize: MAX_COUNT,
 																					isRtrSystemAvailable: _isRtrSystemAvailable,
-																					tsysAccountId: _account.TsysAccountId,
-																					tsysCustomerId: _account.TsysCustomerId,
-																					cleansedTransactions: false,
-																					searchCriteria: _criteria,
-																					cardAccountType: _account.CreditCardRelationshipType.ToString()) ;
+																					tSysAccountId: _account.TsysAccountId,
+																					tSysCustomerId: _account.TsysCustomerId,
+																					isAccountDetailsRequired: false,
+																					criteria: _criteria,
+																					cardRelationshipType: _account.CreditCardRelationshipType.ToString()) ;
 					// The previous token is kept when a response carries none.
 					_pageToken = resultObject?.PageToken ?? _pageToken;
 					result = resultObject?.Transactions;

@@ -988,7 +988,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 			var cleansedTransctions = await _transactionsService.GetTransactions(
 				_currentAccount.NolbAccountSubType != AccountSubType.GprProduct ? _currentAccount.AccountAliasId : _currentAccount.NWAccountAliasId,
 				_currentAccount.NolbAccountType, _currentAccount.NolbAccountSubType, _currentAccount.BankNumber,
-				_currentPageNumber, _pageToken, PAGE_SIZE, _isRtrSystemAvailable, _currentAccount.TsysAccountId, _currentAccount.TsysCustomerId, _isAccountDetailsRequired, creditCardRelationshipType: _currentAccount.CreditCardRelationshipType.ToString());
+				_currentPageNumber, _pageToken, PAGE_SIZE, _isRtrSystemAvailable, _currentAccount.TsysAccountId, _currentAccount.TsysCustomerId, _isAccountDetailsRequired, cardRelationshipType: _currentAccount.CreditCardRelationshipType.ToString());
 
 			if (cleansedTransctions != null)
 			{

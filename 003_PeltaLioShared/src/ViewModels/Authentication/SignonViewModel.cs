@@ -356,7 +356,7 @@ namespace PeltaLio.Shared.ViewModels.Authentication
                 _messagingProvider.Initialize();
             }
             _session.IsSessionExpired = false;
-            _busyPageProvider.DisplayLoadingPage(this, true, true);
+            ShowBusyDialog(_busyPageProvider);
             // Backslashes in the password are doubled before sending, so "a\b" goes out as "a\\b".
             // A null or empty password is left as it is, which is how a biometric sign-on is
             // recognised below.
@@ -409,7 +409,7 @@ namespace PeltaLio.Shared.ViewModels.Authentication
                 }
                 finally
                 {
-                    _busyPageProvider.DisplayLoadingPage(this, false, true);
+                    CancelBusyDialog();
                     _logonTask = null;
                 }
             });

@@ -168,7 +168,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     "Add New Card - ",
                     "mob|services|add a new checkcard confirm your identity otp",
                     "mob|services|add a new checkcard enter the otp",
-                    onAuthorizeSuccess: async (otpTicket) =>
+                    successCallback: async (otpTicket) =>
                     {
                         // The request is awaited before the result is set, so the command only
                         // completes after the card request and its navigation or alert have
@@ -176,7 +176,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                         await AddNewCheckCardRequest();
                         tcs.SetResult(true);
                     },
-                    onError: (error) =>
+                    errorCallback: (error) =>
                     {
                         Alert = new Alert
                         {
@@ -186,7 +186,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                         };
                         tcs.SetResult(false);
                     },
-                    onCancel: () =>
+                    cancelCallback: () =>
                     {
                         tcs.SetResult(false);
                     });

@@ -517,10 +517,11 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     // Only AcceptButtonText and no ResponseAction are set, so HandleError shows
                     // its plain single-button alert.
                     var digitalWalletError = new DigitalWalletError(
-                        ResponseCode: string.Empty,
-                        ErrorTitle: AppResources.Error_ButtonText_Ok,
-                        AlertMessage: _languageProvider["Digital_Wallet_Error202"],
-                        AcceptButtonText: AppResources.Error_ButtonText_Ok);
+                        errorTitle: AppResources.Error_ButtonText_Ok,
+                        alertMessage: _languageProvider["Digital_Wallet_Error202"],
+                        acceptButtonText: AppResources.Error_ButtonText_Ok,
+                        errorButtonText: null,
+                        responseAction: null);
                     _reportingService.ReportingServiceMoreInfo(EventType.GetSupportedWalletFailed, null, details + " Client error: " + digitalWalletError.AlertMessage, _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType, _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion);
                     HandleError(digitalWalletError);
                 }

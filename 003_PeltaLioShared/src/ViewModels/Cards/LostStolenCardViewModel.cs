@@ -112,14 +112,14 @@ namespace PeltaLio.Shared.ViewModels.Cards
                 "Lost or Stolen Card - ",
                 "mob|services|report lost or stolen card confirm your identity otp",
                 "mob|services|report lost or stolen card enter the otp",
-                onSuccess: async (ticket) =>
+                successCallback: async (ticket) =>
                 {
                     // The replacement order is placed only after verification succeeds, and the
                     // task completes only after the result has been shown.
                     await InvokeLostStolenService();
                     tcs.SetResult(true);
                 },
-                onFailure: (error) =>
+                errorCallback: (error) =>
                 {
                     Alert = new Alert
                     {
@@ -129,7 +129,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     };
                     tcs.SetResult(false);
                 },
-                onCancel: () =>
+                cancelCallback: () =>
                 {
                     tcs.SetResult(false);
                 });

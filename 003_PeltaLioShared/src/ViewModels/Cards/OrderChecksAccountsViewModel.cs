@@ -79,14 +79,14 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     "Order Checks - ",
                     "mob|services|order checks confirm your identity otp",
                     "mob|services|order checks enter the otp",
-                    onSuccess: (ticket) =>
+                    successCallback: (ticket) =>
                     {
                         // Not awaited; any exception is handled inside OpenOrdercheckUrl, not by
                         // the catch here.
                         OpenOrdercheckUrl(selectedAccount.AccountAliasId);
                     },
-                    onFailure: PresentUtp,
-                    onCancel: null);
+                    errorCallback: PresentUtp,
+                    cancelCallback: null);
             }
             catch (Exception ex)
             {

@@ -159,12 +159,12 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     "Replace Card - ",
                     "mob|services|order replacement card confirm your identity otp",
                     "mob|services|order replacement card enter the otp",
-                    onSuccess: async (ticket) =>
+                    successCallback: async (ticket) =>
                     {
                         await InvokeReplaceCardService();
                         tcs.SetResult(true);
                     },
-                    onFailure: (error) =>
+                    errorCallback: (error) =>
                     {
                         Alert = new Alert
                         {
@@ -175,7 +175,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
 
                         tcs.SetResult(false);
                     },
-                    onCancel: () =>
+                    cancelCallback: () =>
                     {
                         tcs.SetResult(false);
                     });

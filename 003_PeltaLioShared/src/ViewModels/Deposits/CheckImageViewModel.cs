@@ -240,7 +240,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                         {
                             var errorCodeKey = $"Deposit_ReviewDeposit_ValidationError_{result.ErrorCode}";
                             await _reportingService.ReportAdditionalLogging(EventType.ValidateDepositFailed, AdditionalLoggingType.RemoteDeposit,
-                                null, JsonConvert.SerializeObject(new { DepositRequest = _deposit.TransformDepositForEventReporting(), DepositReviewResult = result }));
+                                null, JsonConvert.SerializeObject(new { DepositRequest = DepositLogHelper.TransformDepositForEventReporting(_deposit), DepositReviewResult = result }));
 
                             // A known code shows its localized text followed by the number, such
                             // as "message [12]"; an unknown code falls back to the generic error
@@ -270,7 +270,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                         _deposit.Status = result.Status.GetEnum<DepositStatus>(true);
                         _deposit.ItemId = result.ItemId;
                         _deposit.Id = result.DepositId;
-                        await _reportingService.ReportAdditionalLogging(EventType.ValidateDepositSuccessful, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { DepositRequest = _deposit.TransformDepositForEventReporting(), DepositReviewResult = result }));
+                        await _reportingService.ReportAdditionalLogging(EventType.ValidateDepositSuccessful, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { DepositRequest = DepositLogHelper.TransformDepositForEventReporting(_deposit), DepositReviewResult = result }));
                     }
                     
                     // The hash is refreshed only after validation succeeds or was skipped; an
@@ -297,7 +297,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     await _reportingService.ReportingServiceMoreInfo(EventType.ValidateDepositFailed, null,
                                                                        JsonConvert.SerializeObject(new
                                                                        {
-                                                                           DepositRequest = _deposit.TransformDepositForEventReporting(),
+                                                                           DepositRequest = DepositLogHelper.TransformDepositForEventReporting(_deposit),
                                                                            error = ex
                                                                        }),
                                                                        _deviceInfoProvider.Udid,

@@ -120,7 +120,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 DepositSubmissionResult result = null;
                 await InvokeMethod(async () =>
                 {
-                    result = await _depositService.SubmitDeposit(_isAccepted: true, _usdAmount: Deposit.Amount, _feeItemId: Deposit.FeeItemId, _depositId: Deposit.Id, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.DeviceCategory);
+                    result = await _depositService.SubmitDeposit(isImmediate: true, amount: Deposit.Amount, feeItemId: Deposit.FeeItemId, depositId: Deposit.Id, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.DeviceCategory);
                     await _reportingService.ReportAdditionalLogging(result.IsSuccessful ? EventType.ApproveRemoteDepositSuccessful : EventType.ApproveRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { Deposit = DepositLogHelper.TransformDepositForEventReporting(Deposit) }));
                     return result;
                 }, canRetry: false, displayAlertErrors: true);

@@ -332,7 +332,7 @@ namespace PeltaLio.Shared.ViewModels.Information
 
             // A null result, a service error message or a blank token all lead to the same
             // out-of-office alert.
-            if (result == null || !string.IsNullOrWhiteSpace(result.ErrorMessagefromServiceResult) || string.IsNullOrWhiteSpace(result.LpToken))
+            if (result == null || !string.IsNullOrWhiteSpace(result.ErrorMessagefromServiceResult) || string.IsNullOrWhiteSpace(result.Token))
             {
                 await _alertProvider.ShowAlert(_languageProvider["LpOoo_Error_Message"]);
             }
@@ -340,7 +340,7 @@ namespace PeltaLio.Shared.ViewModels.Information
             {
                 // The token must be set on the messaging provider before the conversation page is
                 // pushed.
-                _messagingProvider.SetConversationParameters(result.LpToken);
+                _messagingProvider.SetConversationParameters(result.Token);
                 await _navigationProvider.PushToAsync<LivePersonMessagingViewModel>();
             }
         }

@@ -50,7 +50,7 @@ namespace PeltaLio.Shared.ViewModels.Information
             // time under another name.
             if (AnalyticsServiceProvider.CurrentPage?.Equals("mob|login|make an appointment") != true)
             {
-                AnalyticsServiceProvider.TrackStateForPageLoad("mob|help and resources|make an appointment");
+                AnalyticsServiceProvider.TrackStateForPageLoad("mob|help and resources|make an appointment", string.Empty);
             }
             return base.InitializeAsync(parameter);
         }
@@ -61,7 +61,7 @@ namespace PeltaLio.Shared.ViewModels.Information
             // not reached from the login flow.
             if (AnalyticsServiceProvider.CurrentPage?.Equals("mob|login|make an appointment") != true)
             {
-                AnalyticsServiceProvider.TrackActionForLinkClick("make an appointment", LinkType.Exit.ToString(), "mob|help and resources|make an appointment");
+                AnalyticsServiceProvider.TrackActionForLinkClick("make an appointment", LinkType.Exit.ToString(), "mob|help and resources|make an appointment", string.Empty);
             }
             // The scheduling address is fixed here rather than read from app settings, unlike the
             // links on the need help screen.

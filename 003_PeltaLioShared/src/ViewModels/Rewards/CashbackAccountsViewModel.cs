@@ -135,10 +135,10 @@ namespace PeltaLio.Shared.ViewModels.Rewards
         {
             if (this.IsFromCashRewards)
             {
-                AnalyticsServiceProvider.TrackStateForPageLoad(analyticsState: "mob|rewards|cash rewards select an account", section: "rewards", type: "cash rewards");
+                AnalyticsServiceProvider.TrackStateForPageLoad(page: "mob|rewards|cash rewards select an account", category: "rewards", subChannel: "cash rewards");
                 return;
             }
-            AnalyticsServiceProvider.TrackStateForPageLoad(analyticsState: "mob|rewards|merchant offers select an account", section: "rewards", type: "merchant offers");
+            AnalyticsServiceProvider.TrackStateForPageLoad(page: "mob|rewards|merchant offers select an account", category: "rewards", subChannel: "merchant offers");
         }
 
         private async Task AccountSelected(Account account)
@@ -170,12 +170,12 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                     // finishes without waiting for it.
                     Task.Run(async () =>
                         await this._reportingService.ReportingServiceMoreInfo(eventType: EventType.CashCardsRetrievalFailed,
-                            transactionType: null,
+                            transType: null,
                             eventData: string.Empty,
                             udid: this._deviceInfoProvider.Udid,
                             appVersion: this._deviceInfoProvider.AppVersion,
                             deviceType: this._deviceInfoProvider.DeviceType,
-                            isRooted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
+                            isRootedEncrypted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
                             userAgent: _deviceInfoProvider.UserAgent,
                             deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
                 }
@@ -203,7 +203,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 catch (ServiceException ex)
                 {
                     Task.Run(() => this._reportingService.ReportingServiceMoreInfo(eventType: EventType.GetCashbackOffersFailed,
-                        transactionType: null,
+                        transType: null,
                         eventData: new EventReportingData
                         {
                             Account = account?.DebugString,
@@ -214,7 +214,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                         udid: this._deviceInfoProvider.Udid,
                         appVersion: this._deviceInfoProvider.AppVersion,
                         deviceType: this._deviceInfoProvider.DeviceType,
-                        isRooted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
+                        isRootedEncrypted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
                         userAgent: _deviceInfoProvider.UserAgent,
                         deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
                 }

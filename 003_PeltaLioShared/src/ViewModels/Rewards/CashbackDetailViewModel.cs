@@ -168,12 +168,12 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 }.ToJson;
 
                 Task.Run(() => _reportingService.ReportingServiceMoreInfo(eventType: EventType.ActivateCashbackRewardsFailed,
-                                                                        transactionType: null,
+                                                                        transType: null,
                                                                         eventData: eventData,
                                                                         udid: _deviceInfoProvider.Udid,
                                                                         appVersion: _deviceInfoProvider.AppVersion,
                                                                         deviceType: _deviceInfoProvider.DeviceType,
-                                                                        isRooted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                                                                        isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
                                                                         userAgent: _deviceInfoProvider.UserAgent,
                                                                         deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
             }
@@ -227,7 +227,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
             }
 
             IsDataLoaded = true;
-            AnalyticsServiceProvider.TrackStateForPageLoad(analyticsState: "mob|rewards|merchant offers offer details", section: "rewards", type: "merchant offers");
+            AnalyticsServiceProvider.TrackStateForPageLoad(page: "mob|rewards|merchant offers offer details", category: "rewards", subChannel: "merchant offers");
             
             return await Task.FromResult((Alert)null);
         }

@@ -120,7 +120,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 this.IsDataLoaded = true;
             }
 
-            AnalyticsServiceProvider.TrackStateForPageLoad(analyticsState: "mob|rewards|merchant offer settings", section: "rewards", type: "merchant offers");    
+            AnalyticsServiceProvider.TrackStateForPageLoad(page: "mob|rewards|merchant offer settings", category: "rewards", subChannel: "merchant offers");    
             return await Task.FromResult((Alert)null);
         }
 
@@ -172,12 +172,12 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 // This report is awaited, unlike the fire-and-forget reports elsewhere, so
                 // navigation waits until it completes.
                 await _reportingService.ReportingServiceMoreInfo(eventType: eventType,
-                                                                    transactionType: null,
+                                                                    transType: null,
                                                                     eventData: eventData,
                                                                     udid: this._deviceInfoProvider.Udid,
                                                                     appVersion: this._deviceInfoProvider.AppVersion,
                                                                     deviceType: this._deviceInfoProvider.DeviceType,
-                                                                    isRooted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
+                                                                    isRootedEncrypted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
                                                                     userAgent: _deviceInfoProvider.UserAgent,
                                                                     deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
             }
@@ -222,12 +222,12 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                     }.ToJson;
 
                     Task.Run(() => _reportingService.ReportingServiceMoreInfo(eventType: EventType.GetCashbackOffersFailed,
-                        transactionType: null,
+                        transType: null,
                         eventData: eventData,
                         udid: this._deviceInfoProvider.Udid,
                         appVersion: this._deviceInfoProvider.AppVersion,
                         deviceType: this._deviceInfoProvider.DeviceType,
-                        isRooted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
+                        isRootedEncrypted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
                         userAgent: _deviceInfoProvider.UserAgent,
                         deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
                 }

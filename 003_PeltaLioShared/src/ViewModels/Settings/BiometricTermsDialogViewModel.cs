@@ -118,9 +118,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     udid: _deviceInfoProvider.Udid,
                     appVersion: _deviceInfoProvider.AppVersion,
                     deviceType: _deviceInfoProvider.DeviceType,
-                    isPhoneCompromised: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
-                    device: _deviceInfoProvider.UserAgent,
-                    deviceVersion: _deviceInfoProvider.DeviceOsVersion);
+                    isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                    userAgent: _deviceInfoProvider.UserAgent,
+                    deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
 
                 return new BaseModel()
                 {
@@ -138,9 +138,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     udid: _deviceInfoProvider.Udid,
                     appVersion: _deviceInfoProvider.AppVersion,
                     deviceType: _deviceInfoProvider.DeviceType,
-                    isPhoneCompromised: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
-                    device: _deviceInfoProvider.UserAgent,
-                    deviceVersion: _deviceInfoProvider.DeviceOsVersion);
+                    isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                    userAgent: _deviceInfoProvider.UserAgent,
+                    deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
 
                 return new BaseModel()
                 {
@@ -174,9 +174,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     udid: _deviceInfoProvider.Udid,
                     appVersion: _deviceInfoProvider.AppVersion,
                     deviceType: _deviceInfoProvider.DeviceType,
-                    isPhoneCompromised: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
-                    device: _deviceInfoProvider.UserAgent,
-                    deviceVersion: _deviceInfoProvider.DeviceOsVersion);
+                    isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                    userAgent: _deviceInfoProvider.UserAgent,
+                    deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
 
                 MessagingCenter.Send<object>(this, _languageProvider["End_ActivityIndicator"]);
 
@@ -259,9 +259,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                         udid: _deviceInfoProvider.Udid,
                         appVersion: _deviceInfoProvider.AppVersion,
                         deviceType: _deviceInfoProvider.DeviceType,
-                        isPhoneCompromised: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
-                        device: _deviceInfoProvider.UserAgent,
-                        deviceVersion: _deviceInfoProvider.DeviceOsVersion);
+                        isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                        userAgent: _deviceInfoProvider.UserAgent,
+                        deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
 
                     MessagingCenter.Send<object>(this, _languageProvider["End_ActivityIndicator"]);
 

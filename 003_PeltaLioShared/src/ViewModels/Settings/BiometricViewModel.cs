@@ -193,9 +193,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                         udid: _deviceInfoProvider.Udid,
                         appVersion: _deviceInfoProvider.AppVersion,
                         deviceType: _deviceInfoProvider.DeviceType,
-                        isPhoneCompromised: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
-                        device: _deviceInfoProvider.UserAgent,
-                        deviceVersion: _deviceInfoProvider.DeviceOsVersion);
+                        isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+                        userAgent: _deviceInfoProvider.UserAgent,
+                        deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
                 }
 
                 MessagingCenter.Send<object>(this, _languageProvider["End_ActivityIndicator"]);

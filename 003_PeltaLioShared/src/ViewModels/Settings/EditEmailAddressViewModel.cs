@@ -157,17 +157,17 @@ namespace PeltaLio.Shared.ViewModels.Settings
 
             AnalyticsServiceProvider.TrackStateForPageLoad
             (
-                        pageName: "mob|settings|edit email address",
-                        contentGroup: "settings",
-                        user: null,
-                        context: null
+                        page: "mob|settings|edit email address",
+                        category: "settings",
+                        subChannel: null,
+                        data: null
             );
 
             AnalyticsServiceProvider.TrackActionForToolTrack
             (
-                res_name: "edit email",
-                action_name: "start",
-                pageName: "settings"
+                toolName: "edit email",
+                toolStep: "start",
+                category: "settings"
             );
             return await Task.FromResult<Alert>(null);
         }
@@ -189,19 +189,19 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     // result exactly once, and a second SetResult on the same source would throw.
                     _highRiskActivityProvider.Authorize
                     (
-                        attributePoolID: "edit_email",
-                        deliveryMethod: null,
-                        pageNamePrefixForErrors: "Edit Email Address - ",
-                        pageName1stAttempt: "mob|settings|edit email address confirm your identity otp",
-                        pageName2ndAttempt: "mob|settings|edit email address enter the otp",
-                        theOnSuccessMethod: async (string ticket) =>
+                        journeyName: "edit_email",
+                        additionalJourneyParams: null,
+                        eventReportingPrefix: "Edit Email Address - ",
+                        targetSelectionScreenAdobePageName: "mob|settings|edit email address confirm your identity otp",
+                        submitOtpScreenAdobePageName: "mob|settings|edit email address enter the otp",
+                        successCallback: async (string ticket) =>
                         {
                             // The save runs before the result is set, so the task resolves true
                             // only after the save and the navigation it may start have finished.
                             await SaveEmailAddress();
                             tcs.SetResult(true);
                         },
-                        theOnFailureMethod: (Syvaren.AuthenticationError error) =>
+                        errorCallback: (Syvaren.AuthenticationError error) =>
                         {
                             // Any authentication failure shows the same generic message; the error
                             // argument is not inspected.
@@ -213,12 +213,12 @@ namespace PeltaLio.Shared.ViewModels.Settings
                             };
                             tcs.SetResult(false);
                         },
-                        theOnCancelMethod: () =>
+                        cancelCallback: () =>
                         {
                             tcs.SetResult(false);
                         },
-                        customer: null,
-                        email: null
+                        targetSelectionScreenConfig: null,
+                        submitOtpScreenConfig: null
                     );
                 }
                 else
@@ -268,9 +268,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     //Tracking
                     AnalyticsServiceProvider.TrackActionForToolTrack
                         (
-                        res_name: "edit email",
-                        action_name: "complete",
-                        pageName: "settings"
+                        toolName: "edit email",
+                        toolStep: "complete",
+                        category: "settings"
                         );
 
                     // The account list is fetched only when the session has no contact info, and

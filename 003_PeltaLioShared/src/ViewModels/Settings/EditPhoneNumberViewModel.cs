@@ -186,17 +186,17 @@ namespace PeltaLio.Shared.ViewModels.Settings
 
             AnalyticsServiceProvider.TrackStateForPageLoad
             (
-                        pageName: "mob|settings|edit phone number",
-                        contentGroup: "settings",
-                        user: null,
-                        context: null
+                        page: "mob|settings|edit phone number",
+                        category: "settings",
+                        subChannel: null,
+                        data: null
             );
 
             AnalyticsServiceProvider.TrackActionForToolTrack
             (
-                res_name: "edit phone number",
-                action_name: "start",
-                pageName: "settings"
+                toolName: "edit phone number",
+                toolStep: "start",
+                category: "settings"
             );
             return await Task.FromResult<Alert>(null);
         }
@@ -238,17 +238,17 @@ namespace PeltaLio.Shared.ViewModels.Settings
                 {
                     _highRiskActivityProvider.Authorize
                     (
-                        attributePoolID: "edit_phone",
-                        deliveryMethod: null,
-                        pageNamePrefixForErrors: "Edit Phone Number - ",
-                        pageName1stAttempt: "mob|settings|edit phone number confirm your identity otp",
-                        pageName2ndAttempt: "mob|settings|edit phone number enter the otp",
-                        theOnSuccessMethod: async (string ticket) =>
+                        journeyName: "edit_phone",
+                        additionalJourneyParams: null,
+                        eventReportingPrefix: "Edit Phone Number - ",
+                        targetSelectionScreenAdobePageName: "mob|settings|edit phone number confirm your identity otp",
+                        submitOtpScreenAdobePageName: "mob|settings|edit phone number enter the otp",
+                        successCallback: async (string ticket) =>
                         {
                             await SavePhoneNumber();
                             tcs.SetResult(true);
                         },
-                        theOnFailureMethod: (Syvaren.AuthenticationError error) =>
+                        errorCallback: (Syvaren.AuthenticationError error) =>
                         {
                             Alert = new Alert
                             {
@@ -258,12 +258,12 @@ namespace PeltaLio.Shared.ViewModels.Settings
                             };
                             tcs.SetResult(false);
                         },
-                        theOnCancelMethod: () =>
+                        cancelCallback: () =>
                         {
                             tcs.SetResult(false);
                         },
-                        customer: null,
-                        email: null
+                        targetSelectionScreenConfig: null,
+                        submitOtpScreenConfig: null
 
                     );
 
@@ -324,9 +324,9 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     //Tracking
                     AnalyticsServiceProvider.TrackActionForToolTrack
                         (
-                        res_name: "edit phone number",
-                        action_name: "complete",
-                        pageName: "settings"
+                        toolName: "edit phone number",
+                        toolStep: "complete",
+                        category: "settings"
                         );
 
                     // Accounts are loaded only when no contact info is cached; the result is

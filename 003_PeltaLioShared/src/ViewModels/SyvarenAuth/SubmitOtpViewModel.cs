@@ -340,11 +340,11 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth
         {
             if (deliveryMethod.DeliveryType == Enums.DeliveryType.Phone)
             {
-                return _languageProvider["OTP_Delivery_Method_Label_ADA"] + _languageProvider["OTP_Phone_ADA"] + deliveryMethod.Description.PhoneTextDisplayName();
+                return _languageProvider["OTP_Delivery_Method_Label_ADA"] + _languageProvider["OTP_Phone_ADA"] + AdaHelper.PhoneTextDisplayName(deliveryMethod.Description);
             }
             else if (deliveryMethod.DeliveryType == Enums.DeliveryType.Email)
             {
-                return _languageProvider["OTP_Delivery_Method_Label_ADA"] + deliveryMethod.Description.EmailDisplayName(_languageProvider["Email_Hidden_Text_ADA"]);
+                return _languageProvider["OTP_Delivery_Method_Label_ADA"] + AdaHelper.EmailDisplayName(deliveryMethod.Description, _languageProvider["Email_Hidden_Text_ADA"]);
             }
 
             return string.Empty;
@@ -667,8 +667,8 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth
         {
             TargetUnavailableDesc = _languageProvider["OTP_CodeStillNotReceived_Label"] + DeliveryMethod.Description + ".";
             string displayAda = DeliveryMethod.DeliveryType == Enums.DeliveryType.Phone ?
-                _languageProvider["OTP_Phone_ADA"] + DeliveryMethod.Description.PhoneTextDisplayName() :
-                DeliveryMethod.Description.EmailDisplayName(_languageProvider["Email_Hidden_Text_ADA"]);
+                _languageProvider["OTP_Phone_ADA"] + AdaHelper.PhoneTextDisplayName(DeliveryMethod.Description) :
+                AdaHelper.EmailDisplayName(DeliveryMethod.Description, _languageProvider["Email_Hidden_Text_ADA"]);
             TargetUnavailableDescAda = _languageProvider["OTP_CodeStillNotReceived_Label"] + displayAda;
         }
 

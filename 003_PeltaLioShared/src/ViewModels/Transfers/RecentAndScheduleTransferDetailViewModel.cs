@@ -472,8 +472,8 @@ namespace PeltaLio.Shared.ViewModels.Transfers
                 // The report is sent on another task without awaiting it, so failures inside the
                 // service call are not caught by this try block. The rooted flag is sent as
                 // lowercase "true" or "false", encrypted.
-                Task.Run(async () => await _reportingService.ReportingServiceMoreInfo(EventType.TransferCancelled, eventData: eventData, udId: _deviceInfoProvider.Udid,
-                    appversion: _deviceInfoProvider.AppVersion, deviceType: _deviceInfoProvider.DeviceType, isRoot: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), agent: _deviceInfoProvider.UserAgent, osVersion: _deviceInfoProvider.DeviceOsVersion));
+                Task.Run(async () => await _reportingService.ReportingServiceMoreInfo(EventType.TransferCancelled, null, eventData: eventData, udid: _deviceInfoProvider.Udid,
+                    appVersion: _deviceInfoProvider.AppVersion, deviceType: _deviceInfoProvider.DeviceType, isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), userAgent: _deviceInfoProvider.UserAgent, deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
             }
             catch (Exception ex)
             {
