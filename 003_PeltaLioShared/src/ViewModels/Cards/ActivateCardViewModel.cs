@@ -56,7 +56,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
             _deviceInfoProvider = deviceInfoProvider;
             _reportingService = reportingService;
 
-            PageTitle = languageProvider[Constants.LanguageKeys.CardServices_ActivateCard];
+            PageTitle = languageProvider[LanguageKeys.CardServices_ActivateCard];
 
             ActivateCardCommand = CreateCommandAsync(ActivateCard);
 
@@ -135,9 +135,9 @@ namespace PeltaLio.Shared.ViewModels.Cards
                 {
                     await _navigationProvider.NavigateToAsync<StatusViewModel, StatusInfo>(new StatusInfo
                     {
-                        PageTitle = _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard],
-                        MessageOne = _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_SuccessOne],
-                        MessageTwo = _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_SuccessTwo]
+                        PageTitle = _languageProvider[LanguageKeys.CardServices_ActivateCard],
+                        MessageOne = _languageProvider[LanguageKeys.CardServices_ActivateCard_SuccessOne],
+                        MessageTwo = _languageProvider[LanguageKeys.CardServices_ActivateCard_SuccessTwo]
                     });
 
                     // The rating prompt is offered only after a successful activation, and only
@@ -163,16 +163,16 @@ namespace PeltaLio.Shared.ViewModels.Cards
             switch (errorMessage)
             {
                 case "Card number is not valid":
-                    SetAlert(AppResources.Error_Title, _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[Constants.LanguageKeys.Caps_OK_Button_Text]);
+                    SetAlert(AppResources.Error_Title, _languageProvider[LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[LanguageKeys.Caps_OK_Button_Text]);
                     break;
                 case "Card expiry is not valid":
-                    SetAlert(AppResources.Error_Title, _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[Constants.LanguageKeys.Caps_OK_Button_Text]);
+                    SetAlert(AppResources.Error_Title, _languageProvider[LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[LanguageKeys.Caps_OK_Button_Text]);
                     break;
                 case "Card status is other than activated and notactivated":
-                    SetAlert(AppResources.Error_Title, _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[Constants.LanguageKeys.Caps_OK_Button_Text]);
+                    SetAlert(AppResources.Error_Title, _languageProvider[LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[LanguageKeys.Caps_OK_Button_Text]);
                     break;
                 default:
-                    SetAlert(AppResources.Error_Title, _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[Constants.LanguageKeys.Caps_OK_Button_Text]);
+                    SetAlert(AppResources.Error_Title, _languageProvider[LanguageKeys.CardServices_ActivateCard_Error], _languageProvider[LanguageKeys.Caps_OK_Button_Text]);
                     break;
             }
         }
@@ -184,9 +184,9 @@ namespace PeltaLio.Shared.ViewModels.Cards
         {
             // 19 characters matches a 16-digit number typed in four groups with three spaces, e.g.
             // "1234 5678 9012 3456"; the rule checks length only, not content.
-            CardNumber.Validations.Add(new LengthRule<string>(ComparisonType.EqualTo) { RequiredLength = 19, ValidationMessage = _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_InvalidCard] });
+            CardNumber.Validations.Add(new LengthRule<string>(ComparisonType.EqualTo) { RequiredLength = 19, ValidationMessage = _languageProvider[LanguageKeys.CardServices_ActivateCard_InvalidCard] });
             // Expiry must be exactly 4 characters; only the length is checked here.
-            ExpirationDate.Validations.Add(new LengthRule<string> (ComparisonType.EqualTo) { RequiredLength = 4, ValidationMessage = _languageProvider[Constants.LanguageKeys.CardServices_ActivateCard_InvalidExpirationDate] });
+            ExpirationDate.Validations.Add(new LengthRule<string> (ComparisonType.EqualTo) { RequiredLength = 4, ValidationMessage = _languageProvider[LanguageKeys.CardServices_ActivateCard_InvalidExpirationDate] });
         }
         #endregion
 

@@ -47,7 +47,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             IDeviceInfoProvider deviceInfoProvider, IAlertProvider alertProvider, ISession session, IConfigurationProvider configurationProvider
             , IReportingService reportingService) : base(session)
         {
-            PageTitle = languageProvider[Constants.LanguageKeys.Deposit_ReviewDeposit_PageTitle];
+            PageTitle = languageProvider[LanguageKeys.Deposit_ReviewDeposit_PageTitle];
 
             _languageProvider = languageProvider;
             _deviceInfoProvider = deviceInfoProvider;
@@ -152,7 +152,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 return await Task.FromResult<Alert>(null);
             }
 
-            return await Task.FromResult(new Alert {Message = _languageProvider[Constants.LanguageKeys.Common_Generic_Error]});
+            return await Task.FromResult(new Alert {Message = _languageProvider[LanguageKeys.Common_Generic_Error]});
         }
 
         #endregion
@@ -183,8 +183,8 @@ namespace PeltaLio.Shared.ViewModels.Deposits
 					// code, e.g. ErrorCode 12 looks up the ValidationError_ key suffixed with
 					// "12". The code in brackets is shown to the user.
 					var errorMessage = result.IsServiceUnavailable
-						? $"{GetErrorMessage(Constants.LanguageKeys.Deposit_ReviewDeposit_ValidationError_500)} [500]"
-						: $"{GetErrorMessage(Constants.LanguageKeys.Deposit_ReviewDeposit_ValidationError_ + result.ErrorCode.ToString())} [{result.ErrorCode}]";
+						? $"{GetErrorMessage(LanguageKeys.Deposit_ReviewDeposit_ValidationError_500)} [500]"
+						: $"{GetErrorMessage(LanguageKeys.Deposit_ReviewDeposit_ValidationError_ + result.ErrorCode.ToString())} [{result.ErrorCode}]";
                     
                     await _reportingService.ReportAdditionalLogging(EventType.SubmitRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { DepositDetails = DepositLogHelper.TransformDepositForEventReporting(Deposit), ErrorResult = result }));
                     
@@ -192,12 +192,12 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     // in the shown code only the first branch runs.
                     if (!string.IsNullOrEmpty(errorMessage))
 					{
-						await _alertProvider.DisplayAlertAsync(_languageProvider[Constants.LanguageKeys.Error_Title], errorMessage, _languageProvider[Constants.LanguageKeys.Error_ButtonText_Ok]);
+						await _alertProvider.DisplayAlertAsync(_languageProvider[LanguageKeys.Error_Title], errorMessage, _languageProvider[LanguageKeys.Error_ButtonText_Ok]);
 						await NavigateToMakeADeposit();
 					}
 					else
 					{
-						Alert = new Alert { Title = _languageProvider[Constants.LanguageKeys.Error_Title], Message = _languageProvider[Constants.LanguageKeys.UnableToProcess], AcceptButtonText = _languageProvider[Constants.LanguageKeys.Error_ButtonText_Ok] };
+						Alert = new Alert { Title = _languageProvider[LanguageKeys.Error_Title], Message = _languageProvider[LanguageKeys.UnableToProcess], AcceptButtonText = _languageProvider[LanguageKeys.Error_ButtonText_Ok] };
 					}
                 }
                 else
@@ -228,10 +228,10 @@ namespace PeltaLio.Shared.ViewModels.Deposits
         {
             Alert = new Alert
             {
-                Title = _languageProvider[Constants.LanguageKeys.Confirm_Alert_Title],
-                Message = _languageProvider[Constants.LanguageKeys.DepositDetail_ConfirmCancelDepositMessage],
-                AcceptButtonText = _languageProvider[Constants.LanguageKeys.Deposit_Cancel_Alert_Cancel_Button_Text],
-                CancelButtonText = _languageProvider[Constants.LanguageKeys.Deposit_Cancel_Alert_Continue_Button_Text],
+                Title = _languageProvider[LanguageKeys.Confirm_Alert_Title],
+                Message = _languageProvider[LanguageKeys.DepositDetail_ConfirmCancelDepositMessage],
+                AcceptButtonText = _languageProvider[LanguageKeys.Deposit_Cancel_Alert_Cancel_Button_Text],
+                CancelButtonText = _languageProvider[LanguageKeys.Deposit_Cancel_Alert_Continue_Button_Text],
                 ResponseAction = () => { CancelDeposit();
                 }
             };
