@@ -1,4 +1,3 @@
-using PeltaLio.Shared.Config;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
@@ -274,7 +273,7 @@ namespace PeltaLio.Shared.ViewModels.TermIt
             // are numbered 11 to 15 of 15.
             int listCount = TransactionGroups.Count + Offers.Transactions.Count;
 
-            foreach (Transaction item in Offers.Transactions)
+            foreach (Models.TermIt.Transaction item in Offers.Transactions)
             {
                 TermItTransactionViewModel vm = new TermItTransactionViewModel
                 {
