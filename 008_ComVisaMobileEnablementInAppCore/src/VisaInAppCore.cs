@@ -94,7 +94,7 @@ namespace Com.Visa.MobileEnablement.InAppCore {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.visa.mobileEnablement.inAppCore']/class[@name='VisaInAppConfig']/method[@name='getAppId' and count(parameter)=0"
-		public string AppId {
+		public unsafe string AppId {
 			[global::Android.Runtime.Register ("getAppId", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getAppId.()Ljava/lang/String;";
@@ -110,7 +110,7 @@ namespace Com.Visa.MobileEnablement.InAppCore {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.visa.mobileEnablement.inAppCore']/class[@name='VisaInAppConfig']/method[@name='getEnvironment' and count(parameter)=0"
-		public global::Com.Visa.MobileEnablement.InAppCore.VisaInAppEnvironment? Environment {
+		public unsafe global::Com.Visa.MobileEnablement.InAppCore.VisaInAppEnvironment? Environment {
 			[global::Android.Runtime.Register ("getEnvironment", "()Lcom/visa/mobileEnablement/inAppCore/VisaInAppEnvironment;", "")]
 			get {
 				const string __id = "getEnvironment.()Lcom/visa/mobileEnablement/inAppCore/VisaInAppEnvironment;";
@@ -123,7 +123,7 @@ namespace Com.Visa.MobileEnablement.InAppCore {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.visa.mobileEnablement.inAppCore']/class[@name='VisaInAppConfig']/method[@name='getOtherInfo' and count(parameter)=0"
-		public global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? OtherInfo {
+		public unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? OtherInfo {
 			[global::Android.Runtime.Register ("getOtherInfo", "()Ljava/util/Map;", "")]
 			get {
 				const string __id = "getOtherInfo.()Ljava/util/Map;";
