@@ -72,7 +72,7 @@ namespace Com.TS.Mobile.Sdk
 				// Passing GetType() makes a derived managed type create its own Java subclass
 				// instead of the abstract base.
 				JniObjectReference val = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-				((Object)this).SetHandle(val.Handle, (JniHandleOwnership)1);
+				SetHandle(val.Handle, (JniHandleOwnership)1);
 				// The handle is attached before this runs the Java constructor, so calls that
 				// constructor makes back into managed code reach this instance.
 				_members.InstanceMethods.FinishCreateInstance("()V", (IJavaPeerable)(object)this, null);

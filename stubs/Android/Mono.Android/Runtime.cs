@@ -46,9 +46,12 @@ namespace Android.Runtime
         public static IntPtr GetObjectClass(IntPtr handle) => IntPtr.Zero;
         public static IntPtr GetObjectField(IntPtr handle, IntPtr fieldId) => IntPtr.Zero;
         public static void SetField(IntPtr handle, IntPtr fieldId, IntPtr value) { }
-        public static unsafe IntPtr CallObjectMethod(IntPtr handle, IntPtr methodId, JValue* args = null) => IntPtr.Zero;
-        public static unsafe void CallVoidMethod(IntPtr handle, IntPtr methodId, JValue* args = null) { }
-        public static unsafe bool CallBooleanMethod(IntPtr handle, IntPtr methodId, JValue* args = null) => false;
+        public static IntPtr CallObjectMethod(IntPtr handle, IntPtr methodId) => IntPtr.Zero;
+        public static unsafe IntPtr CallObjectMethod(IntPtr handle, IntPtr methodId, JValue* args) => IntPtr.Zero;
+        public static void CallVoidMethod(IntPtr handle, IntPtr methodId) { }
+        public static unsafe void CallVoidMethod(IntPtr handle, IntPtr methodId, JValue* args) { }
+        public static bool CallBooleanMethod(IntPtr handle, IntPtr methodId) => false;
+        public static unsafe bool CallBooleanMethod(IntPtr handle, IntPtr methodId, JValue* args) => false;
         public static bool IsInstanceOf(IntPtr handle, IntPtr kls) => true;
         public static string GetClassNameFromInstance(IntPtr handle) => null;
         public static string GetJniName(Type type) => null;

@@ -1,0 +1,12 @@
+// Stands in for the smaller Android framework namespaces of Mono.Android (Android.OS, Locations, Net, Util).
+using System;
+
+namespace Android.OS
+{
+    public interface IInterface : Android.Runtime.IJavaObject { }
+    public sealed class Looper : Java.Lang.Object { }
+    public class Handler : Java.Lang.Object { }
+}
+namespace Android.Locations { public class Location : Java.Lang.Object { } }
+namespace Android.Net { public class ConnectivityManager : Java.Lang.Object { } }
+namespace Android.Util { public class Pair : Java.Lang.Object { } }
