@@ -1,0 +1,90 @@
+// Stands in for Xamarin.Forms.Platform.Android: platform services, screen info, ticker and system styles on the stand-in phone.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace PeltaLio.Device
+{
+    public class DevicePlatform : IPlatformServices
+    {
+        public const int ScreenWidth = 411, ScreenHeight = 891;
+        readonly UiThread _ui;
+
+        public DevicePlatform(UiThread ui) => _ui = ui;
+
+        /// <summary>Sets up Xamarin.Forms as Forms.Init does on Android.</summary>
+        public static void Init(UiThread ui)
+        {
+            Xamarin.Forms.Device.PlatformServices = new DevicePlatform(ui);
+            Xamarin.Forms.Device.Info = new ScreenInfo();
+            Xamarin.Forms.Device.SetIdiom(TargetIdiom.Phone);
+            Ticker.SetDefault(new NoAnimationTicker());
+            DependencyService.Register<ISystemResourcesProvider, SystemResources>();
+        }
+
+        public bool IsInvokeRequired => !_ui.IsCurrent;
+        public string RuntimePlatform => Xamarin.Forms.Device.Android;
+        public OSAppTheme RequestedTheme => OSAppTheme.Light;
+        public void BeginInvokeOnMainThread(Action action) => _ui.Post(_ => action(), null);
+        public void StartTimer(TimeSpan interval, Func<bool> callback) => _ui.StartTimer(interval, callback);
+        public Ticker CreateTicker() => new NoAnimationTicker();
+        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+        public string GetHash(string input) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(input)));
+        public string GetMD5Hash(string input) => GetHash(input);
+        public Color GetNamedColor(string name) => Color.Default;
+        public IIsolatedStorageFile GetUserStoreForApplication() => null;
+        public void OpenUriAction(Uri uri) => Screen.Notice("browser opens " + uri);
+        public void QuitApplication() => Screen.Notice("the app closes");
+
+        public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) =>
+            await new HttpClient().GetStreamAsync(uri, cancellationToken);
+
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+        {
+            NamedSize.Micro => 10, NamedSize.Medium => 17, NamedSize.Large => 22, NamedSize.Header => 96,
+            NamedSize.Title => 24, NamedSize.Subtitle => 16, NamedSize.Caption => 12, _ => 14
+        };
+
+        /// <summary>Sizes a view roughly as Android would: one line of text, or a square for images.</summary>
+        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint)
+        {
+            var text = (view as Label)?.Text ?? (view as Button)?.Text ?? (view as Entry)?.Placeholder ?? "";
+            var width = Math.Min(Math.Max(text.Length * 8, 40), double.IsInfinity(widthConstraint) ? ScreenWidth : widthConstraint);
+            return new SizeRequest(new Size(width, 40));
+        }
+
+        class ScreenInfo : DeviceInfo
+        {
+            public override Size PixelScreenSize => new Size(ScreenWidth * 2.625, ScreenHeight * 2.625);
+            public override Size ScaledScreenSize => new Size(ScreenWidth, ScreenHeight);
+            public override double ScalingFactor => 2.625;
+        }
+
+        class NoAnimationTicker : Ticker
+        {
+            public override bool SystemEnabled => false;
+            protected override void DisableTimer() { }
+            protected override void EnableTimer() { }
+        }
+
+        class SystemResources : ISystemResourcesProvider
+        {
+            public IResourceDictionary GetSystemResources()
+            {
+                var resources = new ResourceDictionary();
+                foreach (var key in new[] { Xamarin.Forms.Device.Styles.TitleStyleKey, Xamarin.Forms.Device.Styles.SubtitleStyleKey, Xamarin.Forms.Device.Styles.BodyStyleKey,
+                    Xamarin.Forms.Device.Styles.CaptionStyleKey, Xamarin.Forms.Device.Styles.ListItemTextStyleKey, Xamarin.Forms.Device.Styles.ListItemDetailTextStyleKey })
+                    resources[key] = new Style(typeof(Label));
+                return resources;
+            }
+        }
+    }
+}
