@@ -13,15 +13,11 @@ using PeltaLio.Shared.Models.Transfers;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.AccountsCache;
 using PeltaLio.Shared.Providers.Analytics;
-using PeltaLio.Shared.Providers.BottomNavigation;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.SignonBiometrics;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.ViewModels.Regulatory;
 using PeltaLio.Shared.ViewModels.Settings;
-using PeltaLio.Shared.ViewModels.Tabs;
 
 namespace PeltaLio.Shared.ViewModels.Transfers
 {
@@ -304,14 +300,14 @@ namespace PeltaLio.Shared.ViewModels.Transfers
         /// </summary>
         private async Task NavigateToRecentAndScheduledTransfers(bool isRecentTransfers)
         {
-            if (_navigationProvider.CanNavigateToModule(isRecentTransfers ? Module.ViewRecentTransfer : Module.ViewSchedulingTransfer))
+            if (_navigationProvider.CanNavigateToModule(isRecentTransfers ? Module.RecentTransfers : Module.ScheduledTransfers))
             {
                 AccountList result = null;
                 ServiceMethod method = async () =>
                 {
                     // The recent list asks the service for transfer-from accounts. The scheduled
                     // list fetches all available accounts and filters them locally below.
-                    result = await _accountsService.GetAccounts(isRecentTransfers ? AccountsFilter.TransfersFrom : AccountsFilter.AllAvailable, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.Channel, _deviceInfoProvider.DeviceCategory, _deviceInfoProvider.DeviceType);
+                    result = await _accountsService.GetAccounts(isRecentTransfers ? AccountsFilter.TransferFromEligible : AccountsFilter.AllAvailable, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.Channel, _deviceInfoProvider.DeviceCategory, _deviceInfoProvider.DeviceType);
                     return result;
                 };
 

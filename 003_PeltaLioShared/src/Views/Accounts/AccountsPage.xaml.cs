@@ -6,14 +6,11 @@ using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
-using PeltaLio.Shared.Providers.Session;
-using PeltaLio.Shared.Providers.Theme;
-using PeltaLio.Shared.Providers.User;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Themes;
 using PeltaLio.Shared.ViewModels.Accounts;
 using System;
 using Xamarin.Essentials;
+using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

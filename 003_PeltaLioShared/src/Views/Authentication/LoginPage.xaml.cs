@@ -1,22 +1,23 @@
 using Autofac;
-using PeltaLio.Shared.Configuration;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
-using PeltaLio.Shared.Providers.BarcodeScanner;
-using PeltaLio.Shared.Providers.CardIO;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.ViewModels.Authentication;
 using PeltaLio.Shared.Views.EventArguments;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using Application = Xamarin.Forms.Application;
+using NavigationPage = Xamarin.Forms.NavigationPage;
 using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Authentication
