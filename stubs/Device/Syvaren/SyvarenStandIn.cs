@@ -123,7 +123,11 @@ namespace PeltaLio.Device
                     if (step == null)
                     {
                         if (error != null)
+                        {
+                            if ((string)reply["error"]["code"] is "accountNotFound" or "SessionRequired")
+                                _token = null;
                             return (null, error);
+                        }
                         if (reply["data"] is JsonObject data && data.Count > 0)
                             await Ask<bool>(context, done => ui.ProcessJsonData(data.ToDictionary(p => p.Key, p => Plain(p.Value)), done));
                         Completed(policy, userId, (string)reply["token"], biometricKey);
