@@ -364,7 +364,7 @@ namespace PeltaLio.Shared.Views
                 // same size.
                 if (_width != width || _height != height)
                 {
-                    List<ContentPage> list = AppContainer.Resolve<IModalPageProvider>().GetAppDialogPage();
+                    List<ContentPage> list = new List<ContentPage>(AppContainer.Resolve<IModalPageProvider>().GetAppDialogPage());
                     // ToArray takes a snapshot so the loop holds up if the provider's list changes
                     // while dialogs are shown.
                     foreach (ContentPage dialog in list.ToArray())

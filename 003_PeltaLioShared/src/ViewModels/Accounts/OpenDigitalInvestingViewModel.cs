@@ -27,6 +27,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
         ISsoService _ssoService;
         IDeviceInfoProvider _deviceInfoProvider;
         IReportingService _reportingService;
+        ISession _session;
         
         public OpenDigitalInvestingViewModel(INavigationProvider navigationProvider,
             ILanguageProvider languageProvider,
@@ -46,6 +47,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
             _deviceInfoProvider = deviceInfoProvider;
             _ssoService = ssoService;
             _reportingService = reportingService;
+            _session = session;
             
             LinkCommand = CreateCommandAsync(NavigateToFinra, false);
             ExternalBrowseCommand = CreateCommandAsync(NavigateToLearnMoreUrl, false);
@@ -102,7 +104,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                     Alert = new Shared.Models.Alert() { Title = _languageProvider["Error_Title"], Message = _languageProvider["UnableToProcessContactCustomerService"], AcceptButtonText = _languageProvider["Ok_Button"], CancelButtonText = _languageProvider["Call_Us"], ResponseAction = () => { }, CancelAction = () => _navigationProvider.OpenUri("tel:" + phoneNumber, false) };
                 }
             };
-            await this.DisplayAlert(_deviceInfoProvider, _languageProvider["DigitalInvesting_Exit_Notice_Title"], _languageProvider["DigitalInvesting_Exit_Notice"], _languageProvider["Alert_Confirm"], _languageProvider["Alert_Cancel"], acceptAction: action);
+            await this.DisplayAlert(_deviceInfoProvider, _languageProvider["DigitalInvesting_Exit_Notice_Title"], _languageProvider["DigitalInvesting_Exit_Notice"], _languageProvider["Alert_Confirm"], _languageProvider["Alert_Cancel"], _session.IsAlive, action);
         }
 
        

@@ -173,7 +173,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                 _setupDigitalWallet = digitalWallet;
                 // The wallet is remembered before provisioning starts so the success callback
                 // knows which row to move.
-                AnalyticsServiceProvider.TrackActionForLinkClick($"mob|digital wallet set up|{digitalWallet.SupportedWallet.Name.ToLower()}", string.Empty, AdobePageName.DigitalWalletEnrolmentName, AdobeChannelName.Cards);
+                AnalyticsServiceProvider.TrackActionForLinkClick($"mob|digital wallet set up|{digitalWallet.SupportedWallet.Name.ToLower()}", string.Empty, AdobeAnalyticsConstants.DigitalWalletPageName, AdobeAnalyticsConstants.Cards);
 
                 _visaProvider.StartCardProvisioning(digitalWallet.SupportedWallet.SupportedWalletCode, digitalWallet.SupportedWallet.Name);
             }

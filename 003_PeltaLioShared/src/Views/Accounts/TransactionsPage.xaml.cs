@@ -203,7 +203,7 @@ namespace PeltaLio.Shared.Views.Accounts
 
         private void TransactionListView_ItemAppearing(object sender, ItemVisibilityEventArgs e)
         {
-            GetScrollPercentageForAnalytics(sender, e, _isScrolled, "accountDetail");
+            GetScrollPercentageForAnalytics(sender, e, _isScrolled, AdobeAnalyticsConstants.AccountDetail);
         }
     }
 }
