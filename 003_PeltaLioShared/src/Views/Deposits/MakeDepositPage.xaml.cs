@@ -88,7 +88,7 @@ namespace PeltaLio.Shared.Views.Deposits
 
             e.Cancel = true;
 
-            var navigationProvider = Providers.AppContainer.Resolve<Providers.INavigationProvider>();
+            var navigationProvider = AppContainer.Resolve<Providers.INavigationProvider>();
 
             await navigationProvider.DisplayDialog<ViewModels.Deposits.LearnMoreDialogViewModel>();
         }
