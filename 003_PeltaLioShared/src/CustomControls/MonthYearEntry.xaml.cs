@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.CustomControls
 {
-    [XamlFilePath("CustomControls/MonthYearEntry.xaml")]
     public partial class MonthYearEntry : BaseEntry
     {
         public MonthYearEntry()

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views
 {
-    [XamlFilePath("Views/BusyPage.xaml")]
     public partial class BusyPage : ContentPage
     {
         public BusyPage()

@@ -11,7 +11,6 @@ using PeltaLio.Shared.CustomControls;
 
 namespace PeltaLio.Shared.Views
 {
-    [XamlFilePath("Views/DialogPage.xaml")]
     public partial class DialogPage : ContentPage
     {
         readonly PeltaLio.Shared.ViewModels.BaseViewModel childViewModel;

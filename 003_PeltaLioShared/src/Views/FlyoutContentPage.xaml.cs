@@ -21,7 +21,6 @@ using PeltaLio.Shared.Views.BudgetAndPlanning;
 
 namespace PeltaLio.Shared.Views
 {
-    [XamlFilePath("Views/FlyoutContentPage.xaml")]
     public partial class FlyoutContentPage : ContentPage
     {
         protected static readonly Styles.Theme1.AppStyles _styles = new Styles.Theme1.AppStyles();

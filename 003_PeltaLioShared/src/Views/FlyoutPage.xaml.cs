@@ -14,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views
 {
-    [XamlFilePath("Views/FlyoutPage.xaml")]
     public partial class FlyoutPage : FlyoutDetailPage
     {
         /// <summary>

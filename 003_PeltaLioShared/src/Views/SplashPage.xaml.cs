@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views
 {
-    [XamlFilePath("Views/SplashPage.xaml")]
     public partial class SplashPage : Xamarin.Forms.ContentPage
     {
         /// <summary>

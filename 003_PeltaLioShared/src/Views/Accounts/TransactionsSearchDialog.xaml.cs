@@ -8,7 +8,6 @@ using PeltaLio.Shared.ViewModels.Accounts;
 
 namespace PeltaLio.Shared.Views.Accounts
 {
-    [XamlFilePath("Views/Accounts/TransactionsSearchDialog.xaml")]
     public partial class TransactionsSearchDialog : BaseDialog
     {
         readonly ILanguageProvider _languageProvider;

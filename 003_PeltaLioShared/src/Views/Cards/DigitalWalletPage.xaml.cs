@@ -13,7 +13,6 @@ using PeltaLio.Shared.ViewModels.Cards;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/DigitalWalletPage.xaml")]
     public partial class DigitalWalletPage : BasePage
     {
         public DigitalWalletPage()

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/DisputeTransactionPage.xaml")]
     public partial class DisputeTransactionPage : BasePage
     {
         /// <summary>

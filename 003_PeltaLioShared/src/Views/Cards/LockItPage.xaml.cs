@@ -12,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/LockItPage.xaml")]
     public partial class LockItPage : BasePage
     {
         private readonly ILanguageProvider _languageProvider;

@@ -11,7 +11,6 @@ using PeltaLio.Shared.Providers.Language;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/LostStolenCardPage.xaml")]
     public partial class LostStolenCardPage : BasePage
     {
         private readonly ILanguageProvider _languageProvider;

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-	[XamlFilePath("Views/Cards/OrderChecksAccountsPage.xaml")]
 	public partial class OrderChecksAccountsPage : BasePage
 	{
 		public OrderChecksAccountsPage()

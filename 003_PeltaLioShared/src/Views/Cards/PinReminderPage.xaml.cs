@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/PinReminderPage.xaml")]
     public partial class PinReminderPage : BasePage
     {
         /// <summary>

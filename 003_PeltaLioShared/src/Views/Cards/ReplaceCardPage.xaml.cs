@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/ReplaceCardPage.xaml")]
     public partial class ReplaceCardPage : BasePage
     {
         /// <summary>

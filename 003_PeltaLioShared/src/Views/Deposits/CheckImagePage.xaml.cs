@@ -4,7 +4,6 @@ using PeltaLio.Shared.ViewModels.Deposits;
 
 namespace PeltaLio.Shared.Views.Deposits
 {
-    [XamlFilePath("Views/Deposits/CheckImagePage.xaml")]
     public partial class CheckImagePage : BasePage
     {
         public CheckImagePage()

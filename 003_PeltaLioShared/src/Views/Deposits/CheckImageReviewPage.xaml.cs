@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Deposits
 {
-    [XamlFilePath("Views/Deposits/CheckImageReviewPage.xaml")]
     public partial class CheckImageReviewPage : BasePage
     {
         public CheckImageReviewPage()

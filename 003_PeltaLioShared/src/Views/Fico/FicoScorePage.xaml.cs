@@ -15,7 +15,6 @@ using PeltaLio.Shared.Models.Fico;
 
 namespace PeltaLio.Shared.Views.Fico
 {
-    [XamlFilePath("Views/Fico/FicoScorePage.xaml")]
     public partial class FicoScorePage : BasePage
     {
         #region Class constants

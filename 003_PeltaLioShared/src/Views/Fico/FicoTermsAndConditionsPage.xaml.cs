@@ -9,7 +9,6 @@ using PeltaLio.Shared.CustomControls;
 
 namespace PeltaLio.Shared.Views.Fico
 {
-    [XamlFilePath("Views/Fico/FicoTermsAndConditionsPage.xaml")]
     public partial class FicoTermsAndConditionsPage : BaseDialog
     {
         #region Class variables

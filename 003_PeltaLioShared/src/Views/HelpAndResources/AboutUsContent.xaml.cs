@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.HelpAndResources
 {
-    [XamlFilePath("Views/HelpAndResources/AboutUsContent.xaml")]
     public partial class AboutUsContent : BasePage
     {
         /// <summary>

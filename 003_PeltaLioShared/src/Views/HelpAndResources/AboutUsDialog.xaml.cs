@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.HelpAndResources
 {
-    [XamlFilePath("Views/HelpAndResources/AboutUsDialog.xaml")]
     public partial class AboutUsDialog : BaseDialog
     {
         /// <summary>

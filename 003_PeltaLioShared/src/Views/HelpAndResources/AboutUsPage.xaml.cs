@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.HelpAndResources
 {
-    [XamlFilePath("Views/HelpAndResources/AboutUsPage.xaml")]
     public partial class AboutUsPage : BasePage
     {
         /// <summary>

@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.HelpAndResources
 {
-    [XamlFilePath("Views/HelpAndResources/CallUsPage.xaml")]
     public partial class CallUsPage : BasePage
     {
         /// <summary>

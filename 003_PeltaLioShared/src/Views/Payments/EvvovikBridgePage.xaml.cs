@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Payments
 {
-    [XamlFilePath("Views/Payments/EvvovikBridgePage.xaml")]
     public partial class EvvovikBridgePage : BasePage
     {
         /// <summary>

@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Payments
 {
-    [XamlFilePath("Views/Payments/EvvovikInfoDialog.xaml")]
     public partial class EvvovikInfoDialog : BaseDialog
     {
         /// <summary>

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Payments
 {
-    [XamlFilePath ("Views/Payments/TapToPayWithVisaPage.xaml")]
     public partial class TapToPayWithVisaPage : BasePage
     {
         public TapToPayWithVisaPage ()

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Payments
 {
-    [XamlFilePath("Views/Payments/WebViewPage.xaml")]
     public partial class WebViewPage : BaseWebViewPage
     {
         /// <summary>

@@ -520,7 +520,7 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
                     // A stored ID that gets shorter than it was on appearing counts as the user
                     // editing the saved ID, so they are asked whether to forget it. Declining puts
                     // the masked value back.
-                    if (UserIdEntry?.ValidatableObject?.Value?.Length < userIdLength)
+                    if ((UserIdEntry?.ValidatableObject as Models.Validation.Validatable<string>)?.Value?.Length < userIdLength)
                     {
                         if (await _model.PromptForgetUserIdAlert())
                         {

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 namespace PeltaLio.Shared.Views.Transfers
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/Transfers/RecentAndScheduleTransfersPage.xaml")]
     public partial class RecentAndScheduleTransfersPage : BasePage
     {
         public RecentAndScheduleTransfersPage()

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 namespace PeltaLio.Shared.Views.Transfers
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/Transfers/TransferCancelPage.xaml")]
     public partial class TransferCancelPage : BasePage
     {
         /// <summary>

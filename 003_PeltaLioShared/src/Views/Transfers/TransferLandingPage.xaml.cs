@@ -10,7 +10,6 @@ using PeltaLio.Shared.Providers.Device;
 namespace PeltaLio.Shared.Views.Transfers
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/Transfers/TransferLandingPage.xaml")]
     public partial class TransferLandingPage : BasePage
     {
         /// <summary>

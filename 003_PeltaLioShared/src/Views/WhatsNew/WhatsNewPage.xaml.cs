@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.WhatsNew
 {
-    [XamlFilePath("Views/WhatsNew/WhatsNewPage.xaml")]
     public partial class WhatsNewPage : BaseDialog
     {
         private readonly WhatsNewViewModel _model;
