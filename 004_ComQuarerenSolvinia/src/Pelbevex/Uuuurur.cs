@@ -70,7 +70,7 @@ namespace Com.Quareren.Solvinia.Pelbevex {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null exception is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				// Keeps p0, and so its handle, from being collected before the Java call returns.
@@ -135,7 +135,7 @@ namespace Com.Quareren.Solvinia.Pelbevex {
 			var p1_ = JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1_);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {

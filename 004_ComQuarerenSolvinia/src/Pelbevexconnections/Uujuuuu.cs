@@ -84,7 +84,7 @@ namespace Com.Quareren.Solvinia.Pelbevexconnections {
 		/// and p4 are converted into new local references that the finally block releases.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "(Lcom/quareren/solvinia/pelbevexconnections/ujjjuuu;Lcom/quareren/solvinia/PelbeVexConnectionsInterface$HttpMethod;Ljava/lang/String;Ljava/util/Map;[BILcom/quareren/solvinia/PelbeVexConnectionsInterface$QUAVITOCallback;)V", "")]
-		public unsafe Uujuuuu (global::Com.Quareren.Solvinia.Pelbevexconnections.Ujjjuuu p0, global::Com.Quareren.Solvinia.Pelbevexconnections.PelbeVexConnectionsInterfaceHttpMethod p1, string p2, global::System.Collections.Generic.IDictionary<string, string> p3, byte[] p4, int p5, global::Com.Quareren.Solvinia.Pelbevexconnections.IPelbeVexConnectionsInterfaceQUAVITOCallback p6) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Uujuuuu (global::Com.Quareren.Solvinia.Pelbevexconnections.Ujjjuuu p0, global::Com.Quareren.Solvinia.PelbeVexConnectionsInterfaceHttpMethod p1, string p2, global::System.Collections.Generic.IDictionary<string, string> p3, byte[] p4, int p5, global::Com.Quareren.Solvinia.IPelbeVexConnectionsInterfaceQUAVITOCallback p6) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

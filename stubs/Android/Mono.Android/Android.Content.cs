@@ -10,3 +10,7 @@ namespace Android.App
 {
     public class Activity : Android.Content.ContextWrapper { }
 }
+namespace Android.Content.PM { public abstract class PackageManager : Java.Lang.Object { } }
+namespace Android.Provider { public sealed class Settings : Java.Lang.Object { } }
+namespace Android.Views { public class View : Java.Lang.Object { } }
+namespace Android.Widget { public class TextView : Android.Views.View { } }

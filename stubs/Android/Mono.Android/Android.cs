@@ -10,3 +10,6 @@ namespace Android.OS
 namespace Android.Locations { public class Location : Java.Lang.Object { } }
 namespace Android.Net { public class ConnectivityManager : Java.Lang.Object { } }
 namespace Android.Util { public class Pair : Java.Lang.Object { } }
+namespace Android.Preferences { public static class PreferenceManager { } }
+namespace Android.Hardware { public class Camera : Java.Lang.Object { } }
+namespace Android.Database { public interface ICursor : Android.Runtime.IJavaObject { } }
