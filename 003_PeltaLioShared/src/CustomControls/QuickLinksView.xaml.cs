@@ -1,4 +1,3 @@
-using Plugin.Fingerprint.Abstractions;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Security;
@@ -7,6 +6,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
+using DeviceIdiom = Xamarin.Essentials.DeviceIdiom;
 using PeltaLio.Shared.Services;
 using System.Collections.ObjectModel;
 using PeltaLio.Shared.Enums;

@@ -5,12 +5,10 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using PeltaLio.Shared.Common;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Accounts;
-using PeltaLio.Shared.Models.Transaction;
 using PeltaLio.Shared.Models.TransactionImages;
 using PeltaLio.Shared.Models.Validation;
 using PeltaLio.Shared.Models.Validation.Rules;
@@ -644,7 +642,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
         private ImageMediaType GetMediaType()
         {
             var isPhone = _deviceInfoProvider.Idiom == DeviceIdiom.Phone;
-            var setting = isPhone ? AppSettingName.TransactionCheckImageMediaType : AppSettingName.TransactionCheckImageMediaTypeForTablet;
+            var setting = isPhone ? AppSettingName.TransactionDetailsImageMediaType : AppSettingName.TransactionDetailsImageMediaTypeForTablet;
             // The setting is lower-cased before the enum lookup. Any value that does not map,
             // including a missing setting, falls through to the catch and uses the per-idiom
             // constant.
@@ -694,10 +692,10 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 
             // The rooted flag is sent as the encrypted form of "true" or "false". All other device
             // fields go out as they are.
-            await _reportingService.ReportingServiceMoreInfo(eventType: EventType.TransactionImagesLoadFailed, transactionType: null,
+            await _reportingService.ReportingServiceMoreInfo(eventType: EventType.TransactionImagesLoadFailed, transType: null,
                 messageEventData.ToJson, udid: _deviceInfoProvider.Udid, appVersion: _deviceInfoProvider.AppVersion, deviceType: _deviceInfoProvider.DeviceType,
-                isRooted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString()
-                    .ToLower()), userAgent: _deviceInfoProvider.UserAgent, osVersion: _deviceInfoProvider.DeviceOsVersion);
+                isRootedEncrypted: _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString()
+                    .ToLower()), userAgent: _deviceInfoProvider.UserAgent, deviceOsVersion: _deviceInfoProvider.DeviceOsVersion);
         }
 
         private bool ValidateMemoText()

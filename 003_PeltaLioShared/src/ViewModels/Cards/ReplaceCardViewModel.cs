@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using PeltaLio.Shared.Enums;
-using PeltaLio.Shared.Helpers.ExtensionMethods;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.CardHub;
 using PeltaLio.Shared.Models.Cards;
@@ -160,12 +159,12 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     "Replace Card - ",
                     "mob|services|order replacement card confirm your identity otp",
                     "mob|services|order replacement card enter the otp",
-                    onSuccess: async (ticket) =>
+                    successCallback: async (ticket) =>
                     {
                         await InvokeReplaceCardService();
                         tcs.SetResult(true);
                     },
-                    onFailure: (error) =>
+                    errorCallback: (error) =>
                     {
                         Alert = new Alert
                         {
@@ -176,7 +175,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
 
                         tcs.SetResult(false);
                     },
-                    onCancel: () =>
+                    cancelCallback: () =>
                     {
                         tcs.SetResult(false);
                     });
