@@ -43,7 +43,7 @@ namespace TalreRex.Android
             PlatformSdk.context = context;
         }
 
-        public void Configure(VisaInAppEnvironmentType visaInAppEnvironment, string appId)
+        public void Configure(CaldezaInAppEnvironmentType visaInAppEnvironment, string appId)
         {
             // Repeat calls do nothing once configuration has succeeded. After a failure
             // IsConfigured stays false, so a later call tries again.
@@ -54,7 +54,7 @@ namespace TalreRex.Android
             {
                 var config = new VisaInAppConfig(
                   visaInAppEnvironment.ToVisaInAppEnvironment(),
-                  appId);
+                  appId, null);
 
                 VisaInAppCore.Companion companion = new VisaInAppCore.Companion(null);
 
@@ -63,11 +63,11 @@ namespace TalreRex.Android
                 // unconfigured.
                 this.IsConfigured = true;
 
-                Helpers.Messaging.Send(MessageType.Configure, this.IsConfigured);
+                Helpers.Messaging.Send(MessageType.ConfigurationSuccess, this.IsConfigured);
             }
             catch (Exception Ex)
             {
-                Helpers.Messaging.Send(MessageType.DefaultError, Ex.ToError());
+                Helpers.Messaging.Send(MessageType.Error, Ex.ToError());
             }
         }
 
@@ -93,7 +93,7 @@ namespace TalreRex.Android
             }
             catch (Exception Ex)
             {
-                Helpers.Messaging.Send(MessageType.DefaultError, Ex.ToError());
+                Helpers.Messaging.Send(MessageType.Error, Ex.ToError());
             }
 
             return methodResult.Task;
@@ -112,7 +112,7 @@ namespace TalreRex.Android
             }
             catch (Exception Ex)
             {
-                Helpers.Messaging.Send(MessageType.DefaultError, Ex.ToError());
+                Helpers.Messaging.Send(MessageType.Error, Ex.ToError());
             }
 
             return methodResult.Task;
@@ -132,7 +132,7 @@ namespace TalreRex.Android
             }
             catch (Exception Ex)
             {
-                Helpers.Messaging.Send(MessageType.DefaultError, Ex.ToError());
+                Helpers.Messaging.Send(MessageType.Error, Ex.ToError());
             }
 
             return methodResult.Task;
@@ -153,7 +153,7 @@ namespace TalreRex.Android
             }
             catch (Exception Ex)
             {
-                Helpers.Messaging.Send(MessageType.DefaultError, Ex.ToError());
+                Helpers.Messaging.Send(MessageType.Error, Ex.ToError());
             }
 
             return methodResult.Task;

@@ -59,7 +59,7 @@ namespace TalreRex.Android
                 return ErrorType.PlayIntegrityCheckFailed;
             // Covers any SDK error type not listed above, so an unrecognised error still produces
             // a value.
-            return ErrorType.Unknown;
+            return ErrorType.UnknownErrorOccured;
         }
 
         public static ProvisionStatusType ToProvisionStatusType(this VPProvisionStatus vpProvisionStatus)
@@ -76,22 +76,22 @@ namespace TalreRex.Android
                 return ProvisionStatusType.AlreadyProvisionedAndSetAsDefault;
             if (vpProvisionStatus == VPProvisionStatus.NotInstalled)
                 return ProvisionStatusType.NotInstalled;
-            // Any other status, including ones added to the SDK later, becomes NotApplicable.
-            return ProvisionStatusType.NotApplicable;
+            // Any other status, including ones added to the SDK later, becomes NotAvailable.
+            return ProvisionStatusType.NotAvailable;
         }
 
         public static TokenStatus ToTokenStatusType(this VPDeviceTokenStatus vpTokenStatus)
         {
             if (vpTokenStatus == VPDeviceTokenStatus.TokenStateActive)
-                return TokenStatus.TokenStateActive;
+                return TokenStatus.Activated;
             if (vpTokenStatus == VPDeviceTokenStatus.TokenStatePending)
-                return TokenStatus.TokenStatePending;
+                return TokenStatus.Pending;
             if (vpTokenStatus == VPDeviceTokenStatus.TokenStateSuspended)
-                return TokenStatus.TokenStateSuspended;
+                return TokenStatus.Suspending;
             if (vpTokenStatus == VPDeviceTokenStatus.TokenStateUntokenized)
-                return TokenStatus.TokenStateUntokenized;
+                return TokenStatus.Deactivated;
             if (vpTokenStatus == VPDeviceTokenStatus.TokenStateNeedsIdentityVerification)
-                return TokenStatus.TokenStateNeedsIdentityVerification;
+                return TokenStatus.RequiresActivation;
 
             return TokenStatus.Unknown;
         }
@@ -171,11 +171,11 @@ namespace TalreRex.Android
         /// Only Sandbox is mapped explicitly. Every other value, including any added later, goes to
         /// Production.
         /// </summary>
-        public static VisaInAppEnvironment ToVisaInAppEnvironment(this VisaInAppEnvironmentType visaInAppEnvironment)
+        public static VisaInAppEnvironment ToVisaInAppEnvironment(this CaldezaInAppEnvironmentType visaInAppEnvironment)
         {
             switch (visaInAppEnvironment)
             {
-                case VisaInAppEnvironmentType.Sandbox:
+                case CaldezaInAppEnvironmentType.Sandbox:
                     return VisaInAppEnvironment.Sandbox;
                 default:
                     return VisaInAppEnvironment.Production;
@@ -208,11 +208,9 @@ namespace TalreRex.Android
         {
             if (testScenario == TestScenarioType.ClickToPayAlreadyProvisioned)
                 return TestScenario.ClickToPayAlreadyProvisioned;
-            // The app's user-cancelled scenario maps to the SDK's general
-            // ClickToPayProvisioningFailed, not to a cancel-specific value.
-            if (testScenario == TestScenarioType.ClickToPayCardProvisionFailedUserCancelled)
+            if (testScenario == TestScenarioType.ClickToPayProvisioningFailed)
                 return TestScenario.ClickToPayProvisioningFailed;
-            if (testScenario == TestScenarioType.ClickToPayCardProvisionFailedSessionTimeout)
+            if (testScenario == TestScenarioType.ClickToPayProvisioningFailedSessionTimeout)
                 return TestScenario.ClickToPayCardProvisionFailedSessionTimeout;
             if (testScenario == TestScenarioType.ClickToPayProvisioningInconclusiveError)
                 return TestScenario.ClickToPayProvisioningInconclusiveError;

@@ -14,7 +14,7 @@ namespace TalreRex.Android
     {
         public void CardProvisioningFailure(IVisaPushProvisioningInterface? pushProvisioningInterface, VPError? error)
         {
-            Helpers.Messaging.Send(MessageType.DefaultError, error.ToError());
+            Helpers.Messaging.Send(MessageType.Error, error.ToError());
         }
 
         public void CardProvisioningSuccess(IVisaPushProvisioningInterface? pushProvisioningInterface, VPCardProvisioningResponse? response)
@@ -25,7 +25,7 @@ namespace TalreRex.Android
 
         public void InitializationFailure(IVisaPushProvisioningInterface? pushProvisioningInterface, VPError? error)
         {
-            Helpers.Messaging.Send(MessageType.DefaultError,error.ToError());
+            Helpers.Messaging.Send(MessageType.Error,error.ToError());
         }
 
         public void InitializationSuccess(IVisaPushProvisioningInterface? pushProvisioningInterface, VPInitResponse response)
@@ -36,7 +36,7 @@ namespace TalreRex.Android
 
         public void SupportedWalletFailure(IVisaPushProvisioningInterface? pushProvisioningInterface, VPError? error)
         {
-            Helpers.Messaging.Send(MessageType.DefaultError, error.ToError());
+            Helpers.Messaging.Send(MessageType.Error, error.ToError());
         }
 
         public void SupportedWalletSuccess(IVisaPushProvisioningInterface? pushProvisioningInterface, VPSupportedWalletResponse? response)
@@ -57,7 +57,7 @@ namespace TalreRex.Android
             {
                 // Conversion errors, such as missing wallet fields, are reported as DefaultError
                 // so that no exception is thrown back into the SDK callback.
-                Helpers.Messaging.Send(MessageType.DefaultError,  Ex.ToError());
+                Helpers.Messaging.Send(MessageType.Error,  Ex.ToError());
             }
         }
 }

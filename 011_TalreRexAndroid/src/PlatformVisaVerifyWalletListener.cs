@@ -9,7 +9,7 @@ namespace TalreRex.Android
     {
         public void VerifyWalletFailure(IVisaPushProvisioningInterface? pushProvisioningInterface, VPError? error)
         {
-            Helpers.Messaging.Send(MessageType.DefaultError, error.ToError());
+            Helpers.Messaging.Send(MessageType.Error, error.ToError());
         }
 
         public void VerifyWalletSuccess(IVisaPushProvisioningInterface? pushProvisioningInterface, VPVerifyWalletResponse response)
