@@ -30,6 +30,10 @@ namespace PeltaLio.Device
         public static readonly List<Exception> Errors = new List<Exception>();
         /// <summary>What the hardware back key does; the start sets it to what the activity does.</summary>
         public static Action BackPressed = FormsBack;
+        /// <summary>Runs once before the next command (the app coming back from the background).</summary>
+        public static Action NextCommand;
+        /// <summary>Looks for messages arriving on the phone; true when some came.</summary>
+        public static Func<bool> Poll;
 
         public static void Start(UiThread ui)
         {
@@ -55,12 +59,20 @@ namespace PeltaLio.Device
 
         public static bool WaitIdle() => Ui.WaitIdle();
 
-        public static string Render() { WaitIdle(); return Ui.Invoke(Draw); }
+        public static string Render()
+        {
+            Ui.Invoke(Sync);
+            WaitIdle();
+            if (Poll?.Invoke() == true) WaitIdle();
+            return Ui.Invoke(Draw);
+        }
 
         /// <summary>Does one command (tap N, type N text, pick N item, back, choose button, menu) and returns the screen after it.</summary>
         public static string Do(string command)
         {
-            var error = Ui.Invoke(() => Act(command.Trim()));
+            var resume = NextCommand;
+            NextCommand = null;
+            var error = Ui.Invoke(() => { resume?.Invoke(); return Act(command.Trim()); });
             var screen = Render();
             return error == null ? screen : error + "\n" + screen;
         }

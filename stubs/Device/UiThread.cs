@@ -17,6 +17,8 @@ namespace PeltaLio.Device
         DateTime _lastBusy = DateTime.UtcNow;
         bool _running;
         static int _httpInFlight;
+        /// <summary>Set in a flow whose requests are the phone's own (reading its inbox), not the app's work.</summary>
+        public static readonly AsyncLocal<bool> Untracked = new AsyncLocal<bool>();
 
         public event Action Idle;
         public event Action<Exception> Crashed;
@@ -27,8 +29,8 @@ namespace PeltaLio.Device
             {
                 ShouldListenTo = source => source.Name == "System.Net.Http",
                 Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.PropagationData,
-                ActivityStarted = _ => Interlocked.Increment(ref _httpInFlight),
-                ActivityStopped = _ => Interlocked.Decrement(ref _httpInFlight)
+                ActivityStarted = _ => { if (!Untracked.Value) Interlocked.Increment(ref _httpInFlight); },
+                ActivityStopped = _ => { if (!Untracked.Value) Interlocked.Decrement(ref _httpInFlight); }
             });
             _thread = new Thread(Loop) { IsBackground = true, Name = "main" };
             _thread.Start();

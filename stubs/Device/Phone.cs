@@ -1,0 +1,129 @@
+// Stands in for Android and 013's MainActivity: sets up the stand-in phone and starts the shared app on it against the bank's servers.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using PeltaLio.Device.Platform;
+using PeltaLio.Shared;
+using PeltaLio.Shared.CustomControls;
+using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Models.Configuration;
+using PeltaLio.Shared.Providers;
+using PeltaLio.Shared.Providers.Analytics;
+using PeltaLio.Shared.Providers.Device;
+using PeltaLio.Shared.Providers.Syvaren;
+using PeltaLio.Shared.Views.SyvarenAuth;
+using Xamarin.Forms;
+
+namespace PeltaLio.Device
+{
+    public static class Phone
+    {
+        static UiThread _ui;
+        static readonly HttpClient Http = new HttpClient();
+        static int _lastText;
+
+        public static App App { get; private set; }
+
+        /// <summary>Starts the bank stand-in in this process on a free loopback port and returns its address.</summary>
+        public static string StartBank() => BankStandIn.BankServer.Start().BaseUrl;
+
+        /// <summary>Starts the app with the phone's storage in dataDirectory and its servers at bankUrl.</summary>
+        public static void Start(string bankUrl, string dataDirectory)
+        {
+            Directory.CreateDirectory(dataDirectory);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDirectory);
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
+            if (_ui == null)
+            {
+                _ui = new UiThread();
+                DevicePlatform.Init(_ui);
+                Screen.Start(_ui);
+                Console.SetOut(new NoticeWriter());
+                DependencyService.Register<IAdobeAnalytics, AdobeAnalytics>();
+                DependencyService.Register<IOtpNotificationProvider, OtpNotificationProvider>();
+                Screen.BackPressed = OnBackPressed;
+            }
+            var bank = bankUrl.TrimEnd('/') + "/";
+            _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? 0;
+            Screen.Poll = () => Receive(bank);
+            new AppSettingsProvider(new FileSystemProvider()).Update(new[] { "MobileFabricBaseUrl:services/", "MuleSoftBaseUrl:", "RasBaseUrl:", "CustomerBaseUrl:", "SyvarenServerAddress:" }
+                .Select(s => s.Split(':')).Where(s => Enum.TryParse<AppSettingName>(s[0], out _))
+                .Select(s => new AppSetting { Name = Enum.Parse<AppSettingName>(s[0]), Value = bank + s[1] }).ToList());
+            _ui.Invoke(() =>
+            {
+                App.IsFirstLaunch = true;
+                App = new App(new DeviceModule());
+                AppContainer.StatusBarHeight = 24;
+                App.ScreenHeight = DevicePlatform.ScreenHeight;
+                App.ScreenWidth = DevicePlatform.ScreenWidth;
+                App.SendStart();
+            });
+        }
+
+        /// <summary>Texts and e-mails the bank sent since the last look arrive on the phone as received messages.</summary>
+        static bool Receive(string bank)
+        {
+            var texts = Texts(bank);
+            foreach (var text in texts)
+            {
+                _lastText = text["Id"].GetValue<int>();
+                _ui.Post(_ => OtpNotificationProvider.Receive((string)text["To"], (string)text["Body"]), null);
+            }
+            return texts.Count > 0;
+        }
+
+        static List<JsonNode> Texts(string bank) => Task.Run(async () =>
+        {
+            UiThread.Untracked.Value = true;
+            return JsonNode.Parse(await Http.GetStringAsync(bank + "sms?after=" + _lastText)).AsArray().ToList();
+        }).Result;
+
+        /// <summary>MainActivity.OnBackPressed: dialogs close as CustomDialog does; on the login page the app goes to the background.</summary>
+        static async void OnBackPressed()
+        {
+            Page dialog;
+            lock (Screen.Dialogs) dialog = Screen.Dialogs.LastOrDefault();
+            if (dialog is BusyPage)
+                return;
+            if (dialog != null)
+                await AppContainer.Resolve<INavigationProvider>().CloseDialog<object>(null, null);
+            else if (Application.Current.MainPage is NavigationPage navigationPage && navigationPage.RootPage is LoginPage)
+            {
+                App.IsAppInBackground = true;
+                App.SendSleep();
+                Screen.Notice("the app goes to the background; the next command brings it back");
+                Screen.NextCommand = () =>
+                {
+                    App.IsAppInBackground = false;
+                    App.IsFirstLaunch = true;
+                    App.SendResume();
+                };
+            }
+            else
+            {
+                AnalyticsServiceProvider.CurrentPage = AnalyticsServiceProvider.PreviousPage;
+                Screen.FormsBack();
+            }
+        }
+
+        /// <summary>What the app writes to the console (links it opens through the Essentials stand-in) shows as lines on the screen.</summary>
+        class NoticeWriter : TextWriter
+        {
+            readonly StringBuilder _line = new StringBuilder();
+            public override Encoding Encoding => Encoding.UTF8;
+
+            public override void Write(char value)
+            {
+                lock (_line)
+                    if (value == '\n') { Screen.Notice(_line.ToString().TrimEnd('\r')); _line.Clear(); }
+                    else _line.Append(value);
+            }
+        }
+    }
+}

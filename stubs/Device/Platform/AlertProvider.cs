@@ -1,0 +1,32 @@
+// Stands in for Android's AlertDialog and Toast: alerts show on the text screen and wait for the user's choice.
+using PeltaLio.Shared;
+using PeltaLio.Shared.Providers;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace PeltaLio.Device.Platform
+{
+    public class AlertProvider : IAlertProvider
+    {
+        public Task DisplayAlertAsync(string title, string message, string acceptButtonText) =>
+            DisplayAlertAsync(title, message, new Dictionary<string, bool> { { acceptButtonText, true } });
+
+        public async Task<bool> DisplayAlertAsync(string title, string message, string acceptButtonText, string cancelButtonText) =>
+            (await DisplayAlertAsync(title, message, new Dictionary<string, bool> { { cancelButtonText, true }, { acceptButtonText, true } })) == acceptButtonText;
+
+        public async Task<string> DisplayAlertAsync(string title, string message, Dictionary<string, bool> buttons, bool blockOutsideTouchClose = false)
+        {
+            if (buttons == null)
+                return null;
+            AppContainer.Resolve<INavigationProvider>().CurrentViewModel.IsCommandExecuting = false;
+            var choice = await Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray());
+            // Dismissing without a button leaves the alert's task unfinished, as on Android.
+            return choice ?? await new TaskCompletionSource<string>().Task;
+        }
+
+        public void DisplayToast(string message) => Screen.Notice("toast: " + message);
+
+        public void DisplayCustomToast(string message) => Screen.Notice("toast: " + message);
+    }
+}

@@ -1,0 +1,31 @@
+// Stands in for Android's device info: the stand-in phone's identity, read from the Xamarin.Essentials stand-in.
+using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Helpers;
+using PeltaLio.Shared.Providers.Device;
+using System;
+using Xamarin.Essentials;
+
+namespace PeltaLio.Device.Platform
+{
+    public class DeviceInfoProvider : IDeviceInfoProvider
+    {
+        public string Udid { get; } = Environment.MachineName.GetHashCode().ToString("x8");
+        public string DeviceManufacturer => DeviceInfo.Manufacturer;
+        public string DeviceCategory => DeviceInfo.Platform.ToString();
+        public string DeviceType => "Android";
+        public string AppVersion => AppInfo.VersionString;
+        public string DeviceOsVersion => DeviceInfo.VersionString.Split('.')[0];
+        public string DeviceName => DeviceInfo.Name;
+        public string DeviceModel => DeviceInfo.Model;
+        public string OsName => "androidgcm";
+        public bool IsGcm => true;
+        public bool IsRooted { get; private set; }
+        public string AppId => "PeltaLio.Device";
+        public string Channel => "RC";
+        public DeviceIdiom Idiom => DeviceIdiom.Phone;
+        public string UserAgent => $"{DeviceCategory};{DeviceOsVersion};{Idiom.GetDescription()};{DeviceModel};{AppVersion}";
+        public double DisplayWidth => DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density;
+
+        public void SetIsRooted(bool rooted) => IsRooted = rooted;
+    }
+}
