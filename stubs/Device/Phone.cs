@@ -52,7 +52,7 @@ namespace PeltaLio.Device
             var bank = bankUrl.TrimEnd('/') + "/";
             _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? 0;
             Screen.Poll = () => Receive(bank);
-            new AppSettingsProvider(new FileSystemProvider()).Update(new[] { "MobileFabricBaseUrl:services/", "MuleSoftBaseUrl:", "RasBaseUrl:", "CustomerBaseUrl:", "SyvarenServerAddress:" }
+            new AppSettingsProvider(new FileSystemProvider()).Update(new[] { "MobileFabricBaseUrl:services/", "MuleSoftBaseUrl:", "RasBaseUrl:ras/", "CustomerBaseUrl:", "SyvarenServerAddress:signin/" }
                 .Select(s => s.Split(':')).Where(s => Enum.TryParse<AppSettingName>(s[0], out _))
                 .Select(s => new AppSetting { Name = Enum.Parse<AppSettingName>(s[0]), Value = bank + s[1] }).ToList());
             _ui.Invoke(() =>
