@@ -27,6 +27,14 @@ namespace BankStandIn
         public List<User> Users { get; set; }
         public List<JsonObject> Ads { get; set; }
         public Dictionary<string, string> Images { get; set; }
+        public List<Card> Cards { get; set; } = new();
+        public Dictionary<string, CashRewards> CashRewards { get; set; } = new();
+        public Dictionary<string, CashbackAccount> Cashback { get; set; } = new();
+        public Dictionary<string, RelationshipRewards> RelationshipRewards { get; set; } = new();
+        public FicoData Fico { get; set; } = new();
+        public TermItData TermIt { get; set; } = new();
+        public List<string> BudgetAndPlanningEnrolled { get; set; } = new();
+        public Dictionary<string, Dictionary<string, string>> Preferences { get; set; } = new();
     }
 
     public class AccountGroup
@@ -80,6 +88,7 @@ namespace BankStandIn
         public string Bank { get; set; }
         public string Company { get; set; }
         public string ProductCode { get; set; }
+        public string ProductName { get; set; }
         public decimal Balance { get; set; }
         public decimal? Available { get; set; }
         public decimal? CreditLimit { get; set; }
@@ -127,6 +136,8 @@ namespace BankStandIn
         public ConcurrentDictionary<string, Session> Sessions { get; } = new();
         public ConcurrentDictionary<string, Binding> Bindings { get; } = new();
         public ConcurrentDictionary<string, Ticket> Tickets { get; } = new();
+        /// <summary>Tokens of the links to partner sites (SSO) handed out to sessions, by token; the policy names the site.</summary>
+        public ConcurrentDictionary<string, Ticket> SsoTokens { get; } = new();
         public List<Text> Texts { get; } = new();
         public List<JsonObject> Events { get; } = new();
 
@@ -144,6 +155,23 @@ namespace BankStandIn
             aes.IV = Encoding.UTF8.GetBytes(Data.FieldIv);
             var bytes = Encoding.UTF8.GetBytes(plain);
             return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(bytes, 0, bytes.Length));
+        }
+
+        public string Decrypt(string cipher)
+        {
+            if (string.IsNullOrEmpty(cipher)) return cipher;
+            try
+            {
+                using var aes = Aes.Create();
+                aes.Key = Encoding.UTF8.GetBytes(Data.FieldKey);
+                aes.IV = Encoding.UTF8.GetBytes(Data.FieldIv);
+                var bytes = Convert.FromBase64String(cipher);
+                return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(bytes, 0, bytes.Length));
+            }
+            catch (Exception e) when (e is FormatException || e is CryptographicException)
+            {
+                return null;
+            }
         }
 
         public Session NewSession(User user, string deviceId, Profile profile = null)
@@ -169,6 +197,10 @@ namespace BankStandIn
             var session = SessionOf(c.Request.Headers["X-Mobile-Authorization"].ToString());
             return session != null && string.Equals(session.User.UserId, c.Request.Headers["Auth-Id"].ToString(), StringComparison.OrdinalIgnoreCase) ? session : null;
         }
+
+        /// <summary>True when the request's X-Mobile-Ticket header holds a step-up ticket of this policy issued to this session.</summary>
+        public bool HasTicket(HttpContext c, Session session, string policy)
+            => Tickets.TryGetValue(c.Request.Headers["X-Mobile-Ticket"].ToString(), out var ticket) && ticket.Policy == policy && ticket.Session == session;
 
         public void Send(string to, string body)
         {
@@ -198,6 +230,13 @@ namespace BankStandIn
                 return Results.Json(handle(await Form(c.Request), session));
             });
         }
+
+        /// <summary>A MuleSoft problem+json refusal; detail is what the app shows or matches, type its response code.</summary>
+        public static IResult Problem(int status, string detail, string type = null, string title = null)
+            => Results.Json(new { type = type ?? ((System.Net.HttpStatusCode)status).ToString(), title = title ?? ((System.Net.HttpStatusCode)status).ToString(), status, detail }, statusCode: status, contentType: "application/problem+json");
+
+        /// <summary>The session's account with this alias (or network alias) id, if it is in the current profile.</summary>
+        public static Account AccountOf(Session session, string aliasId) => session.Profile?.Accounts.FirstOrDefault(a => a.Id == aliasId || a.NwAliasId == aliasId);
 
         /// <summary>A MuleSoft REST call at the root; without a live session it answers 401 problem+json.</summary>
         public void MapMulesoft(WebApplication app, string method, string path, Func<HttpContext, Session, Task<IResult>> handle)

@@ -49,6 +49,15 @@ namespace BankStandIn
             Devices.Map(app, bank);
             Ads.Map(app, bank);
             Reporting.Map(app, bank);
+            Cards.Map(app, bank);
+            CardHub.Map(app, bank);
+            Rewards.Map(app, bank);
+            Fico.Map(app, bank);
+            TermIt.Map(app, bank);
+            BudgetAndPlanning.Map(app, bank);
+            Customer.Map(app, bank);
+            Preferences.Map(app, bank);
+            Sso.Map(app, bank);
             return new BankServer(app, bank);
         }
     }
