@@ -42,5 +42,13 @@ namespace Syvaren
         /// Lets the app raise its own error that still permits recovery.
         /// </summary>
         ApplicationGeneratedRecoverableError,
+        Unknown,
+        InvalidAuthenticator,
+        kAuthenticationErrorGeneralError,
+        accountNotFound,
+        BIOMETRIC_NOT_ACTIVATED,
+        TOO_MANY_REQUESTS_RATE_LIMIT_EXCEEDED,
+        OtpSessionNotAvailableLegacy,
+        AuthenticationIncorrectOTP,
     }
 }

@@ -29,5 +29,7 @@ namespace Syvaren
         ResendOtp,
         SubmitOtp,
         EscapeOption,
+        Cancel,
+        Continue,
     }
 }

@@ -27,6 +27,7 @@ namespace PeltaLio.Shared.Enums
 		/// <summary>
 		/// Unlike the other entries, this Description is a display-style phrase with spaces.
 		/// </summary>
-		[Description("Ixtavo HELOC")] HELOC
+		[Description("Ixtavo HELOC")] HELOC,
+		[Description("ThisIsMortgage")] Mortgage
 	}
 }

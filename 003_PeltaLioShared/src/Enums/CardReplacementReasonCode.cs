@@ -9,5 +9,6 @@ namespace PeltaLio.Shared.Enums
 		Stolen = 0x01,
 		Damaged = 0x02,
 		Cancel = 0x03,
+		Lost = 0x04,
 	}
 }

@@ -15,6 +15,7 @@ namespace PeltaLio.Shared.Enums
 		[Description("orphaned-ad-evergreen-image-404")] OrphanedAdEvergreenImage404,
 		[Description("getads-timeout")] GetadsTimeout,
 		[Description("getads-null")] GetadsNull,
-		[Description("getads-error")] GetadsError
+		[Description("getads-error")] GetadsError,
+		[Description("unknown-error")] UnknownError
 	}
 }

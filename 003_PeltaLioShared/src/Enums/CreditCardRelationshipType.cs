@@ -16,6 +16,9 @@ namespace PeltaLio.Shared.Enums
         Perpetrator,
         Primary,
         ErrorNa,
-        Unknown
+        Unknown,
+        None,
+        Unauthorized,
+        Invalid
     }
 }

@@ -238,6 +238,9 @@ namespace PeltaLio.Shared.Enums
         [Description("Syvaren Login Journey - Failed")]
         SyvarenLoginJourneyFailed,
 
+        [Description("Syvaren Biometric Login Journey - Failed")]
+        SyvarenBiometricLoginJourneyFailed,
+
         [Description("Syvaren Switch Profile Journey - Successful")]
         SyvarenSwitchProfileJourneySuccessful,
 

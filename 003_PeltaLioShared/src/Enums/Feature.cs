@@ -23,6 +23,12 @@ namespace PeltaLio.Shared.Enums
         [Description("feature_cleansed_transactions_merchant_location")]
         CleansedTransactionsMerchantLocation,
 
+        [Description("feature_cleansed_transactions")]
+        CleansedTransactions,
+
+        [Description("feature_cleansed_transactions_credit_card")]
+        CleansedTransactionsCreditCard,
+
         [Description("feature_evergreen")]
         EvergreenAds,
 

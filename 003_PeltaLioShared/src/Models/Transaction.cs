@@ -2,7 +2,6 @@ using PeltaLio.Shared.Enums;
 using System;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models.Accounts;
-using PeltaLio.Shared.Helpers.Localization;
 using PeltaLio.Shared.Resources;
 
 namespace PeltaLio.Shared.Models

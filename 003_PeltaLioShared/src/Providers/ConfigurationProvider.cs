@@ -54,7 +54,7 @@ namespace PeltaLio.Shared.Providers
             // .Result.
             if (!_storageProvider.ContainsSecureKey("ConfigurationsLastCheckedDate").Result)
             {
-                _storageProvider.SecureSet("ConfigurationsLastCheckedDate", DateTime.MinValue.ToString());
+                _storageProvider.SecureSet("ConfigurationsLastCheckedDate", System.DateTime.MinValue.ToString());
             }
 
             MessagingCenter.Subscribe<object>(this, Messages.LoadConfigurationCompleted.ToString(), (sender) =>

@@ -68,7 +68,7 @@ namespace PeltaLio.Shared.Providers
             {
                 // Any failure is only tracked and never rethrown, so a force close is not
                 // interrupted by a reporting error.
-                e.TrackError(new Dictionary<string, string>() { { "Caller", "PeltaLio.Shared.Providers.ForceCloseProvider.LogoutOnForceClose" } });
+                CrashLogger.TrackError(e, new Dictionary<string, string>() { { "Caller", "PeltaLio.Shared.Providers.ForceCloseProvider.LogoutOnForceClose" } });
             }
         }
     }

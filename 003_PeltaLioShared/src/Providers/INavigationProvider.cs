@@ -77,7 +77,7 @@ namespace PeltaLio.Shared.Providers
         /// <summary>
         /// TParameter here is the dialog's binding context. previousPage defaults to null.
         /// </summary>
-        Task CloseDialog<TParameter>(TParameter bindingContext, string previousPage = null);
+        Task CloseDialog<TParameter>(TParameter bindingContext = default, string previousPage = null);
 
         Task CloseDialogs();
 

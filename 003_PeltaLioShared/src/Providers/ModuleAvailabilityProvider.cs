@@ -9,6 +9,15 @@ using PeltaLio.Shared.Models.Configuration;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.ViewModels;
+using PeltaLio.Shared.ViewModels.Accounts;
+using PeltaLio.Shared.ViewModels.Alerts;
+using PeltaLio.Shared.ViewModels.Cards;
+using PeltaLio.Shared.ViewModels.Deposits;
+using PeltaLio.Shared.ViewModels.Information;
+using PeltaLio.Shared.ViewModels.Payments;
+using PeltaLio.Shared.ViewModels.Rewards;
+using PeltaLio.Shared.ViewModels.Settings;
+using PeltaLio.Shared.ViewModels.Transfers;
 
 namespace PeltaLio.Shared.Providers
 {

@@ -1038,7 +1038,7 @@ namespace PeltaLio.Shared.Providers
             return InternalDisplayDialog<TViewModel, object>(callBackAsync, param);
         }
 
-        public async Task CloseDialog<TParameter>(TParameter bindingContext, string previousPage = null)
+        public async Task CloseDialog<TParameter>(TParameter bindingContext = default, string previousPage = null)
         {
             var view = _modalPageProvider.GetLastView();
 

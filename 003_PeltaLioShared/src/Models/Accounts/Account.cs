@@ -6,7 +6,6 @@ using PeltaLio.Shared.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PeltaLio.Shared.TextResources;
 
 namespace PeltaLio.Shared.Models.Accounts
 {

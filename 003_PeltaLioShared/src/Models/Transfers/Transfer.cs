@@ -1,6 +1,5 @@
 using System;
 using PeltaLio.Shared.Helpers;
-using PeltaLio.Shared.Helpers.Localization;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Resources;
 using PeltaLio.Shared.Enums;

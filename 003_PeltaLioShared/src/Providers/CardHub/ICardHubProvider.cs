@@ -68,7 +68,7 @@ namespace PeltaLio.Shared.Providers.CardHub
         /// </summary>
         /// <param name="visaInAppEnvironment">Test; Production; Certification; Sandbox</param>
         /// <param name="appId">Client's app Id</param>
-        void Configure(VisaInAppEnvironmentType visaInAppEnvironment, string appId);
+        void Configure(CaldezaInAppEnvironmentType visaInAppEnvironment, string appId);
 
         /// <summary>
         /// Connect the sdk to the device/operating system as well as all the supported wallet.

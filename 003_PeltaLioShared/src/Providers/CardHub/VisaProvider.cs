@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using PeltaLio.Shared.Configuration.Providers.Services.Config;
 using PeltaLio.Shared.Models.CardHub;
-using PeltaLio.Shared.Modules;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
 using PeltaLio.Shared.Services.Contracts;
-using UWPVisa.Config;
 using Caldeza;
 using TalreRex.Enums;
 using TalreRex.Helpers;
@@ -60,10 +57,10 @@ namespace PeltaLio.Shared.Providers.CardHub
 		public TestScenarioType TestScenario { get; set; }
 
 		/// <summary>
-		/// Subscribes to messages before configuring, so a CONFIGURATION_SUCCESS or ERROR message
+		/// Subscribes to messages before configuring, so a ConfigurationSuccess or Error message
 		/// sent during Configure reaches this provider.
 		/// </summary>
-		public void Configure(VisaInAppEnvironmentType visaInAppEnvironment, string appId)
+		public void Configure(CaldezaInAppEnvironmentType visaInAppEnvironment, string appId)
 		{
 			SubscribeToMessages();
 			Instance.Configure(visaInAppEnvironment, appId);
@@ -80,21 +77,21 @@ namespace PeltaLio.Shared.Providers.CardHub
 			{
 				// Each subscription is filtered to the current Sdk.Instance as sender, so messages
 				// from any other sender are ignored.
-				MessagingCenter.Subscribe<ISdk, Error>(this, MessageType.ERROR.ToString(), Error,
+				MessagingCenter.Subscribe<ISdk, Error>(this, MessageType.Error.ToString(), Error,
 					Instance);
-				MessagingCenter.Subscribe<ISdk, bool>(this, MessageType.CONFIGURATION_SUCCESS.ToString(),
+				MessagingCenter.Subscribe<ISdk, bool>(this, MessageType.ConfigurationSuccess.ToString(),
 					(instance, success) => ConfigurationSuccess?.Invoke(instance, success),
 					Instance);
-				MessagingCenter.Subscribe<ISdk, WalletStatus>(this, MessageType.CARD_PROVISIONING_SUCCESS.ToString(),
+				MessagingCenter.Subscribe<ISdk, WalletStatus>(this, MessageType.CardProvisioningSuccess.ToString(),
 					(instance, walletStatus) => CardProvisioningSuccess?.Invoke(instance, walletStatus),
 					Instance);
-				MessagingCenter.Subscribe<ISdk, string>(this, MessageType.INITIALIZATION_SUCCESS.ToString(),
+				MessagingCenter.Subscribe<ISdk, string>(this, MessageType.InitializationSuccess.ToString(),
 					(instance, signedNonce) => InitializationSuccess?.Invoke(instance, signedNonce),
 					Instance);
-				MessagingCenter.Subscribe<ISdk, List<SupportedWallet>>(this, MessageType.SUPPORTED_WALLETS_SUCCESS.ToString(),
+				MessagingCenter.Subscribe<ISdk, List<SupportedWallet>>(this, MessageType.SupportedWalletSuccess.ToString(),
 					(instance, supportedWallets) => SupportedWalletSuccess?.Invoke(instance, supportedWallets),
 					Instance);
-				MessagingCenter.Subscribe<ISdk, SupportedDevice>(this, MessageType.VERIFY_WALLET_SUCCESS.ToString(),
+				MessagingCenter.Subscribe<ISdk, SupportedDevice>(this, MessageType.VerifyWalletSuccess.ToString(),
 					(instance, supportedDevice) => VerifyWalletSuccess?.Invoke(instance, supportedDevice),
 					Instance);
 				// Set only after all six subscriptions have been added.
@@ -130,6 +127,17 @@ namespace PeltaLio.Shared.Providers.CardHub
 		public Task<string> VerifyWallet(SupportedWalletCodeType supportedWalletCode)
 		{
 			return Instance.VerifyWallet(supportedWalletCode);
+		}
+
+		/// <summary>
+		/// An SDK error reaches the page as a single-button alert: the text kept for its code,
+		/// else the generic wallet error.
+		/// </summary>
+		private void Error(ISdk sender, Error error)
+		{
+			var codeKey = "Digital_Wallet_Error" + error?.Code;
+			var message = _languageProvider.ContainsKey(codeKey) ? _languageProvider[codeKey] : _languageProvider["Digital_Wallet_Generic_Error"];
+			HandleError?.Invoke(new DigitalWalletError(_languageProvider["Error_Title"], _languageProvider["Error_ButtonText_Ok"], message, null, null));
 		}
 	}
 }

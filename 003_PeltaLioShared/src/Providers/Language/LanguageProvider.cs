@@ -138,7 +138,7 @@ namespace PeltaLio.Shared.Providers.Language
                     {
                         // On a corrupt file the last-checked date is reset to the minimum value,
                         // which can prompt a new configuration fetch; defaults remain in effect.
-                        _storageProvider.SecureSet(UserSettings.ConfigurationsLastCheckedDate.ToString(), DateTime.MinValue.ToString());
+                        _storageProvider.SecureSet("ConfigurationsLastCheckedDate", System.DateTime.MinValue.ToString());
                         Crashes.TrackError(ex);
                     }
                 }

@@ -225,7 +225,7 @@ namespace PeltaLio.Shared.Providers.MobileAds
             foreach(var ad in data)
             {
                 // Phones use the phone image; every other idiom uses the tablet image.
-                ad.ImageBytes = Base64Encoder.Decode(_deviceInfoProvider.Idiom == Device.Idiom.Phone ? ad.PhoneImageBase64 : ad.TabletImageBase64);
+                ad.ImageBytes = Base64Encoder.Decode(_deviceInfoProvider.Idiom == DeviceIdiom.Phone ? ad.PhoneImageBase64 : ad.TabletImageBase64);
                 evergreenAds.Add(ad);
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Web;
-using Microsoft.AppCenter.Crashes;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models.Notifications;
@@ -16,7 +15,6 @@ using PeltaLio.Shared.ViewModels;
 using PeltaLio.Shared.ViewModels.Accounts;
 using PeltaLio.Shared.ViewModels.BudgetAndPlanning;
 using PeltaLio.Shared.ViewModels.Information;
-using PeltaLio.Shared.Views.Controls;
 using PeltaLio.Shared.Views.EventArguments;
 
 namespace PeltaLio.Shared.Providers.Redirects
@@ -131,7 +129,7 @@ namespace PeltaLio.Shared.Providers.Redirects
                         await _navigationProvider.SetRootPage<ContactAndSupportViewModel>(false);
                     }
                     this._eventLogProvider.LogEvent(EventType.PushNotificationNavigate,
-                        args: new PushNotificationEventData(_deeplink, PageName.ContactAndSupport));
+                        null, new PushNotificationEventData(_deeplink, PageName.ContactAndSupport));
                 }
             }
             else
@@ -153,7 +151,7 @@ namespace PeltaLio.Shared.Providers.Redirects
                     }
                     this._session.Renew();
                     this._eventLogProvider.LogEvent(EventType.PushNotificationNavigate, 
-                        args: new PushNotificationEventData(_deeplink, PageName.MessageUs));
+                        null, new PushNotificationEventData(_deeplink, PageName.MessageUs));
 
                     try
                     {

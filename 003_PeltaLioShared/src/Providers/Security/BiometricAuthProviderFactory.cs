@@ -17,7 +17,7 @@ namespace PeltaLio.Shared.Providers.Security
 
 		public IBiometricAuthProvider GetBiometricProvider()
 		{
-			var library = _isWhitelistedForFaceUnlock ? BiometricLibrary.FingerPrintAuthLibaray : BiometricLibrary.DefaultAuthLibaray;
+			var library = _isWhitelistedForFaceUnlock ? BiometricLibrary.CrossFingerPrint : BiometricLibrary.AndroidX;
 			return AppContainer.ResolveKeyed<IBiometricAuthProvider>(library);
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
-using PeltaLio.Shared.Providers.Log;
 
 namespace PeltaLio.Shared.Providers.Security
 {

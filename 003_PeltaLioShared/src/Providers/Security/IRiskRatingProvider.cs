@@ -1,4 +1,3 @@
-using PeltaLio.Shared.Models.RiskRating;
 
 namespace PeltaLio.Shared.Providers.Security
 {

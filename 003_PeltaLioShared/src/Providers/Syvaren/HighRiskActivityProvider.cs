@@ -9,19 +9,18 @@ using PeltaLio.Shared.Models.SyvarenAuth;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Security;
-using PeltaLio.Shared.Providers.Settings;
 using PeltaLio.Shared.ViewModels;
 using PeltaLio.Shared.ViewModels.SyvarenAuth;
 using PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions;
-using PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions.Handlers;
 using Syvaren;
 using Xamarin.Forms;
-using App = PeltaLio.Shared.Resources.AppResources;
 using Messages = PeltaLio.Shared.ViewModels.SyvarenAuth.Authenticators.Sessions.OtpFormsSession.Messages;
 using Service = PeltaLio.Shared.Services.Contracts.IReportingService;
 
 namespace PeltaLio.Shared.Providers.Syvaren
 {
+    using App = PeltaLio.Shared.Resources.AppResources;
+
 	/// <summary>
 	/// Runs one OTP-authorized journey at a time: a busy page while the journey starts,
 	/// delivery-method selection when the SDK asks for input, then a failure path that picks one

@@ -5,6 +5,7 @@ using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Security;
 using PeltaLio.Shared.Services.Contracts;
+using PeltaLio.Shared.ViewModels.SyvarenAuth;
 using Syvaren;
 
 namespace PeltaLio.Shared.Providers.Syvaren
@@ -48,6 +49,38 @@ namespace PeltaLio.Shared.Providers.Syvaren
 			BiometricsRegistration,
 			BiometricDeregistration,
 			Logout
+		}
+
+		/// <summary>
+		/// Points the SDK at the server named by the Syvaren* app settings, hands it the app's UI
+		/// handler and starts it; the callback gets whether it initialized.
+		/// </summary>
+		public void Initialize(Action<bool> initializeCallback)
+		{
+			CurrentState = CurrentStateTypes.Initializing;
+			SyvarenSDK.Instance.SetConnectionSettings(new ConnectionSettings
+			{
+				ServerAddress = _appSettingsProvider.GetSetting<string>(AppSettingName.SyvarenServerAddress),
+				AppId = _appSettingsProvider.GetSetting<string>(AppSettingName.SyvarenAppId),
+				TokenName = _appSettingsProvider.GetSetting<string>(AppSettingName.SyvarenTokenName),
+				Token = _appSettingsProvider.GetSetting<string>(AppSettingName.SyvarenToken)
+			});
+			SetUiHandler(new CustomUIHandler(this, AppContainer.Resolve<ISession>()));
+			SyvarenSDK.Instance.InitializeAsynchronouslyWithHandler((success, error) =>
+			{
+				CurrentState = CurrentStateTypes.Inactive;
+				IsInitialized = success;
+				_reportingService.ReportingServiceMoreInfo(success ? EventType.SyvarenSdkSuccessAppLaunch : EventType.SyvarenSdkFailureAppLaunch,
+															null,
+															error != null ? error.ToJsonString() : null,
+															_deviceInfoProvider.Udid,
+															_deviceInfoProvider.AppVersion,
+															_deviceInfoProvider.DeviceType,
+															_cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
+															_deviceInfoProvider.UserAgent,
+															_deviceInfoProvider.DeviceOsVersion);
+				initializeCallback?.Invoke(success);
+			});
 		}
 
 		public void SetUiHandler(IUIHandler uiHandler)

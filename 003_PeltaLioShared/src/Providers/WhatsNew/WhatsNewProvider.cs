@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using PeltaLio.Shared.Enums;
-using PeltaLio.Shared.I18n;
 using PeltaLio.Shared.Models.Preferences;
 using PeltaLio.Shared.Models.Settings;
 using PeltaLio.Shared.Models.WhatsNew;
@@ -232,9 +231,9 @@ namespace PeltaLio.Shared.Providers.WhatsNew
 
         public async Task UpdatePreference()
         {
-            // Android stores the value under ApkVersion and other platforms under AppVersion. This
+            // Android stores the value under UserShownWhatsNewAndroid and other platforms under UserShownWhatsNewIos. This
             // must match the key that GetShownSlides reads.
-            UserPreferences userPreference = _deviceInfoProvider.DeviceCategory == "Android" ? UserPreferences.ApkVersion : UserPreferences.AppVersion;
+            UserPreferences userPreference = _deviceInfoProvider.DeviceCategory == "Android" ? UserPreferences.UserShownWhatsNewAndroid : UserPreferences.UserShownWhatsNewIos;
             string preferenceName = Enum.GetNames(typeof(UserPreferences)).SingleOrDefault(p => p.Equals(userPreference.ToString()));
             if (string.IsNullOrEmpty(preferenceName))
             {
@@ -298,7 +297,7 @@ namespace PeltaLio.Shared.Providers.WhatsNew
 
         private void SetWhatsNewContent()
         {
-            _whatsNew = GetWhatsNewForApp(GetWhatsNewContent( _deviceInfoProvider.DeviceCategory == "Android" ? AppSettingName.AppShowWhatsNewContentAndroid : AppSettingName.AppShowWhatsNewContentIos ));
+            _whatsNew = GetWhatsNewForApp(GetWhatsNewContent( _deviceInfoProvider.DeviceCategory == "Android" ? AppSettingName.AppShowWhatsNewForAndroid : AppSettingName.AppShowWhatsNewForIos ));
         }
 
         private AppShowWhatsNewContent GetWhatsNewContent(AppSettingName appSetting)
@@ -325,7 +324,7 @@ namespace PeltaLio.Shared.Providers.WhatsNew
             var userWhatsNew = GetWhatsNewForUser() ?? new UserShowWhatsNew();
             userWhatsNew.ShownSlides = userWhatsNew.ShownSlides ?? new List<int>();
 
-            var userPreference = _deviceInfoProvider.DeviceCategory == "Android" ? UserPreferences.ApkVersion : UserPreferences.AppVersion;
+            var userPreference = _deviceInfoProvider.DeviceCategory == "Android" ? UserPreferences.UserShownWhatsNewAndroid : UserPreferences.UserShownWhatsNewIos;
             string userPreferenceValue = _preferencesProvider.GetUserPreferenceValue<string>(userPreference);
             // Server-side slide IDs count only when the stored value begins with the running app
             // version. Values saved for any other version are ignored, so a new release starts

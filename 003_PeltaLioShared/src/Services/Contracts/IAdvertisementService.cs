@@ -16,6 +16,6 @@ namespace PeltaLio.Shared.Services.Contracts
         /// <summary>
         /// The classification is nullable, so an event can be posted without one.
         /// </summary>
-        public Task PostEvent(Advertisement advertisement, string channelId, string rcifId, AdvertisementEvent advertisementEvent, Classification? classification);
+        public Task PostEvent(Advertisement advertisement, string channelId, string rcifId, AdvertisementEvent advertisementEvent, Classification? classification = null);
     }
 }

@@ -13,6 +13,9 @@ namespace TalreRex.Enums
         WalletAppUpdateAvailable,
         AlreadyProvisionedAndSetAsDefault,
         NotInstalled,
-        NotAvailable
+        NotAvailable,
+        NotApplicable,
+        BLOCKED,
+        BLOCKED_BY_ISSUER
     }
 }

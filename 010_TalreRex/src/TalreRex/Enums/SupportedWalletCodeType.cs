@@ -8,6 +8,9 @@ namespace TalreRex.Enums
         ApplePayPushProvision,
         GooglePayPushProvision,
         SamsungPayPushProvision,
-        VCEHPushProvision
+        VCEHPushProvision,
+        CardOnFile,
+        AliasName,
+        FundControl
     }
 }

@@ -1,4 +1,3 @@
-using CryptoModels;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Models.Cards;
 using PeltaLio.Shared.Models.CardsV1;

@@ -124,7 +124,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Deposits
         /// </summary>
         public async Task<AccountList> GetRDCFromAccountsAndHistory(DepositsFilter depositsFilter, string appVersion, string channel, string platform, string appId)
         {
-            var response = await HttpService.PostAsync<RDCFromAccountsAndHistoryRequest, RDCFromAccountsAndHistoryResponse>(_getRDCFromAccountsAndHistoryEndPoint, new RDCFromAccountsAndHistoryRequest(depositsFilter: depositsFilter, appVersion: appVersion, appId: appId, channel: channel, platform: platform));
+            var response = await HttpService.PostAsync<RDCFromAccountsAndHistoryRequest, RDCFromAccountsAndHistoryResponse>(_getRDCFromAccountsAndHistoryEndPoint, new RDCFromAccountsAndHistoryRequest(filter: depositsFilter, appVersion: appVersion, appId: appId, channel: channel, platform: platform));
 
             return response?.Convert();
         }

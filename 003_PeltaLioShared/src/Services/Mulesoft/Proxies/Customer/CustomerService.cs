@@ -3,7 +3,6 @@ using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Services.Contracts;
-using PeltaLio.Shared.Services.Mulesoft.ServiceObjects.ErrorResponse;
 using PeltaLio.Shared.Services.Mulesoft.ServiceObjects.Request.Customer;
 using PeltaLio.Shared.Services.Mulesoft.ServiceObjects.Request.Fico;
 using PeltaLio.Shared.Services.Mulesoft.ServiceObjects.Response.Customer;

@@ -37,7 +37,7 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.Preferences
 
         #region Methods
 
-		public async Task<UserPreferences> GetPreferences()
+		public async Task<Models.UserPreferences.UserPreferences> GetPreferences()
 		{
 			var response = await GetAsync<GetPreferencesResponse>($"{API_PATH}/v1/user/preferences");
 

@@ -15,7 +15,7 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.Transactions
     /// <summary>
     /// Service calls that fetch account transactions page by page.
     /// </summary>
-    public class TransactionsService : BaseService, ITransactionsService
+    public class TransactionsService : BaseService
     {
         const string API_PATH = "sample.account.api";
 

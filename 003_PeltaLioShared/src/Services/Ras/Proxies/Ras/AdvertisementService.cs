@@ -8,7 +8,6 @@ using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.StopWatch;
 using PeltaLio.Shared.Services.Contracts;
 using PeltaLio.Shared.Services.Ras.ServiceObjects;
-using PeltaLio.Shared.Services.Ras.ServiceObjects.Request;
 using PeltaLio.Shared.Services.Ras.ServiceObjects.Response;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -136,9 +135,9 @@ namespace PeltaLio.Shared.Services.Ras.Proxies.Ras
             {
                 flurlSettings.OnError -= flurlErr;
             });
-            // The error is classified by the request path: GetAds calls become GetadsFlurlError
+            // The error is classified by the request path: GetAds calls become GetadsError
             // and everything else becomes UnknownError.
-            Classification classification = httpCall.Request.Url.Path.Contains(GET_ADS_PATH_SEGMENT) ? Classification.GetadsFlurlError : Classification.UnknownError;
+            Classification classification = httpCall.Request.Url.Path.Contains(GET_ADS_PATH_SEGMENT) ? Classification.GetadsError : Classification.UnknownError;
             throw new AdvertisementClassificationException(classification, httpCall.Exception);
         }
     }

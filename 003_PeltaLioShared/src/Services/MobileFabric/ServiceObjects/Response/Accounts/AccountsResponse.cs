@@ -197,7 +197,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
                     {
                         Name = cryptoProvider.Decrypt(FirstName) ?? (cryptoProvider
                             .Decrypt(LastName)),
-                        MailingAddress = new Address
+                        MailingAddress = new Models.Address
                         {
                             City = cryptoProvider.Decrypt(City), State = cryptoProvider.Decrypt(State),
                             Zip = cryptoProvider.Decrypt(Zip), Line1 = cryptoProvider.Decrypt(AddressLine1)

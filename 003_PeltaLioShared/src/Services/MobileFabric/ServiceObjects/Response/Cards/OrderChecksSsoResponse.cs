@@ -1,6 +1,7 @@
 #region Using Directives
 using Newtonsoft.Json;
 using PeltaLio.Shared.Models.Cards;
+using PeltaLio.Shared.Models.Sso;
 using PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Authentication;
 #endregion
 
