@@ -5,40 +5,29 @@ using Xamarin.Forms;
 namespace PeltaLio.Shared.Effects
 {
     /// <summary>
-    /// Touch tracking resolved by the platform as "PeltaLio.TouchEffect"; the platform effect
-    /// reports each touch through HandleTouch.
+    /// The platform effect reports touches through HandleTouch; a press released on the element
+    /// raises Completed with the element as sender.
     /// </summary>
     public class TouchEffect : RoutingEffect
     {
+        private TouchState _state;
+
         public TouchEffect() : base("PeltaLio.TouchEffect")
         {
         }
 
         public event TouchEffectCompletedHandler Completed;
 
-        /// <summary>
-        /// The element the platform effect is attached to; null once detached.
-        /// </summary>
         public VisualElement Control { get; set; }
 
-        public TouchState State { get; private set; }
+        public void ForceUpdateState(bool animated) => _state = TouchState.Regular;
 
-        public void ForceUpdateState(bool isPressed)
-        {
-            State = isPressed ? TouchState.Pressed : TouchState.Regular;
-        }
-
-        /// <summary>
-        /// A started touch presses the element; a completed one releases it and raises Completed,
-        /// a canceled one only releases it.
-        /// </summary>
         public void HandleTouch(TouchStatus status)
         {
-            ForceUpdateState(status == TouchStatus.Started);
-            if (status == TouchStatus.Completed)
-            {
-                Completed?.Invoke(Element as VisualElement, new TouchCompletedEventArgs());
-            }
+            var completed = status == TouchStatus.Completed && _state == TouchState.Pressed;
+            _state = status == TouchStatus.Started ? TouchState.Pressed : TouchState.Regular;
+            if (completed && Control?.IsEnabled != false)
+                Completed?.Invoke(Control, new TouchCompletedEventArgs());
         }
     }
 }

@@ -1,5 +1,4 @@
 using Autofac;
-using PeltaLio.Shared.Managers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Providers;
 using Xamarin.Forms;
@@ -7,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/DisputeTransactionPage.xaml")]
     public partial class DisputeTransactionPage : BasePage
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Xamarin.Forms;
 using PeltaLio.Shared.Resources;
-using PeltaLio.Shared.Views.Templates;
 
 namespace PeltaLio.Shared.Views.Deposits
 {
@@ -89,7 +88,7 @@ namespace PeltaLio.Shared.Views.Deposits
 
             e.Cancel = true;
 
-            var navigationProvider = Providers.AppContainer.Resolve<Providers.INavigationProvider>();
+            var navigationProvider = AppContainer.Resolve<Providers.INavigationProvider>();
 
             await navigationProvider.DisplayDialog<ViewModels.Deposits.LearnMoreDialogViewModel>();
         }

@@ -1,16 +1,13 @@
 using PeltaLio.Shared.Events;
 using PeltaLio.Shared.Models.Transfers;
-using PeltaLio.Shared.Services.DynatraceCustomActions;
 using PeltaLio.Shared.ViewModels.Transfers;
 using PeltaLio.Shared.Views.Accounts;
 using Xamarin.Forms;
-using Xamarin.Forms.CustomAttributes;
 using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Transfers
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/Transfers/RecentAndScheduleTransfersPage.xaml")]
     public partial class RecentAndScheduleTransfersPage : BasePage
     {
         public RecentAndScheduleTransfersPage()
