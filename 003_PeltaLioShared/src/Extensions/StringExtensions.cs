@@ -66,7 +66,7 @@ namespace PeltaLio.Shared.Extensions
         /// <param name="input">The input.</param>
         /// <param name="defaultValue">The default value.</param>
         /// <returns>Type Defined or Default Value</returns>
-        public static T Convert<T>(this string input, T defaultValue)
+        public static T Convert<T>(this string input, T defaultValue = default)
         {
             // Only NotSupportedException yields defaultValue, and other converter exceptions reach
             // the caller. A null converter returns default(T), not defaultValue.

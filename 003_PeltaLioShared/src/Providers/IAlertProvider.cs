@@ -11,6 +11,8 @@ namespace PeltaLio.Shared.Providers
 
         void DisplayToast(string message);
 
+        Task ShowAlert(string message);
+
         void DisplayCustomToast(string message);
 
         /// <summary>

@@ -11,8 +11,10 @@ namespace PeltaLio.Shared.Providers
         /// PushModalPage returns void and takes a CancellationToken. RemoveModalPage takes the page
         /// instance to remove.
         /// </summary>
-        void PushModalPage(ContentPage modalPage, CancellationToken cancellationToken);
+        void PushModalPage(ContentPage modalPage, CancellationToken cancellationToken = default);
         void RemoveModalPage(ContentPage page);
+        void ShowModalPage();
+        void RemoveModalPage(bool animated);
         IEnumerable<ContentPage> GetAppDialogPage();
         IEnumerable<ContentPage> GetAllViews();
 

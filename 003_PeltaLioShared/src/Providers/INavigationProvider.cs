@@ -81,7 +81,7 @@ namespace PeltaLio.Shared.Providers
 
         Task CloseDialogs();
 
-        Task OpenUri(string uri, bool showExitNotice, string title = null, string remainTitle = null);
+        Task OpenUri(string uri, bool showExitNotice = false, string title = null, string remainTitle = null);
 
         Task OpenInAppBrowser(WebViewSource param, bool showExtras = true);
 

@@ -1113,7 +1113,7 @@ namespace PeltaLio.Shared.Providers
             }
         }
 
-        public async Task OpenUri(string uri, bool showExitNotice, string title = null, string remainTitle = null)
+        public async Task OpenUri(string uri, bool showExitNotice = false, string title = null, string remainTitle = null)
         {
             // With no exit notice the URL opens straight away in the external browser. The URI is
             // trimmed because surrounding whitespace would make the URI invalid.

@@ -858,7 +858,7 @@ namespace PeltaLio.Shared.ViewModels
 
         #region Events
 
-        protected void OnPropertyChanged(string propertyName)
+        protected void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
@@ -870,11 +870,20 @@ namespace PeltaLio.Shared.ViewModels
         /// <param name="method">Method.</param>
         /// <param name="suppressError">Should the error be 'Suppressed'</param>
         /// <param name="errorMessage">Message to display when unable to process.</param>
-        protected async Task InvokeMethod(ServiceMethod method, string errorMessage = "", bool suppressError = false, bool isNotFromPullDownRefresh = true)
+        /// <remarks>
+        /// The flags after isNotFromPullDownRefresh are named by callers written for other versions
+        /// of this method; only those about the alert and the busy overlay change anything here.
+        /// </remarks>
+        protected async Task InvokeMethod(ServiceMethod method, string errorMessage = "", bool suppressError = false, bool isNotFromPullDownRefresh = true,
+            bool displayAlertErrors = true, bool hideLoader = false, bool doShowActivityIndicatorOnMethodInvocation = true, bool isChild = false,
+            bool allowRetry = true, bool canRetry = true, bool checkTime = false, bool fromPageLoad = false, bool hideSuccess = false,
+            bool isLoadActionExecutedOnExecution = false, bool isErrorActionExecutedonFailure = false, bool makeThreadSafe = true,
+            bool awaitThread = false, bool waitForInitialization = false)
         {
+            suppressError |= !displayAlertErrors;
             // A pull-to-refresh passes false, so it adds no busy request and the page keeps its
             // own refresh indicator instead of the busy overlay.
-            IsBusy = isNotFromPullDownRefresh;
+            IsBusy = isNotFromPullDownRefresh && !hideLoader && doShowActivityIndicatorOnMethodInvocation;
             BusyText = AppResources.BusyMessage;
             // The caller's method name is attached to every crash report from this call.
             Dictionary<string, string> properties = new Dictionary<string, string> { { "Caller", method.Method.Name } };
@@ -1020,7 +1029,7 @@ namespace PeltaLio.Shared.ViewModels
             CrashLogger.TrackError(ex);
         }
 
-        protected void ReportEvent(EventType eventType, string eventData, bool additionalLog = false, AdditionalLoggingType loggingType = AdditionalLoggingType.None, string evenTypePrefix = "")
+        protected void ReportEvent(EventType eventType, string eventData = null, bool additionalLog = false, AdditionalLoggingType loggingType = AdditionalLoggingType.None, string evenTypePrefix = "")
         {
             // Sent in the background and never awaited, so callers are never held up by reporting.
             Task.Run(async () =>

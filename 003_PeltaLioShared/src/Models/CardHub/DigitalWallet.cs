@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using TalreRex.Helpers;
 
@@ -11,6 +12,7 @@ namespace PeltaLio.Shared.Models.CardHub
     {
         public SupportedWallet SupportedWallet { get; set; }
         public bool IsActive { get; set; }
+        public Tuple<string, string> WalletStatus { get; set; }
         public string Name { get; set; }
         public string Icon { get; set; }
         public string SetupWalletADAText { get; set; }

@@ -14,5 +14,9 @@ namespace PeltaLio.Shared.Models.Sso
         /// Nullable, so an unknown expiry stays separate from a real time.
         /// </summary>
         public DateTimeOffset? ExpiryDateTime { get; set; }
+
+        public string ErrorMessagefromServiceResult { get; set; }
+
+        public string CustomerConversationId { get; set; }
     }
 }

@@ -28,6 +28,8 @@ namespace PeltaLio.Shared.Providers.Messaging
 
         Task<LivePersonDetails> GetToken();
 
+        void SetConversationParameters(string lpToken);
+
         void RegisterForPush(string lpDeviceToken);
     }
 }

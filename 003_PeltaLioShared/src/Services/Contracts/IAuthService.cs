@@ -9,7 +9,7 @@ namespace PeltaLio.Shared.Services.Contracts
         /// <summary>
         /// The accountAliasId scopes the single sign-on link to one account.
         /// </summary>
-        public Task<SingleSignOnResult> GetSsoUrlAsync(Sso ssoType, string accountAliasId);
+        public Task<SingleSignOnResult> GetSsoUrlAsync(Sso ssoType, string accountAliasId = null);
         public Task<SingleSignOnResult> GetNotificationCenterSso(NotificationCenterDeepLink deepLink);
         /// <summary>
         /// The token is the one from the notification center session that is to be ended.

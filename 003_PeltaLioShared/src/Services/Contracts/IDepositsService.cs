@@ -38,7 +38,7 @@ namespace PeltaLio.Shared.Services.Contracts
                                             string accountTier,
                                             string platform,
                                             string accountNumber,
-                                            string events);
+                                            string events = null);
         /// <summary>
         /// Deposit history is read one page at a time by pageNo.
         /// </summary>

@@ -15,7 +15,7 @@ namespace PeltaLio.Shared.Services.Contracts
         /// <summary>
         /// Pass the token from the previous page to get the next page of transactions.
         /// </summary>
-        public Task<TransactionsResult> GetTransactions(string accountAliasId, string nextPageToken);
+        public Task<TransactionsResult> GetTransactions(string accountAliasId, string nextPageToken = null);
         public Task<CardEligilityResult> GetCardEligibility(string accountAliasId);
         public Task<PlanOffersResult> GetPlanOffers(string accountAliasId, string transactionId);
         /// <summary>

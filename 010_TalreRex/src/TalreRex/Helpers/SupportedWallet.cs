@@ -44,5 +44,12 @@ namespace TalreRex.Helpers
         /// The caller's list is stored by reference, so later changes to it show through here.
         /// </summary>
         public List<SupportedDevice> SupportedDevice { get; private set; }
+
+        /// <summary>
+        /// True once the card is provisioned to this wallet.
+        /// </summary>
+        public bool Active => ProvisionStatus == ProvisionStatusType.AlreadyProvisioned
+            || ProvisionStatus == ProvisionStatusType.AlreadyProvisionedAndSetAsDefault
+            || ProvisionStatus == ProvisionStatusType.ProvisionedInCurrentDevice;
     }
 }

@@ -39,7 +39,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Authentication
                      _deleteNotificationCenterSessionUrl, new DeleteNotificationCenterSessionRequest(token));
         }
 
-        public async Task<SingleSignOnResult> GetSsoUrlAsync(Sso ssoType, string accountAliasId)
+        public async Task<SingleSignOnResult> GetSsoUrlAsync(Sso ssoType, string accountAliasId = null)
         {
             
             // The result is converted without a null check, so a null response throws.

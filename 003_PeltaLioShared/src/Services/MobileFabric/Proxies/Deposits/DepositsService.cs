@@ -61,7 +61,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Deposits
         /// <summary>
         /// The amount arrives already encoded as a string; this method passes it through unchanged.
         /// </summary>
-        public async Task<RDCFeeList> GetRDCFee(string encodedAmount, string channel, string customTier, string appver, string appId, string accountTier, string platform, string accountNumber, string events)
+        public async Task<RDCFeeList> GetRDCFee(string encodedAmount, string channel, string customTier, string appver, string appId, string accountTier, string platform, string accountNumber, string events = null)
         {
             var response = await HttpService.PostAsync<RDCFeeRequest, RDCFeeResponse>(_getDepositRdcfeeEndPoint, new RDCFeeRequest(encodedAmount, channel, customTier, appver, appId, accountTier, platform, accountNumber, events));
 

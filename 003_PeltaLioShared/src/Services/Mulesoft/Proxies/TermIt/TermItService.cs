@@ -42,7 +42,7 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.TermIt
             return result;
         }
 
-        public async Task<TransactionsResult> GetTransactions(string accountAliasId, string nextPageToken)
+        public async Task<TransactionsResult> GetTransactions(string accountAliasId, string nextPageToken = null)
         {
             // A null page token is still added as a key; how it is encoded is up to the base
             // service.
