@@ -57,5 +57,9 @@ namespace PeltaLio.Shared.Enums
         InSessionOtpExpired,
 
         AccountLocked,
+
+        AnalyticsInitialized,
+
+        AppTrackerClosed,
     }
 }
