@@ -2,7 +2,6 @@ using Autofac;
 using PeltaLio.Shared.Enums;
 using System.Linq;
 using System.Text;
-using PeltaLio.Shared.ApplicationHelpers;
 using PeltaLio.Shared.Exceptions;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Device;
@@ -14,7 +13,6 @@ using PeltaLio.Shared.ViewModels.Cards;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/DigitalWalletPage.xaml")]
     public partial class DigitalWalletPage : BasePage
     {
         public DigitalWalletPage()

@@ -1,6 +1,5 @@
 using Autofac;
 using PeltaLio.Shared.Enums;
-using PeltaLio.Shared.Managers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.ViewModels.Cards;
 using System;
@@ -13,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/LockItPage.xaml")]
     public partial class LockItPage : BasePage
     {
         private readonly ILanguageProvider _languageProvider;

@@ -1,11 +1,9 @@
-using PeltaLio.Shared.ApplicationHelpers;
 using PeltaLio.Shared.Exceptions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/ReplaceCardPage.xaml")]
     public partial class ReplaceCardPage : BasePage
     {
         /// <summary>
