@@ -8,11 +8,9 @@ using System.Text;
 using System.Linq;
 using PeltaLio.Shared.Exceptions;
 using PeltaLio.Shared.Providers.Language;
-using PeltaLio.Shared.Providers.Logging;
 
 namespace PeltaLio.Shared.Views.Cards
 {
-    [XamlFilePath("Views/Cards/LostStolenCardPage.xaml")]
     public partial class LostStolenCardPage : BasePage
     {
         private readonly ILanguageProvider _languageProvider;

@@ -12,12 +12,9 @@ using PeltaLio.Shared.ViewModels.Fico;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using PeltaLio.Shared.Models.Fico;
-using PeltaLio.Shared.Utilities;
-using Microsoft.AppCenter.Crashes;
 
 namespace PeltaLio.Shared.Views.Fico
 {
-    [XamlFilePath("Views/Fico/FicoScorePage.xaml")]
     public partial class FicoScorePage : BasePage
     {
         #region Class constants
