@@ -76,7 +76,7 @@ namespace SyvarenAPI.Android
             if (settings != null)
                 return InputOrControlResponse.CreateInputResponse(FingerprintInput.Create(settings.Prompt));
             else
-                return InputOrControlResponse.CreateControlResponse(ControlRequest.Create(requestType.ToNative()));
+                return InputOrControlResponse.CreateControlResponse(Com.TS.Mobile.Sdk.ControlRequest.Create(requestType.ToNative()));
         }
     }
 }

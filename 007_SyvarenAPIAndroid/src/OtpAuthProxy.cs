@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Com.TS.Mobile.Sdk;
-using Com.TS.Mobile.Sdk.Impl;
 using Com.TS.Mobile.Sdk.Util;
 using SyvarenAPI.Android.Extensions;
 
@@ -93,7 +92,7 @@ namespace SyvarenAPI.Android
                 case Syvaren.ControlRequestType.ResendOtp:
                     return InputOrControlResponse.CreateInputResponse(TargetBasedAuthenticatorInput.CreateAuthenticatorInput(OtpInputRequestResend.CreateOtpResendRequest()));
 
-                case Syvaren.ControlRequestType.ChooseEscapeOption:
+                case Syvaren.ControlRequestType.EscapeOption:
                     // The escape option id is looked up on the stored policy action, and no extra
                     // escape data is passed.
                     return InputOrControlResponse.CreateEscapeResponse(policyAction.EscapeOptionById(controlRequest.EscapeOption), null);

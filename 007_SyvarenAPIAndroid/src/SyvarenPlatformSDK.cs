@@ -158,7 +158,7 @@ namespace SyvarenAPI.Android
         /// </summary>
         public bool IsBoundForUserWithUserId(string userId)
         {
-            return Com.TS.Mobile.Sdk.SyvarenSDK.Instance.IsBoundForUser(userId);
+            return Com.TS.Mobile.Sdk.SyvarenSDK.Instance.IsBoundForUser(userId).BooleanValue();
         }
 
         ///<summary>

@@ -60,7 +60,7 @@ namespace SyvarenAPI.Android
         public PromiseFuture ControlOptionForCancellationRequestInSession(IList<Com.TS.Mobile.Sdk.ControlRequestType> p0, IUIAuthenticatorSession p1)
         {
             var x = new PromiseFuture();
-            x.Complete(ControlRequest.Create(Com.TS.Mobile.Sdk.ControlRequestType.AbortAuthentication));
+            x.Complete(Com.TS.Mobile.Sdk.ControlRequest.Create(Com.TS.Mobile.Sdk.ControlRequestType.AbortAuthentication));
             return x;
         }
         public IUIApprovalsSession CreateApprovalsSession(string p0)

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Syvaren;
 
 using Com.TS.Mobile.Sdk;
-using Com.TS.Mobile.Sdk.Authenticator;
-using Com.TS.Mobile.Sdk.Impl;
 using Com.TS.Mobile.Sdk.Util;
 
 using JavaObject = Java.Lang.Object;
@@ -248,12 +246,12 @@ namespace SyvarenAPI.Android.Extensions
             var authDescriptor = new Syvaren.AuthenticatorDescription()
             {
                 AuthenticatorId = authenticator?.AuthenticatorId,
-                Enabled = authenticator?.Enabled ?? false,
-                Expired = authenticator?.Expired ?? false,
-                Locked = authenticator?.Locked ?? false,
-                DefaultAuthenicator = authenticator?.DefaultAuthenticator ?? false,
-                SupportedOnDevice = authenticator?.SupportedOnDevice ?? false,
-                Registered = authenticator?.Registered ?? false
+                Enabled = authenticator?.Enabled?.BooleanValue() ?? false,
+                Expired = authenticator?.Expired?.BooleanValue() ?? false,
+                Locked = authenticator?.Locked?.BooleanValue() ?? false,
+                DefaultAuthenicator = authenticator?.DefaultAuthenticator?.BooleanValue() ?? false,
+                SupportedOnDevice = authenticator?.SupportedOnDevice?.BooleanValue() ?? false,
+                Registered = authenticator?.Registered?.BooleanValue() ?? false
             };
 
             return authDescriptor;
@@ -425,7 +423,7 @@ namespace SyvarenAPI.Android.Extensions
                 return Syvaren.OtpChannel.VoiceCall;
             }
 
-            return Syvaren.OtpChannel.None;
+            return Syvaren.OtpChannel.Unknown;
         }
 
         /*

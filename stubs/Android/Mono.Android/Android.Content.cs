@@ -1,16 +1,220 @@
-// Stands in for Android.Content and Android.App of Mono.Android (contexts, intents, activities, receivers).
+// Stands in for Android.Content and Android.App of Mono.Android (contexts, intents, receivers, activities, dialogs, notifications).
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Runtime;
+using Android.Content;
+using Android.Content.PM;
+
 namespace Android.Content
 {
-    public abstract class Context : Java.Lang.Object { }
-    public class ContextWrapper : Context { }
-    public class Intent : Java.Lang.Object { }
-    public interface ISharedPreferences : Android.Runtime.IJavaObject { }
+    public abstract class Context : Java.Lang.Object
+    {
+        public const string NotificationService = "notification", AccessibilityService = "accessibility";
+        public virtual Res.Resources Resources => null;
+        public virtual PM.PackageManager PackageManager => null;
+        public virtual string PackageName => null;
+        public virtual Res.AssetManager Assets => null;
+        public virtual Context ApplicationContext => this;
+        public virtual ContentResolver ContentResolver => null;
+        public virtual Java.Lang.Object GetSystemService(string name) => null;
+        public virtual void StartActivity(Intent intent) { }
+        public virtual Context CreateConfigurationContext(Res.Configuration overrideConfiguration) => this;
+        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) => null;
+        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter, string broadcastPermission, Handler scheduler) => null;
+        public virtual void UnregisterReceiver(BroadcastReceiver receiver) { }
+        public virtual ComponentName StartService(Intent service) => null;
+        public virtual bool StopService(Intent name) => false;
+        public virtual PM.Permission CheckSelfPermission(string permission) => PM.Permission.Granted;
+        public virtual void SendBroadcast(Intent intent) { }
+    }
+    public class ContextWrapper : Context { protected virtual void AttachBaseContext(Context @base) { } }
+    public sealed class ComponentName : Java.Lang.Object { }
+    public class Intent : Java.Lang.Object
+    {
+        public const string ActionView = "android.intent.action.VIEW", CategoryDefault = "android.intent.category.DEFAULT",
+            CategoryBrowsable = "android.intent.category.BROWSABLE", CategoryLauncher = "android.intent.category.LAUNCHER";
+        public Intent() { }
+        public Intent(string action) { }
+        public Intent(string action, Net.Uri uri) { }
+        public Intent(Context packageContext, Type type) { }
+        public string Action { get; set; }
+        public Bundle Extras => null;
+        public Net.Uri Data => null;
+        public Intent PutExtra(string name, string value) => this;
+        public Intent PutExtra(string name, int value) => this;
+        public Intent PutExtra(string name, bool value) => this;
+        public string GetStringExtra(string name) => null;
+        public int GetIntExtra(string name, int defaultValue) => defaultValue;
+        public byte[] GetByteArrayExtra(string name) => null;
+        public T GetParcelableExtra<T>(string name) where T : class => null;
+        public Java.Lang.Object GetParcelableExtra(string name) => null;
+        public bool HasExtra(string name) => false;
+        public Intent AddFlags(ActivityFlags flags) => this;
+        public Intent SetFlags(ActivityFlags flags) => this;
+        public Intent AddCategory(string category) => this;
+        public Intent SetAction(string action) => this;
+        public Intent SetData(Net.Uri data) => this;
+    }
+    public class IntentFilter : Java.Lang.Object
+    {
+        public IntentFilter() { }
+        public IntentFilter(string action) { }
+        public void AddAction(string action) { }
+    }
+    public abstract class BroadcastReceiver : Java.Lang.Object { public abstract void OnReceive(Context context, Intent intent); }
+    [Flags] public enum ActivityFlags { NewTask = 0x10000000, ReorderToFront = 0x20000, ResetTaskIfNeeded = 0x200000, SingleTop = 0x20000000, ClearTop = 0x4000000 }
+    public interface IDialogInterface : IJavaObject { void Dismiss(); void Cancel(); }
+    public interface IDialogInterfaceOnCancelListener : IJavaObject { void OnCancel(IDialogInterface dialog); }
+    public class DialogClickEventArgs : EventArgs { }
+    public interface ISharedPreferences : IJavaObject { }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class BroadcastReceiverAttribute : Attribute { public string Name { get; set; } public bool Enabled { get; set; } public bool Exported { get; set; } }
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class IntentFilterAttribute : Attribute
+    {
+        public IntentFilterAttribute(string[] actions) { }
+        public string[] Categories { get; set; }
+        public string DataScheme { get; set; }
+        public int Priority { get; set; }
+    }
 }
+
+namespace Android.Content.Res
+{
+    public class Resources : Java.Lang.Object
+    {
+        public Configuration Configuration => null;
+        public Util.DisplayMetrics DisplayMetrics => null;
+        public int GetIdentifier(string name, string defType, string defPackage) => 0;
+        public int GetDimensionPixelSize(int id) => 0;
+        public Graphics.Drawables.Drawable GetDrawable(int id) => null;
+    }
+    public class Configuration : Java.Lang.Object
+    {
+        public Configuration() { }
+        public Configuration(Configuration o) { }
+        public float FontScale { get; set; }
+    }
+    public sealed class AssetManager : Java.Lang.Object { public System.IO.Stream Open(string fileName) => null; }
+}
+
+namespace Android.Content.PM
+{
+    public abstract class PackageManager : Java.Lang.Object { public abstract Intent GetLaunchIntentForPackage(string packageName); }
+    public enum Permission { Denied = -1, Granted = 0 }
+    [Flags] public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
+    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2 }
+}
+
 namespace Android.App
 {
-    public class Activity : Android.Content.ContextWrapper { }
+    public class Activity : Content.ContextWrapper
+    {
+        public virtual Views.Window Window => null;
+        public virtual Application Application => null;
+        public virtual ScreenOrientation RequestedOrientation { get; set; }
+        public virtual bool IsFinishing => false;
+        public virtual Intent Intent { get; set; }
+        public virtual void SetTheme(int resid) { }
+        public virtual void Finish() { }
+        public virtual bool MoveTaskToBack(bool nonRoot) => false;
+        public virtual void StartActivityForResult(Intent intent, int requestCode) { }
+        public virtual Views.View FindViewById(int id) => null;
+        public virtual void SetContentView(int layoutResID) { }
+        public virtual void RunOnUiThread(Action action) { }
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStart() { }
+        protected virtual void OnDestroy() { }
+        protected virtual void OnNewIntent(Intent intent) { }
+        public virtual void OnBackPressed() { }
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Content.PM.Permission[] grantResults) { }
+    }
+    public class Application : Content.ContextWrapper { public static Context Context => null; }
+    public class Dialog : Java.Lang.Object, Content.IDialogInterface
+    {
+        public Dialog(Context context) { }
+        public Dialog(Context context, int themeResId) { }
+        public virtual Views.Window Window => null;
+        public virtual bool IsShowing => false;
+        public virtual Views.View FindViewById(int id) => null;
+        public virtual void Show() { }
+        public virtual void Hide() { }
+        public virtual void Dismiss() { }
+        public virtual void Cancel() { }
+        public virtual bool RequestWindowFeature(int featureId) => true;
+        public virtual void SetContentView(Views.View view) { }
+        public virtual void SetContentView(int layoutResID) { }
+        public virtual void SetCancelable(bool flag) { }
+        public virtual void SetCanceledOnTouchOutside(bool cancel) { }
+        public virtual void OnBackPressed() { }
+        public event EventHandler ShowEvent;
+    }
+    public class AlertDialog : Dialog
+    {
+        protected AlertDialog(Context context) : base(context) { }
+        public Widget.Button GetButton(int whichButton) => null;
+        public class Builder : Java.Lang.Object
+        {
+            public Builder(Context context) { }
+            public Builder SetTitle(string title) => this;
+            public Builder SetMessage(string message) => this;
+            public Builder SetView(Views.View view) => this;
+            public Builder SetCancelable(bool cancelable) => this;
+            public Builder SetPositiveButton(string text, EventHandler<Content.DialogClickEventArgs> handler) => this;
+            public Builder SetNegativeButton(string text, EventHandler<Content.DialogClickEventArgs> handler) => this;
+            public Builder SetNeutralButton(string text, EventHandler<Content.DialogClickEventArgs> handler) => this;
+            public AlertDialog Create() => null;
+        }
+    }
+    public abstract class Service : Content.ContextWrapper
+    {
+        public abstract IBinder OnBind(Intent intent);
+        public virtual void OnTaskRemoved(Intent rootIntent) { }
+        public void StopSelf() { }
+    }
+    public class NotificationManager : Java.Lang.Object
+    {
+        public void Notify(int id, Notification notification) { }
+        public void Cancel(int id) { }
+        public void CreateNotificationChannel(NotificationChannel channel) { }
+    }
+    public sealed class Notification : Java.Lang.Object { }
+    public sealed class NotificationChannel : Java.Lang.Object
+    {
+        public NotificationChannel(string id, string name, NotificationImportance importance) { }
+        public string Description { get; set; }
+        public NotificationVisibility LockscreenVisibility { get; set; }
+        public void EnableVibration(bool vibration) { }
+        public void SetShowBadge(bool showBadge) { }
+    }
+    public enum NotificationImportance { Default = 3, High = 4 }
+    public enum NotificationVisibility { Private = 0, Public = 1 }
+    public sealed class PendingIntent : Java.Lang.Object
+    {
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
+        public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
+    }
+    [Flags] public enum PendingIntentFlags { OneShot = 0x40000000, CancelCurrent = 0x10000000, UpdateCurrent = 0x8000000, Immutable = 0x4000000 }
+    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
+    public enum Result { Canceled = 0, FirstUser = 1, Ok = -1 }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public string Icon { get; set; }
+        public string Theme { get; set; }
+        public bool MainLauncher { get; set; }
+        public bool NoHistory { get; set; }
+        public bool Exported { get; set; }
+        public LaunchMode LaunchMode { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
+    }
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ServiceAttribute : Attribute { public bool Exported { get; set; } public bool Enabled { get; set; } }
 }
-namespace Android.Content.PM { public abstract class PackageManager : Java.Lang.Object { } }
-namespace Android.Provider { public sealed class Settings : Java.Lang.Object { } }
-namespace Android.Views { public class View : Java.Lang.Object { } }
-namespace Android.Widget { public class TextView : Android.Views.View { } }

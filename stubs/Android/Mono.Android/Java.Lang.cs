@@ -19,11 +19,16 @@ namespace Java.Lang
         protected virtual void Dispose(bool disposing) { }
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => null;
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => null;
+        public static implicit operator Object(bool value) => new Boolean(value);
+        public static implicit operator Object(int value) => new Integer(value);
+        public static implicit operator Object(string value) => new String(value);
+        public static explicit operator int(Object value) => 0;
     }
 
     public abstract class Enum : Object
     {
         protected Enum() { }
+        public string Name() => null;
         protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
@@ -51,11 +56,12 @@ namespace Java.Lang
     public sealed class Class : Object
     {
         public Reflect.Method GetMethod(string name, params Class[] parameterTypes) => null;
+        public string Name => null;
     }
 }
 
 namespace Java.Lang.Reflect
 {
-    public sealed class Method : Object { }
+    public sealed class Method : Object { public Object Invoke(Object receiver, params Object[] args) => null; }
     public sealed class Field : Object { }
 }

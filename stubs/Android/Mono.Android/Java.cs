@@ -10,6 +10,7 @@ namespace Java.Lang
         public Boolean(bool value) { }
         public static Boolean True { get; } = new Boolean(true);
         public static Boolean False { get; } = new Boolean(false);
+        public bool BooleanValue() => false;
         public static explicit operator bool(Boolean value) => false;
         public static explicit operator Boolean(bool value) => new Boolean(value);
     }
@@ -38,16 +39,17 @@ namespace Java.Util
 {
     public class Calendar : Java.Lang.Object { }
     public class HashSet : Java.Lang.Object { }
-    public class HashMap : Java.Lang.Object { }
+    public class HashMap : Java.Lang.Object { public HashMap(System.Collections.IDictionary map) { } }
     public sealed class Locale : Java.Lang.Object
     {
-        public Locale(string language, string country) { }
+        public Locale(string language) { }
         public static Locale Default { get; set; }
     }
 }
 
 namespace Java.Util.Concurrent
 {
+    public interface IExecutor : Android.Runtime.IJavaObject { }
     public sealed class TimeUnit : Java.Lang.Enum { public static readonly TimeUnit Seconds = new(), Milliseconds = new(); }
     public class FutureTask : Java.Lang.Object
     {
@@ -57,10 +59,29 @@ namespace Java.Util.Concurrent
 }
 
 namespace Java.Net { public class Socket : Java.Lang.Object { } }
+namespace Java.IO { public class File : Java.Lang.Object { } }
+namespace Java.Security.Spec { public interface IAlgorithmParameterSpec : Android.Runtime.IJavaObject { } }
+
+namespace Javax.Crypto
+{
+    public class Cipher : Java.Lang.Object
+    {
+        public static Cipher GetInstance(string transformation) => new Cipher();
+        public void Init(CipherMode opmode, Java.Security.IKey key, Java.Security.Spec.IAlgorithmParameterSpec parameters) { }
+        public byte[] DoFinal(byte[] input) => input;
+    }
+    public enum CipherMode { DecryptMode = 2 }
+}
+namespace Javax.Crypto.Spec
+{
+    public class IvParameterSpec : Java.Lang.Object, Java.Security.Spec.IAlgorithmParameterSpec { public IvParameterSpec(byte[] iv) { } }
+    public class SecretKeySpec : Java.Lang.Object, Java.Security.IKey { public SecretKeySpec(byte[] key, string algorithm) { } }
+}
 
 namespace Java.Security
 {
-    public interface IPrivateKey : Android.Runtime.IJavaObject { }
+    public interface IKey : Android.Runtime.IJavaObject { }
+    public interface IPrivateKey : IKey { }
     public sealed class KeyPair : Java.Lang.Object { }
 }
 
@@ -70,6 +91,7 @@ namespace Org.Json
     {
         public JSONObject() { }
         public JSONObject(string json) { }
+        public JSONObject(System.Collections.IDictionary copyFrom) { }
         public JSONObject Put(string name, Java.Lang.Object value) => this;
     }
 }

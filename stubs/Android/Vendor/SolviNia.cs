@@ -5,6 +5,12 @@ using Android.Runtime;
 namespace Com.Quareren.Solvinia
 {
     public sealed class NativeGathererHelper : Java.Lang.Object { }
+    public sealed class PelbeVex : Java.Lang.Object
+    {
+        public static PelbeVex Instance { get; } = new();
+        public void Init(QUAVITOConfig config) { }
+        public IPelbeVexHandle Profile(PelbeVexOptions options, ITMXEndNotifier notifier) => null;
+    }
     public sealed class PelbeVexHandleResult : Java.Lang.Object { }
     public sealed class PelbeVexConnectionsInterfaceHttpMethod : Java.Lang.Enum { }
     public sealed class PelbeVexConnectionsInterfaceQUAVITOHttpResponseCode : Java.Lang.Enum { }
