@@ -77,11 +77,11 @@ namespace PeltaLio.Shared.Providers
         /// <summary>
         /// TParameter here is the dialog's binding context. previousPage defaults to null.
         /// </summary>
-        Task CloseDialog<TParameter>(TParameter bindingContext, string previousPage = null);
+        Task CloseDialog<TParameter>(TParameter bindingContext = default, string previousPage = null);
 
         Task CloseDialogs();
 
-        Task OpenUri(string uri, bool showExitNotice, string title = null, string remainTitle = null);
+        Task OpenUri(string uri, bool showExitNotice = false, string title = null, string remainTitle = null);
 
         Task OpenInAppBrowser(WebViewSource param, bool showExtras = true);
 
