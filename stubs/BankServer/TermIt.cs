@@ -174,9 +174,12 @@ namespace BankStandIn
             });
         }
 
+        /// <summary>Whether the card account offers installment plans (the account details' CardLinkLendingEligible).</summary>
+        public static bool Offered(Bank bank, Account account) => account is { Group: "dsCred", Business: false } && bank.Data.TermIt.Accounts.ContainsKey(account.Id);
+
         private static (Account, TermItAccount) Find(Bank bank, Session session, HttpContext c)
-            => Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]) is { Group: "dsCred", Business: false } account
-                ? (account, bank.Data.TermIt.Accounts.GetValueOrDefault(account.Id)) : (null, null);
+            => Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]) is Account account && Offered(bank, account)
+                ? (account, bank.Data.TermIt.Accounts[account.Id]) : (null, null);
 
         private static bool Active(TermItPlan plan) => !plan.Expired && plan.PaymentsMade < plan.Payments;
 
