@@ -50,5 +50,6 @@ namespace Syvaren
         TOO_MANY_REQUESTS_RATE_LIMIT_EXCEEDED,
         OtpSessionNotAvailableLegacy,
         AuthenticationIncorrectOTP,
+        UserAuthenticationBiometricsInvalid,
     }
 }

@@ -63,8 +63,8 @@ namespace PeltaLio.Shared.CustomControls
             if (bindable is DateEntry dateEntry)
             {
                 dateEntry.TitleLabel.TextColor  = (bool)newValue
-                    ? Colors["SubHeaderColor"]
-                    : Colors["ErrorColor"];
+                    ? (Color)Colors["SubHeaderColor"]
+                    : (Color)Colors["ErrorColor"];
             }
         }
 

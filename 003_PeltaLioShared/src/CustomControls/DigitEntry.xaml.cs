@@ -168,8 +168,8 @@ namespace PeltaLio.Shared.CustomControls
             if (bindable is DigitEntry digitEntry)
             {
                 digitEntry.title.TextColor = (bool)newValue
-                    ? Colors["SubHeaderColor"]
-                    : Colors["ErrorColor"];
+                    ? (Color)Colors["SubHeaderColor"]
+                    : (Color)Colors["ErrorColor"];
             }
         }
         public void OnAdaFocusEvent(object sender, System.EventArgs e)
@@ -186,7 +186,7 @@ namespace PeltaLio.Shared.CustomControls
         {
             if (bindable is DigitEntry entry)
             {
-                entry.title.TextColor = (bool)newValue ? Colors["StatusTextColor"] : Colors["SubHeaderColor"];
+                entry.title.TextColor = (bool)newValue ? (Color)Colors["StatusTextColor"] : (Color)Colors["SubHeaderColor"];
 
                 if (IsOtpCode)
                 {

@@ -15,7 +15,14 @@ namespace PeltaLio.Shared.CustomControls.Behaviors
 
         public string EventName { get; set; }
 
-        public ICommand Command { get; set; }
+        public static readonly BindableProperty CommandProperty =
+            BindableProperty.Create(nameof(Command), typeof(ICommand), typeof(EventToCommandBehavior));
+
+        public ICommand Command
+        {
+            get => (ICommand)GetValue(CommandProperty);
+            set => SetValue(CommandProperty, value);
+        }
 
         protected override void OnAttachedTo(View bindable)
         {

@@ -99,9 +99,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                     // Drops the enrollment page from the back stack so Back from the statements
                     // tab does not return to a finished form.
                     await _navigationProvider.RemoveLastFromBackStackAsync();
-                    _navigationProvider.GetNavigationService(_session.StatementsInstance)
-                                       .NavigateTab<StatementsViewModel, StatementsPage>
-                                       (CurrentAccount);
+                    await NavigateTab<StatementsViewModel, StatementsPage>((StatementsPage)_session.StatementsInstance, CurrentAccount);
 
                     // Tells the statements page to move screen-reader focus after the tab switch.
                     MessagingCenter.Send(this, Messages.StatementsAdaFocused.ToString());

@@ -9,8 +9,7 @@ namespace PeltaLio.Shared.Views.Cards
 		public OrderChecksAccountsPage()
 		{
 			InitializeComponent();
-			// Passing showFooter as true enables the footer for the account list.
-			SetContentListView(AcctListView, showFooter: true);
+			SetContentListView(AcctListView);
 		}
 
 		/// <summary>
