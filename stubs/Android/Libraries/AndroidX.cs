@@ -131,3 +131,5 @@ namespace AndroidX.LocalBroadcastManager.Content
         public bool SendBroadcast(Intent intent) => false;
     }
 }
+
+namespace Google.Android.Material.TextField { public class TextInputLayout : global::Android.Widget.LinearLayout { public TextInputLayout(Context context) : base(context) { } } }

@@ -116,8 +116,16 @@ namespace Xamarin.Forms.Platform.Android
     {
         public CarouselViewRenderer(Context context) : base(context) { }
         protected CarouselView Carousel { get; }
+        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs changedProperty) { }
     }
     public abstract class PlatformEffect : PlatformEffect<ViewGroup, AView> { }
+    public class FormsAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
+    {
+        public static int TabLayoutResource { get; set; }
+        public static int ToolbarResource { get; set; }
+        protected void LoadApplication(Application application) { }
+    }
+    public class FrameRenderer : VisualElementRenderer<Frame> { public FrameRenderer(Context context) : base(context) { } }
 }
 
 namespace Xamarin.Forms.Platform.Android.FastRenderers
@@ -125,6 +133,7 @@ namespace Xamarin.Forms.Platform.Android.FastRenderers
     public class ImageRenderer : ImageView, IVisualElementRenderer
     {
         public ImageRenderer(Context context) : base(context) { }
+        protected ImageView Control => this;
         public VisualElement Element { get; private set; }
         public AView View => this;
         public void SetElement(VisualElement element) => OnElementChanged(new ElementChangedEventArgs<Image>((Image)Element, (Image)(Element = element)));
@@ -135,21 +144,6 @@ namespace Xamarin.Forms.Platform.Android.FastRenderers
 
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
-    public class FormsAppCompatActivity : AndroidX.AppCompat.App.AppCompatActivity
-    {
-        public static int TabLayoutResource { get; set; }
-        public static int ToolbarResource { get; set; }
-        protected void LoadApplication(Application application) { }
-    }
-    public class FrameRenderer : FrameLayout, IVisualElementRenderer
-    {
-        public FrameRenderer(Context context) : base(context) { }
-        public VisualElement Element { get; private set; }
-        public AView View => this;
-        public void SetElement(VisualElement element) => OnElementChanged(new ElementChangedEventArgs<Frame>((Frame)Element, (Frame)(Element = element)));
-        protected virtual void OnElementChanged(ElementChangedEventArgs<Frame> e) { }
-        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
-    }
     public class NavigationPageRenderer : VisualElementRenderer<NavigationPage> { public NavigationPageRenderer(Context context) : base(context) { } }
     public class PickerRenderer : ViewRenderer<Picker, EditText> { public PickerRenderer(Context context) : base(context) { } }
     public class SwitchRenderer : ViewRenderer<Switch, global::Android.Widget.Switch> { public SwitchRenderer(Context context) : base(context) { } }

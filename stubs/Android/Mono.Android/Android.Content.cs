@@ -27,6 +27,8 @@ namespace Android.Content
         public virtual bool StopService(Intent name) => false;
         public virtual PM.Permission CheckSelfPermission(string permission) => PM.Permission.Granted;
         public virtual void SendBroadcast(Intent intent) { }
+        public virtual PM.Permission CheckCallingOrSelfPermission(string permission) => PM.Permission.Granted;
+        public Graphics.Drawables.Drawable GetDrawable(int id) => null;
     }
     public class ContextWrapper : Context { protected virtual void AttachBaseContext(Context @base) { } }
     public sealed class ComponentName : Java.Lang.Object { }
@@ -44,6 +46,7 @@ namespace Android.Content
         public Intent PutExtra(string name, string value) => this;
         public Intent PutExtra(string name, int value) => this;
         public Intent PutExtra(string name, bool value) => this;
+        public Intent PutExtra(string name, long value) => this;
         public string GetStringExtra(string name) => null;
         public int GetIntExtra(string name, int defaultValue) => defaultValue;
         public byte[] GetByteArrayExtra(string name) => null;
@@ -119,6 +122,9 @@ namespace Android.App
         public virtual Intent Intent { get; set; }
         public virtual void SetTheme(int resid) { }
         public virtual void Finish() { }
+        public virtual void FinishAffinity() { }
+        public virtual Views.LayoutInflater LayoutInflater => null;
+        public T FindViewById<T>(int id) where T : Views.View => null;
         public virtual bool MoveTaskToBack(bool nonRoot) => false;
         public virtual void StartActivityForResult(Intent intent, int requestCode) { }
         public virtual Views.View FindViewById(int id) => null;
@@ -139,6 +145,9 @@ namespace Android.App
     {
         public Dialog(Context context) { }
         public Dialog(Context context, int themeResId) { }
+        protected Dialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        protected Dialog(Context context, bool cancelable, Content.IDialogInterfaceOnCancelListener cancelListener) { }
+        protected Dialog(Context context, bool cancelable, EventHandler cancelHandler) { }
         public virtual Views.Window Window => null;
         public virtual bool IsShowing => false;
         public virtual Views.View FindViewById(int id) => null;
@@ -180,7 +189,9 @@ namespace Android.App
     public class NotificationManager : Java.Lang.Object
     {
         public void Notify(int id, Notification notification) { }
+        public void Notify(string tag, int id, Notification notification) { }
         public void Cancel(int id) { }
+        public void Cancel(string tag, int id) { }
         public void CreateNotificationChannel(NotificationChannel channel) { }
     }
     public sealed class Notification : Java.Lang.Object { }
@@ -216,5 +227,5 @@ namespace Android.App
         public ConfigChanges ConfigurationChanges { get; set; }
     }
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ServiceAttribute : Attribute { public bool Exported { get; set; } public bool Enabled { get; set; } }
+    public sealed class ServiceAttribute : Attribute { public string Name { get; set; } public bool Exported { get; set; } public bool Enabled { get; set; } }
 }

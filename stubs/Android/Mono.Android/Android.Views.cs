@@ -24,6 +24,10 @@ namespace Android.Views
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
         public virtual ViewStates Visibility { get; set; }
         public virtual bool Focusable { get; set; }
+        public virtual bool FocusableInTouchMode { get; set; }
+        public virtual Content.Res.Resources Resources => null;
+        public int Top => 0;
+        public int Bottom => 0;
         public virtual bool Clickable { get; set; }
         public virtual bool Enabled { get; set; }
         public virtual bool VerticalScrollBarEnabled { get; set; }
@@ -44,6 +48,7 @@ namespace Android.Views
         public virtual void Invalidate() { }
         public virtual void RequestLayout() { }
         public virtual View FindViewById(int id) => null;
+        public T FindViewById<T>(int id) where T : View => null;
         public virtual bool DispatchTouchEvent(MotionEvent e) => false;
         protected virtual void OnDraw(Canvas canvas) { }
         protected virtual void OnLayout(bool changed, int l, int t, int r, int b) { }

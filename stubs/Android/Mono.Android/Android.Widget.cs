@@ -51,6 +51,7 @@ namespace Android.Widget
     {
         protected AbsListView(Context context) : base(context) { }
         public virtual void SetSelector(Drawable sel) { }
+        public virtual void SetSelector(int resID) { }
         public virtual void SetOnScrollListener(IOnScrollListener l) { }
         public event EventHandler<ScrollEventArgs> Scroll;
         public interface IOnScrollListener : IJavaObject
@@ -67,6 +68,7 @@ namespace Android.Widget
         public virtual Drawable Divider { get; set; }
         public virtual int DividerHeight { get; set; }
         public virtual void AddFooterView(View v) { }
+        public virtual void AddFooterView(View v, Java.Lang.Object data, bool isSelectable) { }
         public virtual void AddHeaderView(View v) { }
     }
     public class Spinner : AdapterView { public Spinner(Context context) : base(context) { } }
@@ -191,6 +193,12 @@ namespace Android.Webkit
         public abstract bool JavaScriptEnabled { get; set; }
         public abstract bool JavaScriptCanOpenWindowsAutomatically { get; set; }
         public abstract void SetSupportMultipleWindows(bool support);
+        public abstract bool AllowUniversalAccessFromFileURLs { get; set; }
+        public abstract bool AllowFileAccessFromFileURLs { get; set; }
+        public abstract bool AllowFileAccess { get; set; }
+        public abstract bool DomStorageEnabled { get; set; }
+        public abstract bool DisplayZoomControls { get; set; }
+        public abstract void SetSupportZoom(bool support);
     }
     public interface IWebResourceRequest : IJavaObject { Net.Uri Url { get; } }
     public class WebViewClient : Java.Lang.Object

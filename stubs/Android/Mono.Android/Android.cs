@@ -35,7 +35,7 @@ namespace Android.Locations { public class Location : Java.Lang.Object { } }
 namespace Android.Net
 {
     public class ConnectivityManager : Java.Lang.Object { }
-    public abstract class Uri : Java.Lang.Object { public static Uri Parse(string uriString) => null; }
+    public abstract class Uri : Java.Lang.Object { public static Uri Parse(string uriString) => null; public string GetQueryParameter(string key) => null; }
 }
 namespace Android.Util
 {

@@ -93,5 +93,6 @@ namespace Org.Json
         public JSONObject(string json) { }
         public JSONObject(System.Collections.IDictionary copyFrom) { }
         public JSONObject Put(string name, Java.Lang.Object value) => this;
+        public JSONObject Put(string name, long value) => this;
     }
 }
