@@ -43,6 +43,7 @@ namespace PeltaLio.Droid
             //BaseUrl
             builder.RegisterType<DeviceBaseUrlProvider>().As<IDeviceBaseUrlProvider>().SingleInstance();
             //Biometrics
+            builder.RegisterType<Platform.Biometrics.CrossFingerPrintBiometricAuthProvider>().Keyed<IBiometricAuthProvider>(Shared.Enums.BiometricLibrary.CrossFingerPrint).InstancePerLifetimeScope();
             builder.RegisterType<Platform.Biometrics.AndroidXBiometricAuthProvider>().As<IBiometricAuthProvider>().Keyed<IBiometricAuthProvider>(Shared.Enums.BiometricLibrary.AndroidX).InstancePerLifetimeScope();
 
             //MiSnap

@@ -16,7 +16,7 @@ namespace PeltaLio.Droid
             // normal accessibility behaviour is kept.
             if (e != null && e.EventType == EventTypes.ViewAccessibilityFocused)
             {
-                MessagingCenter.Send<object>(this, Shared.Enums.Messages.AccessibilityFocused.ToString());
+                MessagingCenter.Send<object>(this, Shared.Enums.Messages.AdaFocused.ToString());
             }
             return base.OnRequestSendAccessibilityEvent(host, child, e);
         }

@@ -32,7 +32,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Maps.Android;
 using Xamarin.Forms.Platform.Android;
 using PeltaLio.Droid.BroadcastReceivers;
-using PeltaLio.Droid.FCMServices;
 using PeltaLio.Droid.Platform;
 using PeltaLio.Droid.SmsOtp;
 using PeltaLio.Shared;
@@ -43,8 +42,6 @@ using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.DepositPhotoProvider;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Services;
-using PeltaLio.Shared.Views.Base;
-using PeltaLio.Shared.Views.Popups.MessageBoxes;
 using PeltaLio.Shared.Views.SyvarenAuth;
 using SyvarenAPI.Android;
 using TalreRex.Android;
@@ -54,14 +51,10 @@ using Environment = Android.OS.Environment;
 using Message = PeltaLio.Shared.Enums.Messages;
 using Android;
 using AndroidX.Annotations;
-using PeltaLio.Shared.Views.Popups.PopupModals;
 using System.Threading.Tasks;
-using PeltaLio.Shared.ViewModels.Main;
 using Microsoft.AppCenter.Analytics;
 using Android.Webkit;
-using PeltaLio.Shared.ViewModels.Base;
 using Android.Net;
-using PeltaLio.Shared.Views.Popups;
 using System.Net.NetworkInformation;
 
 namespace PeltaLio.Droid
@@ -112,7 +105,7 @@ namespace PeltaLio.Droid
             App.IsFirstLaunch = true;
 
             // Only phones are locked to portrait; tablets keep free rotation.
-            if (DeviceInfo.Idiom == DeviceIdiom.Phone)
+            if (DeviceInfo.Idiom == Xamarin.Essentials.DeviceIdiom.Phone)
             {
                 RequestedOrientation = ScreenOrientation.Portrait;
             }
@@ -146,9 +139,9 @@ namespace PeltaLio.Droid
             // with DIRegistrationModule.
             _configurationProvider = AppContainer.Resolve<IFeatureFlagsProvider>();
             AppContainer.StatusBarHeight = statusBarHeight;
-            // Subscribed before LoadApplication so a ConfigurationsLoaded message sent while the
+            // Subscribed before LoadApplication so a ConfigurationsDidLoad message sent while the
             // app loads is not missed.
-            MessagingCenter.Subscribe<object>(this, Message.ConfigurationsLoaded.ToString(), sender => { OnConfigLoadFinish(); });
+            MessagingCenter.Subscribe<object>(this, Message.ConfigurationsDidLoad.ToString(), sender => { OnConfigLoadFinish(); });
             LoadApplication(app);
             // Sizes are in device-independent units, e.g. 2400 px at density 3.0 gives 800.
             app.ScreenHeight = (int)(Resources.DisplayMetrics.HeightPixels / Resources.DisplayMetrics.Density);
@@ -197,7 +190,7 @@ namespace PeltaLio.Droid
         // setup throws, so listeners are never left waiting.
         private void OnConfigLoadFinish()
         {
-            if (_configurationProvider.IsFeatureAvailable(Feature.Analytics))
+            if (_configurationProvider.IsFeatureAvailable(Feature.AdobeAnalytics))
             {
                 try
                 {
@@ -314,7 +307,7 @@ namespace PeltaLio.Droid
                         var message = data.GetStringExtra("com.google.android.gms.auth.api.phone.EXTRA_SMS_MESSAGE");
                         // Only the first run of digits is forwarded, e.g. "Code 4821 expires in 5
                         // min" gives "4821".
-                        SmsUtilities.Notify<string>(SmsEvents.SmsReceived, ExtractNumber(message));
+                        SmsUtilities.Notify<string>(SmsEvents.Received, ExtractNumber(message));
                     }
                 }
             }
@@ -453,7 +446,7 @@ namespace PeltaLio.Droid
             Window.SetFlags(WindowManagerFlags.Secure, WindowManagerFlags.Secure);
             App.IsAppInBackground = true;
             base.OnPause();
-            if (_configurationProvider.IsFeatureAvailable(Feature.Analytics))
+            if (_configurationProvider.IsFeatureAvailable(Feature.AdobeAnalytics))
             {
                 Com.Adobe.Marketing.Mobile.ACPCore.LifecyclePause();
             }
@@ -478,7 +471,7 @@ namespace PeltaLio.Droid
             base.OnResume();
             // Cleared after base.OnResume so the screen is capturable again only once visible.
             Window.ClearFlags(WindowManagerFlags.Secure);
-            if (_configurationProvider.IsFeatureAvailable(Feature.Analytics))
+            if (_configurationProvider.IsFeatureAvailable(Feature.AdobeAnalytics))
             {
                 Com.Adobe.Marketing.Mobile.ACPCore.LifecycleStart(null);
             }

@@ -66,7 +66,7 @@ namespace PeltaLio.Droid
 
             AppContainer.Resolve<IRedirectionProvider>()?.CloseDialogOnSignOn();
 
-            AppContainer.Resolve<IEventLogProvider>()?.LogEvent(EventType.NotificationSelected, null, new PushNotificationEventData(Intent.GetStringExtra(DEEPLINK)));
+            AppContainer.Resolve<IEventLogProvider>()?.LogEvent(EventType.PushNotificationTapped, null, new PushNotificationEventData(Intent.GetStringExtra(DEEPLINK)));
 
             // Finish is skipped if the activity is already finishing.
             if (!IsFinishing)

@@ -38,7 +38,7 @@ namespace PeltaLio.Droid.BroadcastReceivers
             switch (intent.Action)
             {
                 case "LP_ON_ERROR_TYPE_INTENT_ACTION":
-                    _eventLogProvider?.LogEvent(EventType.ConsumerMessagingError, null, new
+                    _eventLogProvider?.LogEvent(EventType.LivePersonConversationFailed, null, new
                     {
                         ErrorType = Com.Liveperson.Api.LivePersonIntents.GetErrorType(intent).Name(),
                         ErrorMessage = Com.Liveperson.Api.LivePersonIntents.GetOnErrorMessage(intent)
@@ -48,7 +48,7 @@ namespace PeltaLio.Droid.BroadcastReceivers
                     // Only the connected state is logged; disconnections produce no event.
                     if (Com.Liveperson.Api.LivePersonIntents.GetConnectedValue(intent))
                     {
-                        _eventLogProvider?.LogEvent(EventType.ConsumerMessagingConnected, null, new
+                        _eventLogProvider?.LogEvent(EventType.LivePersonConversationStarted, null, new
                         {
                             IsConnected = Com.Liveperson.Api.LivePersonIntents.GetConnectedValue(intent)
                         });

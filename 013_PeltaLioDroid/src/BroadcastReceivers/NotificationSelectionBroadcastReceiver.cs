@@ -60,7 +60,7 @@ namespace PeltaLio.Droid.BroadcastReceivers
             // The sign-on dialog is closed so it does not cover the page the deep link opens.
             AppContainer.Resolve<IRedirectionProvider>()?.CloseDialogOnSignOn();
 
-            AppContainer.Resolve<IEventLogProvider>()?.LogEvent(EventType.NotificationSelected, null, new PushNotificationEventData(intent.GetStringExtra("deeplink")));
+            AppContainer.Resolve<IEventLogProvider>()?.LogEvent(EventType.PushNotificationTapped, null, new PushNotificationEventData(intent.GetStringExtra("deeplink")));
         }
     }
 }

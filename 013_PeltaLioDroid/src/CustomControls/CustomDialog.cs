@@ -49,7 +49,7 @@ namespace PeltaLio.Droid.CustomControls
             
             var navigationProvider = AppContainer.Resolve<INavigationProvider>();
             // async void; an exception from CloseDialog is not observed by any caller.
-            _ = await navigationProvider.CloseDialog<object>(null, null);
+            await navigationProvider.CloseDialog<object>(null, null);
         }
     }
 }

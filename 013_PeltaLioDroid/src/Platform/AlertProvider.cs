@@ -144,6 +144,8 @@ namespace PeltaLio.Droid.Platform
             (sender as AlertDialog).GetButton((int)DialogButtonType.Neutral);  //Ideally the Neutral button is always on top which seems to do this anyway
         }
 
+        public Task ShowAlert(string message) => DisplayAlertAsync(string.Empty, message, AppContainer.Resolve<Shared.Providers.Language.ILanguageProvider>()["Error_ButtonText_Ok"]);
+
         /// <summary>
         /// Uses the application context, so it can be shown without any activity.
         /// </summary>

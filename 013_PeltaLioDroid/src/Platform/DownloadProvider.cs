@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.Content;
 using Xamarin.Essentials;
-using PeltaLio.Shared.Df.Entities;
 using PeltaLio.Shared.Providers.Device;
 
 namespace PeltaLio.Droid.Platform

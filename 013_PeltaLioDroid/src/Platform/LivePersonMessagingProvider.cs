@@ -55,8 +55,8 @@ namespace PeltaLio.Droid.Platform
             _ssoService = AppContainer.Resolve<ISsoService>();
             _session = AppContainer.Resolve<ISession>();
             _deviceInfoProvider = AppContainer.Resolve<IDeviceInfoProvider>();
-            _lpAccountNumber = _appSettingsProvider.GetSetting<string>(AppSettingName.LPAccountNumber);
-            _lpAppId = _appSettingsProvider.GetSetting<string>(AppSettingName.LPAppId);
+            _lpAccountNumber = _appSettingsProvider.GetSetting<string>(AppSettingName.LivePersonAccountNumber);
+            _lpAppId = _appSettingsProvider.GetSetting<string>(AppSettingName.LivePersonAndroidAppId);
             _lpMonitoringAppInstallId = _appSettingsProvider.GetSetting<string>(AppSettingName.LPMonitoringAppInstallId);
             _lpCampaignId = _appSettingsProvider.GetSetting<string>(AppSettingName.LPCampaignId);
             _lpEngagementId = _appSettingsProvider.GetSetting<string>(AppSettingName.LPEngagementId);
@@ -250,6 +250,12 @@ namespace PeltaLio.Droid.Platform
             }
 
             IsConversationStarted = false;
+        }
+
+        public void SetConversationParameters(string lpToken)
+        {
+            var languageProvider = AppContainer.Resolve<Shared.Providers.Language.ILanguageProvider>();
+            Show(languageProvider["LivePerson_WelcomeMessage"], languageProvider["LivePerson_WelcomeMessageOption"], lpToken);
         }
 
         public void Show(string welcomeMessage, string welcomeMessageOption, string token)

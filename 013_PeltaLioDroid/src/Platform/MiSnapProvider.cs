@@ -6,14 +6,12 @@ using Com.Miteksystems.Misnap.Misnapworkflow_UX2;
 using Org.Json;
 using Plugin.CurrentActivity;
 using PeltaLio.Shared.Events;
-using PeltaLio.Shared.Factories;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.DepositPhotoProvider;
 using PeltaLio.Shared.Providers.Language;
 using System;
 using Android.App;
 using Microsoft.AppCenter.Crashes;
-using PeltaLio.Shared.Items.Legacy;
 using Xamarin.Essentials;
 using PeltaLio.Shared.Providers.Analytics;
 

@@ -117,6 +117,10 @@ namespace PeltaLio.Droid.Platform
         /// An unknown page gives index -1, and the indexer then throws. That is logged instead of
         /// being rethrown.
         /// </summary>
+        public void ShowModalPage() => _dialogs.LastOrDefault()?.Show();
+
+        public void RemoveModalPage(bool animated) => RemoveModalPage(GetLastView());
+
         public void RemoveModalPage(ContentPage page)
         {
             try

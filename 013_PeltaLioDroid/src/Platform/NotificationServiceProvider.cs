@@ -20,14 +20,12 @@ using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.EventLog;
 using PeltaLio.Shared.Providers.Messaging;
 using PeltaLio.Shared.Providers.Redirects;
-using Buildvariables = PeltaLio.XamarinShared.BuildConstants;
 using Firebase.Messaging;
 using System.Net.Http;
 using Xamarin.Forms;
 using PeltaLio.Shared.Models.Sso;
 using static Android.Provider.Settings;
-using static PeltaLio.Shared.PushNotifications;
-using PeltaLio.XamarinShared;
+using PeltaLio.Shared.PushNotifications;
 
 namespace PeltaLio.Droid.Platform
 {
@@ -71,7 +69,7 @@ namespace PeltaLio.Droid.Platform
                         // showing a notification.
                         if (redirectionProvider != null && !redirectionProvider.IsIntendedUser(messageId))
                         {
-                            AppContainer.Resolve<IEventLogProvider>()?.LogEvent(EventType.PushNotification, null,
+                            AppContainer.Resolve<IEventLogProvider>()?.LogEvent(EventType.PushNotificationSuppress, null,
                                 new PushNotificationEventData(payLoad, null));
 
                             return;
@@ -92,7 +90,7 @@ namespace PeltaLio.Droid.Platform
                     {
                         // Notification-only messages always use the default category.
                         CreateNotification(remoteMessage.GetNotification().Title, remoteMessage.GetNotification().Body,
-                            PushNotifications.Action.Default.GetDescription(), null, Android.App.Application.Context);
+                            Shared.PushNotifications.Action.None.GetDescription(), null, Android.App.Application.Context);
                     }
                 }
             });

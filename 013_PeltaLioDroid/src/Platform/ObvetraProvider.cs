@@ -210,7 +210,7 @@ namespace PeltaLio.Droid.Platform
             // complete.
             MainThread.BeginInvokeOnMainThread(() =>
             {
-                MessagingCenter.Send<object>(this, ObvetraMessageType.CallbackSuccess.ToString());
+                MessagingCenter.Send<object>(this, ObvetraMessageType.OnObvetraInitSuccessful.ToString());
             });
 
             if (!_tcs.Task.IsCompleted)
@@ -230,22 +230,22 @@ namespace PeltaLio.Droid.Platform
     {
         public override void OnFormSubmitted(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.FormSubmitted.ToString());
+            MessagingCenter.Send(this, ObvetraMessageType.OnFormSubmitted.ToString());
         }
 
         public override void OnFormDisplayed(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.FormDisplayed.ToString());
+            MessagingCenter.Send(this, ObvetraMessageType.OnFormDisplayed.ToString());
         }
 
         public override void OnFormDismissed(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.FormDismissed.ToString());
+            MessagingCenter.Send(this, ObvetraMessageType.OnFormDismissed.ToString());
         }
 
         public override void OnFormClosed(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.FormClosed.ToString());
+            MessagingCenter.Send(this, ObvetraMessageType.OnFormClosed.ToString());
         }
     }
 
@@ -263,9 +263,9 @@ namespace PeltaLio.Droid.Platform
                 EngagementType = p0.EngagementType.ToString(),
                 Reason = p0.Reason,
                 Timestamp = p0.Timestamp.ToString(),
-                EventType = Shared.Enums.EventType.MdInterceptDisplayedMessage,
+                EventType = Shared.Enums.EventType.ObvetraSdkInvitationDisplayed,
             };
-            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.InterceptDisplayed.ToString(), eventData);
+            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.OnInterceptDisplayed.ToString(), eventData);
         }
 
         public override void OnInterceptAccepted(MDInterceptListenerData p0)
@@ -276,9 +276,9 @@ namespace PeltaLio.Droid.Platform
                 EngagementType = p0.EngagementType.ToString(),
                 Reason = p0.Reason,
                 Timestamp = p0.Timestamp.ToString(),
-                EventType = Shared.Enums.EventType.MdInterceptAcceptedMessage,
+                EventType = Shared.Enums.EventType.ObvetraSdkInvitationAccepted,
             };
-            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.InterceptAccepted.ToString(), eventData);
+            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.OnInterceptAccepted.ToString(), eventData);
         }
 
         public override void OnInterceptClosed(MDInterceptListenerData p0)
@@ -289,9 +289,9 @@ namespace PeltaLio.Droid.Platform
                 EngagementType = p0.EngagementType.ToString(),
                 Reason = p0.Reason,
                 Timestamp = p0.Timestamp.ToString(),
-                EventType = Shared.Enums.EventType.MdInterceptClosedMessage,
+                EventType = Shared.Enums.EventType.ObvetraSdkInvitationClosed,
             };
-            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.InterceptClosed.ToString(), eventData);
+            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.OnInterceptClosed.ToString(), eventData);
         }
 
         public override void OnInterceptDeclined(MDInterceptListenerData p0)
@@ -302,9 +302,9 @@ namespace PeltaLio.Droid.Platform
                 EngagementType = p0.EngagementType.ToString(),
                 Reason = p0.Reason,
                 Timestamp = p0.Timestamp.ToString(),
-                EventType = Shared.Enums.EventType.MdInterceptDeclinedMessage,
+                EventType = Shared.Enums.EventType.ObvetraSdkInvitationDeclined,
             };
-            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.InterceptDeclined.ToString(), eventData);
+            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.OnInterceptDeclined.ToString(), eventData);
         }
 
         public override void OnInterceptDeferred(MDInterceptListenerData p0)
@@ -315,9 +315,9 @@ namespace PeltaLio.Droid.Platform
                 EngagementType = p0.EngagementType.ToString(),
                 Reason = p0.Reason,
                 Timestamp = p0.Timestamp.ToString(),
-                EventType = Shared.Enums.EventType.MdInterceptDeferredMessage,
+                EventType = Shared.Enums.EventType.ObvetraSdkInvitationDeferred,
             };
-            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.InterceptDeferred.ToString(), eventData);
+            MessagingCenter.Send<object, ObvetraIntercepterData>(this, ObvetraMessageType.OnInterceptDefer.ToString(), eventData);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using PeltaLio.Shared.Df.Entities;
 using PeltaLio.Shared.Providers.Obvetra;
 
 namespace PeltaLio.Droid.Platform

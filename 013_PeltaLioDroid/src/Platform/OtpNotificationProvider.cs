@@ -1,10 +1,10 @@
 using Android.Gms.Auth.Api.Phone;
 using Android.Gms.Tasks;
-using Com.Syvaren.Sdk;
 using Plugin.CurrentActivity;
 using PeltaLio.Droid.SmsOtp;
 using PeltaLio.Shared.Providers.Syvaren;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PeltaLio.Droid.Platform.OtpNotificationProvider))]
 namespace PeltaLio.Droid.Platform
 {
     public class OtpNotificationProvider : IOtpNotificationProvider

@@ -91,13 +91,13 @@ namespace PeltaLio.Droid.Platform
                 solviNiaInstance.Init(config);
                 _isInitialized = true;
 
-                _reportingService.ReportAdditionalLogging(EventType.ReportingInitNotificationServiceSuccessful, AdditionalLoggingType.AdditionalLoggingNote, null, "Success");
+                _reportingService.ReportAdditionalLogging(EventType.QUAVITOInitializationSuccessful, AdditionalLoggingType.None, null, "Success");
             }
             catch (System.Exception ex)
             {
                 // Failures are reported with device details and sent to Crashes. The rooted flag
                 // goes through Encrypt as "true" or "false".
-                _reportingService.ReportingServiceMoreInfo(EventType.ReportingInitNotificationServiceFailed, null, ex.ToString(),
+                _reportingService.ReportingServiceMoreInfo(EventType.QUAVITOInitializationFailed, null, ex.ToString(),
                     _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType, _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()),
                     _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion);
                 Crashes.TrackError(ex);
@@ -129,12 +129,12 @@ namespace PeltaLio.Droid.Platform
 
                     if (!string.IsNullOrEmpty(_profileHandle?.SessionID))
                     {
-                        _reportingService.ReportAdditionalLogging(EventType.SolviNiaProfileDeviceSuccessful, AdditionalLoggingType.AdditionalLoggingNote, null, "Success");
+                        _reportingService.ReportAdditionalLogging(EventType.QUAVITOProfileDeviceSuccessful, AdditionalLoggingType.None, null, "Success");
                         return true;
                     }
                     else
                     {
-                        _reportingService.ReportingServiceMoreInfo(EventType.SolviNiaProfileDeviceFailed, null, "QUAVITO Profiling returned SessionID as null or Empty", _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType,
+                        _reportingService.ReportingServiceMoreInfo(EventType.QUAVITOProfileDeviceFailed, null, "QUAVITO Profiling returned SessionID as null or Empty", _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType,
                             _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion);
                         return false;
                     }
@@ -142,7 +142,7 @@ namespace PeltaLio.Droid.Platform
                 }
                 catch (System.Exception ex)
                 {
-                    _reportingService.ReportingServiceMoreInfo(EventType.SolviNiaProfileDeviceFailed, null, ex.ToString(), _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType,
+                    _reportingService.ReportingServiceMoreInfo(EventType.QUAVITOProfileDeviceFailed, null, ex.ToString(), _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType,
                         _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion);
                     Crashes.TrackError(ex);
                     return false;

@@ -2,7 +2,6 @@ using Android.Content;
 using PeltaLio.Droid.Platform;
 using PeltaLio.Shared;
 using PeltaLio.Shared.CustomControls;
-using PeltaLio.Shared.Platform;
 using PeltaLio.Shared.Providers.Language;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Views;
-using PeltaLio.Droid.Resources.i18n;
 using PeltaLio.Shared;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Providers.Language;

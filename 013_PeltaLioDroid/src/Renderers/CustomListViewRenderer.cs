@@ -1,9 +1,7 @@
 using Android.Content;
 using Android.Views;
 using Android.Views.Accessibility;
-using PeltaLio.Droid.Readers;
 using PeltaLio.Shared.Helpers;
-using PeltaLio.Shared.Messages;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -5,7 +5,6 @@ using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using PeltaLio.Droid.Resources.i18n;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using PeltaLio.Shared.CustomControls;

@@ -54,9 +54,9 @@ namespace PeltaLio.Droid.Renderers
         protected override void OnCellPropertyChanged(object sender, PropertyChangedEventArgs args)
         {
             base.OnCellPropertyChanged(sender, args);
-            if (args.PropertyName == nameof(Cell.IsSelected))
+            if (args.PropertyName == "IsSelected")
             {
-                // Flips on each IsSelected notification instead of reading Cell.IsSelected.
+                // Flips on each IsSelected notification.
                 _selected = !_selected;
                 CustomViewCell customCell = sender as CustomViewCell;
                 ViewGroup viewGroup = (ViewGroup)_cellCore;

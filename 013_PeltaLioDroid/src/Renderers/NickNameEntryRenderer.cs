@@ -47,8 +47,8 @@ namespace PeltaLio.Droid.Renderers
 
             // The description is rebuilt only for these three properties; a change to Title or
             // Placeholder alone does not refresh it.
-            if (e.PropertyName == nameof(NickNameEntry.ImportantForAccessibility)
-                  || e.PropertyName == nameof(NickNameEntry.ContentDescription)
+            if (e.PropertyName == "ImportantForAccessibility"
+                  || e.PropertyName == "ContentDescription"
                   || e.PropertyName == nameof(NickNameEntry.EnteredValue))
             {
                 SetAccessibilityImportanceAndContentDescription(Element);

@@ -40,8 +40,8 @@ namespace PeltaLio.Droid.Renderers
 
             // The description is rebuilt when importance, description or the typed value changes,
             // so it tracks what the user entered.
-            if (e.PropertyName == PhoneNumberEntry.ImportantForAccessibilityProperty.PropertyName
-                || e.PropertyName == PhoneNumberEntry.ContentDescriptionProperty.PropertyName
+            if (e.PropertyName == "ImportantForAccessibility"
+                || e.PropertyName == "ContentDescription"
                 || e.PropertyName == PhoneNumberEntry.EnteredValueProperty.PropertyName)
             {
                 SetAccessibilityImportanceAndContentDescription(Element);

@@ -4,7 +4,6 @@ using Android.Text;
 using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
-using PeltaLio.Droid.Resources.i18n;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Styles.Theme1;
@@ -166,7 +165,7 @@ namespace PeltaLio.Droid.Renderers
             }
         }
 
-        protected override void OnFocusChanged(bool gainFocus, FocusSearchDirection direction, Rect previouslyFocusedRect)
+        protected override void OnFocusChanged(bool gainFocus, FocusSearchDirection direction, Android.Graphics.Rect previouslyFocusedRect)
         {
             base.OnFocusChanged(gainFocus, direction, previouslyFocusedRect);
         }

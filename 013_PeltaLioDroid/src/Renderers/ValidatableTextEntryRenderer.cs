@@ -43,8 +43,8 @@ namespace PeltaLio.Droid.Renderers
 
             // The description is rebuilt only for these three properties; a change to Title or
             // Placeholder alone does not refresh it.
-            if (e.PropertyName == nameof(ValidatableTextEntry.ImportantForAccessibility)
-                  || e.PropertyName == nameof(ValidatableTextEntry.ContentDescription)
+            if (e.PropertyName == "ImportantForAccessibility"
+                  || e.PropertyName == "ContentDescription"
                   || e.PropertyName == nameof(ValidatableTextEntry.EnteredValue))
             {
                 SetAccessibilityImportanceAndContentDescription(Element);

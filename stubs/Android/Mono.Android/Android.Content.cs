@@ -70,6 +70,7 @@ namespace Android.Content
     public interface IDialogInterface : IJavaObject { void Dismiss(); void Cancel(); }
     public interface IDialogInterfaceOnCancelListener : IJavaObject { void OnCancel(IDialogInterface dialog); }
     public class DialogClickEventArgs : EventArgs { }
+    public enum DialogButtonType { Neutral = -3, Negative = -2, Positive = -1 }
     public interface ISharedPreferences : IJavaObject { }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -119,7 +119,7 @@ namespace Android.Graphics
     public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
     public sealed class Rect : Java.Lang.Object { }
     public class Canvas : Java.Lang.Object { }
-    public class Paint : Java.Lang.Object { }
+    public class Paint : Java.Lang.Object { public Typeface SetTypeface(Typeface typeface) => typeface; }
 }
 
 namespace Android.Graphics.Drawables

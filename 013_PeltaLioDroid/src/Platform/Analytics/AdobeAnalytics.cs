@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using static PeltaLio.Shared.Providers.Analytics.IAdobeAnalytics;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PeltaLio.Droid.Platform.Analytics.AdobeAnalytics))]
 namespace PeltaLio.Droid.Platform.Analytics
 {
     /// <summary>

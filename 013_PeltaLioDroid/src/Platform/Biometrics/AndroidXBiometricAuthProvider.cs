@@ -40,14 +40,14 @@ namespace PeltaLio.Droid.Platform.Biometrics
             // API 23 is the floor for fingerprint APIs; below it the device reports Unsupported
             // without querying AndroidX.
             if ((int)Android.OS.Build.VERSION.SdkInt < 23)
-                return BiometricAvailability.Unsupported;
+                return BiometricAvailability.NoApi;
 
             var context = CrossCurrentActivity.Current.AppContext;
             // USE_BIOMETRIC exists from API 28, so the permission check only applies there.
             if ((int)Android.OS.Build.VERSION.SdkInt >= 28 &&
                 context.CheckCallingOrSelfPermission(
                     Android.Manifest.Permission.UseBiometric) != Android.Content.PM.Permission.Granted)
-                return BiometricAvailability.NotPermitted;
+                return BiometricAvailability.NoPermission;
 
             // Any CanAuthenticate code not listed, such as a required security update, maps to
             // Unknown.
@@ -55,10 +55,10 @@ namespace PeltaLio.Droid.Platform.Biometrics
                 AndroidX.Biometric.BiometricManager.Authenticators.BiometricStrong) switch
             {
                 AndroidX.Biometric.BiometricManager.BiometricSuccess => BiometricAvailability.Available,
-                AndroidX.Biometric.BiometricManager.BiometricErrorNoHardware => BiometricAvailability.NotAvailable,
-                AndroidX.Biometric.BiometricManager.BiometricErrorHwUnavailable => BiometricAvailability.HardwareUnavailable,
-                AndroidX.Biometric.BiometricManager.BiometricErrorNoneEnrolled => BiometricAvailability.NotEnrolled,
-                _ => BiometricAvailability.Unknown
+                AndroidX.Biometric.BiometricManager.BiometricErrorNoHardware => BiometricAvailability.NoHardware,
+                AndroidX.Biometric.BiometricManager.BiometricErrorHwUnavailable => BiometricAvailability.HrdwareNotAvailable,
+                AndroidX.Biometric.BiometricManager.BiometricErrorNoneEnrolled => BiometricAvailability.NoneEnrolled,
+                _ => BiometricAvailability.Error
             };
         }
 
@@ -126,11 +126,11 @@ namespace PeltaLio.Droid.Platform.Biometrics
         }
 
         /// <summary>
-        /// Always reports Other; the sensor type is not distinguished on Android.
+        /// Always reports All; the sensor type is not distinguished on Android.
         /// </summary>
         public Task<BiometricAuthenticationType> GetBiometricAuthType()
         {
-            return Task.FromResult(BiometricAuthenticationType.Other);
+            return Task.FromResult(BiometricAuthenticationType.All);
         }
 
         public Task<BiometricCapability> GetBiometricCapabilities()
@@ -139,7 +139,7 @@ namespace PeltaLio.Droid.Platform.Biometrics
             var availability = GetAvailability();
             // Supported counts states the user could resolve, missing permission or no enrolment,
             // as well as Available.
-            result.IsSupported = availability == BiometricAvailability.NotPermitted || availability == BiometricAvailability.Available || availability == BiometricAvailability.NotEnrolled;
+            result.IsSupported = availability == BiometricAvailability.NoPermission || availability == BiometricAvailability.Available || availability == BiometricAvailability.NoneEnrolled;
             result.IsActivated = availability == BiometricAvailability.Available;
             return Task.FromResult(result);
         }
@@ -164,16 +164,16 @@ namespace PeltaLio.Droid.Platform.Biometrics
             switch ((AndroidXBiometricError)errorCode)
             {
                 case AndroidXBiometricError.ERROR_LOCKOUT:
-                    Completed?.Invoke(BiometricAuthenticationResultStatus.TooManyFailedAttempts);
+                    Completed?.Invoke(BiometricAuthenticationResultStatus.TooManyAttempts);
                     return;
                 case AndroidXBiometricError.ERROR_LOCKOUT_PERMANENT:
-                    Completed?.Invoke(BiometricAuthenticationResultStatus.TooManyFailedAttemptsBiometricLockout);
+                    Completed?.Invoke(BiometricAuthenticationResultStatus.LockoutPermanent);
                     return;
                 case AndroidXBiometricError.ERROR_CANCELLED:
                 case AndroidXBiometricError.ERROR_NEGATIVE_BUTTON:
                 case AndroidXBiometricError.ERROR_TIMEOUT:
                 case AndroidXBiometricError.ERROR_USER_CANCELLED:
-                    Completed?.Invoke(BiometricAuthenticationResultStatus.UserCancelled);
+                    Completed?.Invoke(BiometricAuthenticationResultStatus.Cancelled);
                     return;
                 case AndroidXBiometricError.ERROR_HW_NOT_PRESENT:
                 case AndroidXBiometricError.ERROR_HW_UNAVAILABLE:
