@@ -5,6 +5,8 @@ using PeltaLio.Shared.Effects;
 using PeltaLio.Shared.Extensions;
 using PeltaLio.Shared.Enums;
 
+[assembly: Xamarin.Forms.ResolutionGroupName("PeltaLio")]
+[assembly: Xamarin.Forms.ExportEffect(typeof(PeltaLio.Droid.Effects.AndroidTouchEffect), "TouchEffect")]
 namespace PeltaLio.Droid.Effects
 {
     /// <summary>

@@ -3,6 +3,7 @@ using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Models.Accounts;
 using Xamarin.Forms;
 
+[assembly: ExportRenderer(typeof(AccountSelectionEntry), typeof(PeltaLio.Droid.Renderers.AccountSelectionEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

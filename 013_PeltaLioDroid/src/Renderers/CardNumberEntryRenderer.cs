@@ -8,6 +8,7 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CardNumberEntry), typeof(PeltaLio.Droid.Renderers.CardNumberEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

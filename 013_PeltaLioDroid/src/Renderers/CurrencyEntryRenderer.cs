@@ -4,6 +4,7 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CurrencyEntry), typeof(PeltaLio.Droid.Renderers.CurrencyEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     public class CurrencyEntryRenderer : BaseEntryRenderer

@@ -3,6 +3,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomButton), typeof(PeltaLio.Droid.Renderers.CustomButtonRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -5,6 +5,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomCarouselView), typeof(PeltaLio.Droid.Renderers.CustomCarouselViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     public class CustomCarouselViewRenderer : CarouselViewRenderer

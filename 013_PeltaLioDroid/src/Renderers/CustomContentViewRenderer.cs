@@ -5,6 +5,7 @@ using PeltaLio.Shared.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomContentView), typeof(PeltaLio.Droid.Renderers.CustomContentViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -11,6 +11,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.FastRenderers;
 
+[assembly: ExportRenderer(typeof(CustomGrid), typeof(PeltaLio.Droid.Renderers.CustomGridRenderer))]
+[assembly: ExportRenderer(typeof(CustomStackLayout), typeof(PeltaLio.Droid.Renderers.CustomStackLayoutRenderer))]
+[assembly: ExportRenderer(typeof(CustomImage), typeof(PeltaLio.Droid.Renderers.CustomImageRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

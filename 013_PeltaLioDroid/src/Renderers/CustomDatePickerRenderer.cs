@@ -6,6 +6,7 @@ using PeltaLio.Shared.Providers.Language;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomDatePicker), typeof(PeltaLio.Droid.Renderers.CustomDatePickerRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -5,6 +5,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomFrame), typeof(PeltaLio.Droid.Renderers.CustomFrameRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

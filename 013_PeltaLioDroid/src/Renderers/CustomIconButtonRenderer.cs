@@ -3,6 +3,7 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(PeltaLio.Shared.CustomControls.CustomIconButton), typeof(PeltaLio.Droid.Renderers.CustomIconButtonRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

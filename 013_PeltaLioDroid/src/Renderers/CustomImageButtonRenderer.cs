@@ -3,6 +3,7 @@ using Android.Graphics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(PeltaLio.Shared.CustomControls.CustomImageButton), typeof(PeltaLio.Droid.Renderers.CustomImageButtonRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -7,6 +7,7 @@ using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 
 
+[assembly: ExportRenderer(typeof(CustomImageThumbnailView), typeof(PeltaLio.Droid.Renderers.CustomImageThumbnailViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

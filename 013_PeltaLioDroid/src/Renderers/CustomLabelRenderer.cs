@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using PeltaLio.Shared.CustomControls;
 
+[assembly: ExportRenderer(typeof(CustomLabel), typeof(PeltaLio.Droid.Renderers.CustomLabelRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -10,6 +10,7 @@ using Xamarin.Forms.Platform.Android;
 using PeltaLio.Shared.CustomControls;
 
 
+[assembly: ExportRenderer(typeof(CustomListView), typeof(PeltaLio.Droid.Renderers.CustomListViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -6,6 +6,7 @@ using Xamarin.Forms.Maps;
 using Xamarin.Forms.Maps.Android;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PeltaLio.Shared.CustomControls.CustomMap), typeof(CustomMapRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     public class CustomMapRenderer : MapRenderer

@@ -19,6 +19,7 @@ using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Views;
 
+[assembly: ExportRenderer(typeof(CustomPicker), typeof(PeltaLio.Droid.Renderers.CustomPickerRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -3,6 +3,7 @@ using Android.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Xamarin.Forms.ProgressBar), typeof(PeltaLio.Droid.Renderers.CustomProgressBarRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

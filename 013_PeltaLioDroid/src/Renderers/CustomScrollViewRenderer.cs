@@ -1,6 +1,7 @@
 using Android.Content;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PeltaLio.Shared.CustomControls.CustomScrollView), typeof(PeltaLio.Droid.Renderers.CustomScrollViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     public class CustomScrollViewRenderer : ScrollViewRenderer

@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(CustomSwitch), typeof(PeltaLio.Droid.Renderers.CustomSwitchRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

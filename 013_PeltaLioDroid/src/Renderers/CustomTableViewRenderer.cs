@@ -14,6 +14,7 @@ using PeltaLio.Shared.Styles.Theme1;
 using ListView = Android.Widget.ListView;
 using View = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(CustomTableView), typeof(PeltaLio.Droid.Renderers.CustomTableViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

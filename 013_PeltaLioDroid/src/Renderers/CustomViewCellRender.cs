@@ -9,6 +9,7 @@ using PeltaLio.Shared.Styles.Theme1;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomViewCell), typeof(PeltaLio.Droid.Renderers.CustomViewCellRender))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

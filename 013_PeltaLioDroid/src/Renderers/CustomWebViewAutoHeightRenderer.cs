@@ -14,6 +14,7 @@ using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 using System.Threading.Tasks;
 
+[assembly: ExportRenderer(typeof(CustomWebViewAutoHeight), typeof(PeltaLio.Droid.Renderers.CustomWebViewAutoHeightRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -14,6 +14,7 @@ using Android.App;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 
+[assembly: ExportRenderer(typeof(CustomWebView), typeof(PeltaLio.Droid.Renderers.CustomWebViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -4,6 +4,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomZoomPanImageView), typeof(CustomZoomPanImageViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -5,6 +5,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(DateEntry), typeof(DateEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

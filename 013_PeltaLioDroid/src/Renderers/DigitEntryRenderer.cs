@@ -7,6 +7,7 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(DigitEntry), typeof(PeltaLio.Droid.Renderers.DigitEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

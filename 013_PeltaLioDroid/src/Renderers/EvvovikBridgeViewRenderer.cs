@@ -20,6 +20,7 @@ using Xamarin.Forms.Platform.Android;
 using FlyoutPage = PeltaLio.Shared.CustomControls.FlyoutDetailPage;
 
 
+[assembly: ExportRenderer(typeof(EvvovikBridgeView), typeof(PeltaLio.Droid.Renderers.EvvovikBridgeViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -8,6 +8,7 @@ using PeltaLio.Droid.Renderers;
 using PeltaLio.Shared.CustomControls;
 using Button = Xamarin.Forms.Button;
 
+[assembly: ExportRenderer(typeof(LinkButton), typeof(LinkButtonRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(MonthYearEntry), typeof(PeltaLio.Droid.Renderers.MonthYearEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -13,6 +13,7 @@ using PeltaLio.Shared.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(NickNameEntry), typeof(NickNameEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

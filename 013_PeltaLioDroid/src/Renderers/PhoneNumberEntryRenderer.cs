@@ -6,6 +6,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using View = Xamarin.Forms.View;
 
+[assembly: ExportRenderer(typeof(PhoneNumberEntry), typeof(PeltaLio.Droid.Renderers.PhoneNumberEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

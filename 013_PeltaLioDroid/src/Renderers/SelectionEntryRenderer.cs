@@ -4,6 +4,7 @@ using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Models.Accounts;
 using Xamarin.Forms;
 
+[assembly: ExportRenderer(typeof(SelectionEntry), typeof(PeltaLio.Droid.Renderers.SelectionEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     public class SelectionEntryRenderer : BaseEntryRenderer

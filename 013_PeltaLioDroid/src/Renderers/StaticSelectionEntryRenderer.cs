@@ -4,6 +4,7 @@ using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Models.Transfers;
 using Xamarin.Forms;
 
+[assembly: ExportRenderer(typeof(StaticSelectionEntry), typeof(StaticSelectionEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

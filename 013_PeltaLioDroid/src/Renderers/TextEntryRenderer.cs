@@ -13,6 +13,7 @@ using System.Text.RegularExpressions;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(TextEntry), typeof(PeltaLio.Droid.Renderers.TextEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -12,6 +12,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(TransparentNavigationPage), typeof(TransparentNavigationRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
 	/// <summary>

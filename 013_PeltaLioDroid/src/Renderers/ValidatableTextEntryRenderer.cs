@@ -7,6 +7,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(ValidatableTextEntry), typeof(ValidatableTextEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>
