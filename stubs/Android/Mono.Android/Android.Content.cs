@@ -15,7 +15,6 @@ namespace Android.Content
         public virtual PM.PackageManager PackageManager => null;
         public virtual string PackageName => null;
         public virtual Res.AssetManager Assets => null;
-        public virtual Context ApplicationContext => this;
         public virtual ContentResolver ContentResolver => null;
         public virtual Java.Lang.Object GetSystemService(string name) => null;
         public virtual void StartActivity(Intent intent) { }
@@ -66,7 +65,7 @@ namespace Android.Content
         public void AddAction(string action) { }
     }
     public abstract class BroadcastReceiver : Java.Lang.Object { public abstract void OnReceive(Context context, Intent intent); }
-    [Flags] public enum ActivityFlags { NewTask = 0x10000000, ReorderToFront = 0x20000, ResetTaskIfNeeded = 0x200000, SingleTop = 0x20000000, ClearTop = 0x4000000 }
+    [Flags] public enum ActivityFlags { NewTask = 0x10000000, ReorderToFront = 0x20000, ResetTaskIfNeeded = 0x200000, SingleTop = 0x20000000 }
     public interface IDialogInterface : IJavaObject { void Dismiss(); void Cancel(); }
     public interface IDialogInterfaceOnCancelListener : IJavaObject { void OnCancel(IDialogInterface dialog); }
     public class DialogClickEventArgs : EventArgs { }
@@ -101,7 +100,7 @@ namespace Android.Content.Res
         public Configuration(Configuration o) { }
         public float FontScale { get; set; }
     }
-    public sealed class AssetManager : Java.Lang.Object { public System.IO.Stream Open(string fileName) => null; }
+    public sealed class AssetManager : Java.Lang.Object { }
 }
 
 namespace Android.Content.PM
@@ -109,7 +108,7 @@ namespace Android.Content.PM
     public abstract class PackageManager : Java.Lang.Object { public abstract Intent GetLaunchIntentForPackage(string packageName); }
     public enum Permission { Denied = -1, Granted = 0 }
     [Flags] public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2 }
+    public enum ScreenOrientation { Landscape = 0, Portrait = 1, User = 2 }
 }
 
 namespace Android.App
@@ -130,13 +129,9 @@ namespace Android.App
         public virtual void StartActivityForResult(Intent intent, int requestCode) { }
         public virtual Views.View FindViewById(int id) => null;
         public virtual void SetContentView(int layoutResID) { }
-        public virtual void RunOnUiThread(Action action) { }
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
-        protected virtual void OnStart() { }
-        protected virtual void OnDestroy() { }
-        protected virtual void OnNewIntent(Intent intent) { }
         public virtual void OnBackPressed() { }
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Content.PM.Permission[] grantResults) { }
@@ -150,7 +145,6 @@ namespace Android.App
         protected Dialog(Context context, bool cancelable, Content.IDialogInterfaceOnCancelListener cancelListener) { }
         protected Dialog(Context context, bool cancelable, EventHandler cancelHandler) { }
         public virtual Views.Window Window => null;
-        public virtual bool IsShowing => false;
         public virtual Views.View FindViewById(int id) => null;
         public virtual void Show() { }
         public virtual void Hide() { }
@@ -211,9 +205,9 @@ namespace Android.App
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
         public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
     }
-    [Flags] public enum PendingIntentFlags { OneShot = 0x40000000, CancelCurrent = 0x10000000, UpdateCurrent = 0x8000000, Immutable = 0x4000000 }
-    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-    public enum Result { Canceled = 0, FirstUser = 1, Ok = -1 }
+    [Flags] public enum PendingIntentFlags { OneShot = 0x40000000, CancelCurrent = 0x10000000, Immutable = 0x4000000 }
+    public enum LaunchMode { SingleTop = 1 }
+    public enum Result { Canceled = 0, Ok = -1 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
@@ -222,7 +216,6 @@ namespace Android.App
         public string Icon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
-        public bool NoHistory { get; set; }
         public bool Exported { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }

@@ -22,7 +22,6 @@ namespace Android.Views
         public virtual IViewParent Parent => null;
         public virtual View RootView => this;
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
-        public virtual ViewStates Visibility { get; set; }
         public virtual bool Focusable { get; set; }
         public virtual bool FocusableInTouchMode { get; set; }
         public virtual Content.Res.Resources Resources => null;
@@ -31,22 +30,16 @@ namespace Android.Views
         public virtual bool Clickable { get; set; }
         public virtual bool Enabled { get; set; }
         public virtual bool VerticalScrollBarEnabled { get; set; }
-        public virtual bool HorizontalScrollBarEnabled { get; set; }
         public virtual int Width => 0;
         public virtual int Height => 0;
-        public virtual float Elevation { get; set; }
         public virtual void SetBackground(Drawable background) { }
         public virtual void SetBackgroundColor(Color color) { }
-        public virtual void SetBackgroundResource(int resid) { }
         public virtual void SetBackgroundDrawable(Drawable background) { }
         public virtual void SetPadding(int left, int top, int right, int bottom) { }
         public virtual void SetAccessibilityDelegate(AccessibilityDelegate @delegate) { }
         public virtual void SetOnTouchListener(IOnTouchListener l) { }
         public virtual void SendAccessibilityEvent(EventTypes eventType) { }
         public virtual bool PerformClick() => true;
-        public virtual bool RequestFocus() => true;
-        public virtual void Invalidate() { }
-        public virtual void RequestLayout() { }
         public virtual View FindViewById(int id) => null;
         public T FindViewById<T>(int id) where T : View => null;
         public virtual bool DispatchTouchEvent(MotionEvent e) => false;
@@ -58,17 +51,14 @@ namespace Android.Views
         public static View Inflate(Context context, int resource, ViewGroup root) => null;
         public event EventHandler Click;
         public event EventHandler<TouchEventArgs> Touch;
-        public event EventHandler<FocusChangeEventArgs> FocusChange;
 
         public class AccessibilityDelegate : Java.Lang.Object
         {
             public virtual void OnInitializeAccessibilityNodeInfo(View host, AccessibilityNodeInfo info) { }
             public virtual bool OnRequestSendAccessibilityEvent(ViewGroup host, View child, AccessibilityEvent e) => true;
-            public virtual void OnPopulateAccessibilityEvent(View host, AccessibilityEvent e) { }
         }
         public interface IOnTouchListener : IJavaObject { bool OnTouch(View v, MotionEvent e); }
         public class TouchEventArgs : EventArgs { public MotionEvent Event => null; public bool Handled { get; set; } }
-        public class FocusChangeEventArgs : EventArgs { public bool HasFocus => false; }
     }
     public interface IViewParent : IJavaObject { void RequestDisallowInterceptTouchEvent(bool disallowIntercept); IViewParent Parent { get; } }
     public abstract class ViewGroup : View, IViewParent
@@ -83,7 +73,7 @@ namespace Android.Views
         public virtual bool OnRequestSendAccessibilityEvent(View child, AccessibilityEvent e) => true;
         public class LayoutParams : Java.Lang.Object
         {
-            public const int MatchParent = -1, WrapContent = -2;
+            public const int MatchParent = -1;
             public LayoutParams(int width, int height) { }
             public int Width { get; set; }
             public int Height { get; set; }
@@ -97,7 +87,6 @@ namespace Android.Views
     public class Window : Java.Lang.Object
     {
         public View DecorView => null;
-        public WindowManagerLayoutParams Attributes { get; set; }
         public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) { }
         public void AddFlags(WindowManagerFlags flags) { }
         public void ClearFlags(WindowManagerFlags flags) { }
@@ -107,22 +96,20 @@ namespace Android.Views
         public void SetGravity(GravityFlags gravity) { }
         public void SetSoftInputMode(SoftInput mode) { }
     }
-    public class WindowManagerLayoutParams : ViewGroup.LayoutParams { public WindowManagerLayoutParams() : base(-1, -1) { } public float DimAmount { get; set; } public GravityFlags Gravity { get; set; } }
     public class LayoutInflater : Java.Lang.Object
     {
         public static LayoutInflater From(Context context) => null;
         public View Inflate(int resource, ViewGroup root) => null;
         public View Inflate(int resource, ViewGroup root, bool attachToRoot) => null;
     }
-    public sealed class MotionEvent : Java.Lang.Object { public MotionEventActions Action => 0; public MotionEventActions ActionMasked => 0; public float GetX() => 0; public float GetY() => 0; }
+    public sealed class MotionEvent : Java.Lang.Object { public MotionEventActions Action => 0; public MotionEventActions ActionMasked => 0; }
     [Flags] public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
-    [Flags] public enum GravityFlags { NoGravity = 0, Left = 3, Top = 48, Right = 5, Bottom = 80, Center = 17, CenterVertical = 16, CenterHorizontal = 1, FillHorizontal = 7, Start = 8388611, End = 8388613 }
+    [Flags] public enum GravityFlags { Left = 3, Top = 48, Right = 5, Bottom = 80, Center = 17, CenterVertical = 16, FillHorizontal = 7, Start = 8388611, End = 8388613 }
     [Flags] public enum SoftInput { AdjustResize = 16, AdjustPan = 32 }
     public enum WindowFeatures { NoTitle = 1 }
-    [Flags] public enum WindowManagerFlags { DimBehind = 2, Secure = 8192, TranslucentStatus = 67108864, LayoutNoLimits = 512 }
+    [Flags] public enum WindowManagerFlags { DimBehind = 2, Secure = 8192 }
     public enum ImportantForAccessibility { Auto = 0, Yes = 1, No = 2, NoHideDescendants = 4 }
-    public enum FocusSearchDirection { Backward = 1, Forward = 2, Left = 17, Up = 33, Right = 66, Down = 130 }
-    public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+    public enum FocusSearchDirection { Left = 17, Up = 33, Right = 66, Down = 130 }
 }
 
 namespace Android.Views.Accessibility
@@ -131,15 +118,12 @@ namespace Android.Views.Accessibility
     public class AccessibilityManager : Java.Lang.Object
     {
         public bool IsEnabled => false;
-        public bool IsTouchExplorationEnabled => false;
         public System.Collections.Generic.IList<AccessibilityServices.AccessibilityServiceInfo> GetEnabledAccessibilityServiceList(AccessibilityServices.FeedbackFlags feedbackTypeFlags) => null;
     }
     public class AccessibilityNodeInfo : Java.Lang.Object
     {
         public string ClassName { get; set; }
         public bool Clickable { get; set; }
-        public bool Checkable { get; set; }
-        public bool Heading { get; set; }
         public string ContentDescription { get; set; }
         public bool RemoveAction(AccessibilityAction action) => true;
         public void AddAction(AccessibilityAction action) { }
@@ -149,7 +133,7 @@ namespace Android.Views.Accessibility
             public static AccessibilityAction ActionClick => null;
         }
     }
-    [Flags] public enum EventTypes { ViewClicked = 1, ViewFocused = 8, ViewAccessibilityFocused = 32768, Announcement = 16384 }
+    [Flags] public enum EventTypes { ViewFocused = 8, ViewAccessibilityFocused = 32768 }
 }
 namespace Android.AccessibilityServices { public class AccessibilityServiceInfo : Java.Lang.Object { } }
 namespace Android.Views.InputMethods { public sealed class InputMethodManager : Java.Lang.Object { } }

@@ -12,9 +12,7 @@ namespace Android.Widget
     {
         public TextView(Context context) : base(context) { }
         public virtual string Text { get; set; }
-        public virtual Java.Lang.ICharSequence TextFormatted { get; set; }
         public virtual Java.Lang.ICharSequence HintFormatted { get; set; }
-        public virtual string Hint { get; set; }
         public virtual float TextSize { get; set; }
         public virtual GravityFlags Gravity { get; set; }
         public virtual Android.Text.InputTypes InputType { get; set; }
@@ -22,29 +20,22 @@ namespace Android.Widget
         public virtual void SetTextColor(Color color) { }
         public virtual void SetHintTextColor(Color color) { }
         public virtual void SetTypeface(Typeface tf, TypefaceStyle style) { }
-        public virtual void SetTextSize(Android.Util.ComplexUnitType unit, float size) { }
         public virtual void SetAllCaps(bool allCaps) { }
         public virtual void SetHeight(int pixels) { }
-        public virtual void SetSingleLine(bool singleLine) { }
-        public virtual void SetMaxLines(int maxLines) { }
-        public virtual void SetText(Java.Lang.ICharSequence text, BufferType type) { }
-        public enum BufferType { Normal, Spannable, Editable }
     }
-    public class EditText : TextView { public EditText(Context context) : base(context) { } public virtual void SetSelection(int index) { } }
+    public class EditText : TextView { public EditText(Context context) : base(context) { } }
     public class Button : TextView { public Button(Context context) : base(context) { } }
     public class CompoundButton : Button { public CompoundButton(Context context) : base(context) { } public virtual bool Checked { get; set; } }
     public class Switch : CompoundButton { public Switch(Context context) : base(context) { } }
-    public class ImageView : View { public ImageView(Context context) : base(context) { } public virtual void SetImageResource(int resId) { } }
+    public class ImageView : View { public ImageView(Context context) : base(context) { } }
     public class ImageButton : ImageView { public ImageButton(Context context) : base(context) { } }
     public class FrameLayout : ViewGroup { public FrameLayout(Context context) : base(context) { } }
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context) : base(context) { }
-        public virtual Orientation Orientation { get; set; }
         public virtual void OnDescendantInvalidated(View child, View target) { }
         public new class LayoutParams : MarginLayoutParams { public LayoutParams(int width, int height) : base(width, height) { } }
     }
-    public enum Orientation { Horizontal = 0, Vertical = 1 }
     public class ScrollView : FrameLayout { public ScrollView(Context context) : base(context) { } }
     public abstract class AdapterView : ViewGroup { protected AdapterView(Context context) : base(context) { } public virtual int FirstVisiblePosition => 0; }
     public abstract class AbsListView : AdapterView
@@ -59,9 +50,9 @@ namespace Android.Widget
             void OnScroll(AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount);
             void OnScrollStateChanged(AbsListView view, [GeneratedEnum] ScrollState scrollState);
         }
-        public class ScrollEventArgs : EventArgs { public int FirstVisibleItem => 0; public int VisibleItemCount => 0; public int TotalItemCount => 0; }
+        public class ScrollEventArgs : EventArgs { }
     }
-    public enum ScrollState { Idle = 0, TouchScroll = 1, Fling = 2 }
+    public enum ScrollState { }
     public class ListView : AbsListView
     {
         public ListView(Context context) : base(context) { }
@@ -69,7 +60,6 @@ namespace Android.Widget
         public virtual int DividerHeight { get; set; }
         public virtual void AddFooterView(View v) { }
         public virtual void AddFooterView(View v, Java.Lang.Object data, bool isSelectable) { }
-        public virtual void AddHeaderView(View v) { }
     }
     public class Spinner : AdapterView { public Spinner(Context context) : base(context) { } }
     public class DatePicker : FrameLayout { public DatePicker(Context context) : base(context) { } }
@@ -78,14 +68,12 @@ namespace Android.Widget
         public ProgressBar(Context context) : base(context) { }
         public virtual int Progress { get; set; }
         public virtual Drawable ProgressDrawable { get; set; }
-        public virtual void SetProgressTintList(Android.Content.Res.ColorStateList tint) { }
     }
     public class Toast : Java.Lang.Object
     {
         public Toast(Context context) { }
         public static Toast MakeText(Context context, string text, ToastLength duration) => null;
         public virtual View View { get; set; }
-        public virtual ToastLength Duration { get; set; }
         public virtual void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { }
         public virtual void Show() { }
     }
@@ -93,7 +81,6 @@ namespace Android.Widget
 }
 
 namespace Android.Content.Res { public class ColorStateList : Java.Lang.Object { public static ColorStateList ValueOf(Color color) => null; } }
-namespace Android.Util { public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2 } }
 
 namespace Android.Graphics
 {
@@ -103,7 +90,6 @@ namespace Android.Graphics
         public Color(int r, int g, int b, int a) { }
         public static Color ParseColor(string colorString) => default;
         public static Color Black => default;
-        public static Color White => default;
         public static Color Gray => default;
         public static Color Transparent => default;
         public static implicit operator int(Color color) => 0;
@@ -116,7 +102,7 @@ namespace Android.Graphics
         public static Typeface CreateFromAsset(Content.Res.AssetManager mgr, string path) => null;
         public TypefaceStyle Style => 0;
     }
-    public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
+    public enum TypefaceStyle { Normal = 0, Bold = 1 }
     public sealed class Rect : Java.Lang.Object { }
     public class Canvas : Java.Lang.Object { }
     public class Paint : Java.Lang.Object { public Typeface SetTypeface(Typeface typeface) => typeface; }
@@ -146,8 +132,8 @@ namespace Android.Text
         public int Length() => 0;
         public void SetSpan(Java.Lang.Object what, int start, int end, SpanTypes flags) { }
     }
-    [Flags] public enum SpanTypes { InclusiveExclusive = 17, ExclusiveExclusive = 33 }
-    [Flags] public enum InputTypes { ClassText = 1, ClassNumber = 2, ClassPhone = 3, NumberFlagDecimal = 8192, TextFlagNoSuggestions = 524288, TextVariationPassword = 128 }
+    [Flags] public enum SpanTypes { InclusiveExclusive = 17 }
+    [Flags] public enum InputTypes { TextFlagNoSuggestions = 524288 }
     public class TextPaint : Graphics.Paint { }
 }
 namespace Android.Text.Style
@@ -184,7 +170,6 @@ namespace Android.Webkit
         public virtual void ClearCache(bool includeDiskFiles) { }
         public virtual void Destroy() { }
         public virtual void OnPause() { }
-        public virtual void LoadUrl(string url) { }
         public class WebViewTransport : Java.Lang.Object { public WebView WebView { get; set; } }
     }
     public class AbsoluteLayout : ViewGroup { public AbsoluteLayout(Context context) : base(context) { } }

@@ -12,15 +12,14 @@ namespace Android.OS
         public Java.Lang.Object GetParcelable(string key) => null;
         public bool ContainsKey(string key) => false;
     }
-    public sealed class Looper : Java.Lang.Object { public static Looper MainLooper => null; }
+    public sealed class Looper : Java.Lang.Object { }
     public class Handler : Java.Lang.Object
     {
         public Handler() { }
         public Handler(Looper looper) { }
-        public bool Post(Action action) => true;
     }
     public sealed class Message : Java.Lang.Object { public Java.Lang.Object Obj { get; set; } public void SendToTarget() { } }
-    public enum BuildVersionCodes { M = 23, O = 26, P = 28, Q = 29, R = 30, S = 31, Tiramisu = 33 }
+    public enum BuildVersionCodes { S = 31, Tiramisu = 33 }
     public static class Build
     {
         public static string Tags => null;

@@ -50,7 +50,7 @@ namespace Java.Util
 namespace Java.Util.Concurrent
 {
     public interface IExecutor : Android.Runtime.IJavaObject { }
-    public sealed class TimeUnit : Java.Lang.Enum { public static readonly TimeUnit Seconds = new(), Milliseconds = new(); }
+    public sealed class TimeUnit : Java.Lang.Enum { public static readonly TimeUnit Seconds = new(); }
     public class FutureTask : Java.Lang.Object
     {
         public FutureTask() { }

@@ -6,7 +6,7 @@ using System.IO;
 
 namespace Android.Runtime
 {
-    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
     public interface IJavaObject : IDisposable { IntPtr Handle { get; } }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
