@@ -5,7 +5,6 @@ using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using PeltaLio.Droid.Resources.i18n;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using PeltaLio.Shared.CustomControls;
@@ -15,6 +14,7 @@ using PeltaLio.Shared.Styles.Theme1;
 using ListView = Android.Widget.ListView;
 using View = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(CustomTableView), typeof(PeltaLio.Droid.Renderers.CustomTableViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -13,6 +13,7 @@ using PeltaLio.Shared.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(NickNameEntry), typeof(NickNameEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>
@@ -47,8 +48,8 @@ namespace PeltaLio.Droid.Renderers
 
             // The description is rebuilt only for these three properties; a change to Title or
             // Placeholder alone does not refresh it.
-            if (e.PropertyName == nameof(NickNameEntry.ImportantForAccessibility)
-                  || e.PropertyName == nameof(NickNameEntry.ContentDescription)
+            if (e.PropertyName == "ImportantForAccessibility"
+                  || e.PropertyName == "ContentDescription"
                   || e.PropertyName == nameof(NickNameEntry.EnteredValue))
             {
                 SetAccessibilityImportanceAndContentDescription(Element);
