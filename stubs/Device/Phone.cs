@@ -39,6 +39,12 @@ namespace PeltaLio.Device
             Directory.CreateDirectory(dataDirectory);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDirectory);
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
+            if (App != null)
+            {
+                Screen.WaitIdle();
+                AppContainer.Resolve<ISession>().Reset();
+                _ui.Invoke(Screen.Clear);
+            }
             if (_ui == null)
             {
                 _ui = new UiThread();
@@ -55,6 +61,7 @@ namespace PeltaLio.Device
             new AppSettingsProvider(new FileSystemProvider()).Update(new[] { "MobileFabricBaseUrl:services/", "MuleSoftBaseUrl:", "RasBaseUrl:ras/", "CustomerBaseUrl:", "SyvarenServerAddress:signin/" }
                 .Select(s => s.Split(':')).Where(s => Enum.TryParse<AppSettingName>(s[0], out _))
                 .Select(s => new AppSetting { Name = Enum.Parse<AppSettingName>(s[0]), Value = bank + s[1] }).ToList());
+            Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
             _ui.Invoke(() =>
             {
                 App.IsFirstLaunch = true;

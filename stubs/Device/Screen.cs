@@ -16,7 +16,7 @@ namespace PeltaLio.Device
     public static class Screen
     {
         class Item { public string Kind, Text; public Element Element; public Action Tap; public Action<string> Type, Pick; }
-        class Prompt { public string Title, Message; public string[] Buttons; public Action<string> Answer; }
+        class Prompt { public string Title, Message; public string[] Buttons; public Action<string> Answer; public Task<string> Task; }
 
         static readonly ConcurrentQueue<string> Notices = new ConcurrentQueue<string>();
         static readonly List<Prompt> Prompts = new List<Prompt>();
@@ -46,16 +46,29 @@ namespace PeltaLio.Device
                 a.SetResult(await Ask(a.Title, null, a.Buttons.Concat(new[] { a.Destruction, a.Cancel }).Where(b => b != null).ToArray()) ?? a.Cancel));
         }
 
+        /// <summary>Empties the screen for a fresh start of the app.</summary>
+        public static void Clear()
+        {
+            lock (Prompts) Prompts.Clear();
+            lock (Dialogs) Dialogs.Clear();
+            Notices.Clear();
+            Errors.Clear();
+            _shown = new List<Page>();
+        }
+
         /// <summary>A line shown once on the next screen: a received message, a browser or dialer opening, a toast.</summary>
         public static void Notice(string text) => Notices.Enqueue(text);
 
         /// <summary>Shows a dialog with buttons; completes with the chosen button, or null when dismissed with back.</summary>
         public static Task<string> Ask(string title, string message, params string[] buttons)
         {
-            var answer = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
-            lock (Prompts) Prompts.Add(new Prompt { Title = title, Message = message, Buttons = buttons, Answer = b => answer.TrySetResult(b) });
+            var answer = new TaskCompletionSource<string>();
+            lock (Prompts) Prompts.Add(new Prompt { Title = title, Message = message, Buttons = buttons, Answer = b => answer.TrySetResult(b), Task = answer.Task });
             return answer.Task;
         }
+
+        /// <summary>Takes a dialog off the screen without an answer.</summary>
+        public static void Dismiss(Task<string> prompt) { lock (Prompts) Prompts.RemoveAll(p => p.Task == prompt); }
 
         public static bool WaitIdle() => Ui.WaitIdle();
 

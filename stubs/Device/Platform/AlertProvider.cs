@@ -9,6 +9,10 @@ namespace PeltaLio.Device.Platform
 {
     public class AlertProvider : IAlertProvider
     {
+        Task<string> _open;
+
+        public AlertProvider(ISession session) => session.Expired += (sender, e) => Screen.Dismiss(_open);
+
         public Task DisplayAlertAsync(string title, string message, string acceptButtonText) =>
             DisplayAlertAsync(title, message, new Dictionary<string, bool> { { acceptButtonText, true } });
 
@@ -20,8 +24,9 @@ namespace PeltaLio.Device.Platform
             if (buttons == null)
                 return null;
             AppContainer.Resolve<INavigationProvider>().CurrentViewModel.IsCommandExecuting = false;
-            var choice = await Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray());
-            // Dismissing without a button leaves the alert's task unfinished, as on Android.
+            Screen.Dismiss(_open);
+            var choice = await (_open = Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray()));
+            // An alert dismissed without a button leaves its task unfinished, as on Android.
             return choice ?? await new TaskCompletionSource<string>().Task;
         }
 
