@@ -33,8 +33,8 @@ namespace PeltaLio.Device
         /// <summary>Starts the bank stand-in in this process on a free loopback port and returns its address.</summary>
         public static string StartBank() => BankStandIn.BankServer.Start().BaseUrl;
 
-        /// <summary>Starts the app with the phone's storage in dataDirectory and its servers at bankUrl.</summary>
-        public static void Start(string bankUrl, string dataDirectory)
+        /// <summary>Starts the app with the phone's storage in dataDirectory, its servers at bankUrl and any other saved settings.</summary>
+        public static void Start(string bankUrl, string dataDirectory, IDictionary<AppSettingName, string> settings = null)
         {
             Directory.CreateDirectory(dataDirectory);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDirectory);
@@ -58,9 +58,13 @@ namespace PeltaLio.Device
             var bank = bankUrl.TrimEnd('/') + "/";
             _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? 0;
             Screen.Poll = () => Receive(bank);
-            new AppSettingsProvider(new FileSystemProvider()).Update(new[] { "MobileFabricBaseUrl:services/", "MuleSoftBaseUrl:", "RasBaseUrl:ras/", "CustomerBaseUrl:", "SyvarenServerAddress:signin/" }
-                .Select(s => s.Split(':')).Where(s => Enum.TryParse<AppSettingName>(s[0], out _))
-                .Select(s => new AppSetting { Name = Enum.Parse<AppSettingName>(s[0]), Value = bank + s[1] }).ToList());
+            var values = new Dictionary<AppSettingName, string>
+            {
+                [AppSettingName.MobileFabricBaseUrl] = bank + "services/", [AppSettingName.MuleSoftBaseUrl] = bank, [AppSettingName.RasBaseUrl] = bank + "ras/",
+                [AppSettingName.CustomerBaseUrl] = bank, [AppSettingName.SyvarenServerAddress] = bank + "signin/"
+            };
+            foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
+            new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
             _ui.Invoke(() =>
             {
