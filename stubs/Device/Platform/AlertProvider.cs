@@ -1,6 +1,7 @@
 // Stands in for Android's AlertDialog and Toast: alerts show on the text screen and wait for the user's choice.
 using PeltaLio.Shared;
 using PeltaLio.Shared.Providers;
+using PeltaLio.Shared.Providers.Language;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -29,6 +30,8 @@ namespace PeltaLio.Device.Platform
             // An alert dismissed without a button leaves its task unfinished, as on Android.
             return choice ?? await new TaskCompletionSource<string>().Task;
         }
+
+        public Task ShowAlert(string message) => DisplayAlertAsync(null, message, AppContainer.Resolve<ILanguageProvider>()["Caps_OK_Button_Text"]);
 
         public void DisplayToast(string message) => Screen.Notice("toast: " + message);
 

@@ -3,7 +3,9 @@ using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers.Device;
 using System;
-using Xamarin.Essentials;
+using AppInfo = Xamarin.Essentials.AppInfo;
+using DeviceDisplay = Xamarin.Essentials.DeviceDisplay;
+using DeviceInfo = Xamarin.Essentials.DeviceInfo;
 
 namespace PeltaLio.Device.Platform
 {

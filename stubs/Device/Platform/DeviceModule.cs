@@ -12,7 +12,7 @@ using System.Globalization;
 
 namespace PeltaLio.Device.Platform
 {
-    public class DeviceModule : Module
+    public class DeviceModule : Autofac.Module
     {
         protected override void Load(ContainerBuilder builder)
         {

@@ -15,7 +15,7 @@ namespace PeltaLio.Device.Platform
 
         public ContentPage GetLastView() => GetAllViews().LastOrDefault();
 
-        public void PushModalPage(ContentPage modalPage, CancellationToken cancellationToken)
+        public void PushModalPage(ContentPage modalPage, CancellationToken cancellationToken = default)
         {
             if (modalPage == null)
                 return;
@@ -24,6 +24,10 @@ namespace PeltaLio.Device.Platform
             lock (Screen.Dialogs) Screen.Dialogs.Add(modalPage);
             cancellationToken.Register(() => RemoveModalPage(modalPage));
         }
+
+        public void ShowModalPage() { }
+
+        public void RemoveModalPage(bool animated) => RemoveModalPage(GetLastView());
 
         public void RemoveModalPage(ContentPage page) { lock (Screen.Dialogs) Screen.Dialogs.Remove(page); }
 

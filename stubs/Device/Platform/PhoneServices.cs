@@ -122,6 +122,8 @@ namespace PeltaLio.Device.Platform
 
         public Task<LivePersonDetails> GetToken() => _ssoService.GetSecureMessages();
 
+        public void SetConversationParameters(string lpToken) { }
+
         public void RegisterForPush(string lpDeviceToken) { }
     }
 
