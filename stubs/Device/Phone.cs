@@ -17,6 +17,7 @@ using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
 using PeltaLio.Shared.Providers.Syvaren;
+using PeltaLio.Shared.Views;
 using PeltaLio.Shared.Views.SyvarenAuth;
 using Xamarin.Forms;
 

@@ -11,7 +11,7 @@ namespace PeltaLio.Device
         {
             var stdout = Console.Out;
             var bankIndex = Array.IndexOf(args, "--bank");
-            var bankUrl = bankIndex >= 0 && bankIndex + 1 < args.Length ? args[bankIndex + 1] : BankLink.StartBank();
+            var bankUrl = bankIndex >= 0 && bankIndex + 1 < args.Length ? args[bankIndex + 1] : Phone.StartBank();
             Phone.Start(bankUrl, Path.Combine(AppContext.BaseDirectory, "phone"));
             stdout.WriteLine("Bank at " + bankUrl + ". Commands: tap N, type N text, pick N item, back, choose BUTTON, menu, quit.");
             var gate = new object();
