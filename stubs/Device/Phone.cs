@@ -61,8 +61,8 @@ namespace PeltaLio.Device
             Screen.Poll = () => Receive(bank);
             var values = new Dictionary<AppSettingName, string>
             {
-                [AppSettingName.MobileFabricBaseUrl] = bank + "services/", [AppSettingName.MuleSoftBaseUrl] = bank, [AppSettingName.RasBaseUrl] = bank + "ras/",
-                [AppSettingName.CustomerBaseUrl] = bank, [AppSettingName.SyvarenServerAddress] = bank + "signin/"
+                [AppSettingName.MobileFabricBaseUrl] = bank + "services/", [AppSettingName.MuleSoftBaseUrl] = bank,
+                [AppSettingName.RasBaseUrl] = bank + "ras/", [AppSettingName.SyvarenServerAddress] = bank + "signin/"
             };
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
