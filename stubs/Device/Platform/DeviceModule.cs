@@ -34,7 +34,8 @@ namespace PeltaLio.Device.Platform
             builder.RegisterType<DownloadProvider>().As<IDownloadProvider>().SingleInstance();
             builder.RegisterType<StorageProvider>().As<IStorageProvider>().SingleInstance();
             builder.RegisterType<DeviceBaseUrlProvider>().As<IDeviceBaseUrlProvider>().SingleInstance();
-            builder.RegisterType<BiometricAuthProvider>().As<IBiometricAuthProvider>().Keyed<IBiometricAuthProvider>(BiometricLibrary.AndroidX).InstancePerLifetimeScope();
+            builder.RegisterType<BiometricAuthProvider>().As<IBiometricAuthProvider>()
+                .Keyed<IBiometricAuthProvider>(BiometricLibrary.CrossFingerPrint).Keyed<IBiometricAuthProvider>(BiometricLibrary.AndroidX).InstancePerLifetimeScope();
             builder.RegisterType<MockDepositPhotoProvider>().As<IDepositPhotoProvider>().SingleInstance();
         }
     }
