@@ -202,7 +202,7 @@ namespace PeltaLio.Device
                 }
                 else if (page != null)
                 {
-                    lines.Add("== " + (page.Title ?? "") + (page.IsBusy ? " (busy)" : "") + " ==");
+                    lines.Add("== " + (string.IsNullOrEmpty(page.Title) ? page.GetType().Name : page.Title) + (page.IsBusy ? " (busy)" : "") + " ==");
                     foreach (var toolbarItem in page.ToolbarItems)
                         Add("tool", toolbarItem.Text, toolbarItem, ((IMenuItemController)toolbarItem).Activate);
                     Walk(page, null);

@@ -21,7 +21,7 @@ namespace PeltaLio.Device.Platform
             builder.RegisterType<ObvetraTokenProvider>().As<IObvetraTokenProvider>();
             builder.RegisterType<AlertProvider>().As<IAlertProvider>().SingleInstance();
             builder.RegisterType<MockLocalizationProvider>().As<ILocalizationProvider>().SingleInstance()
-                .OnActivated(e => e.Instance.SetLocale(CultureInfo.CurrentCulture));
+                .OnActivating(e => e.Instance.SetLocale(CultureInfo.CurrentCulture));
             builder.RegisterType<DeviceInfoProvider>().As<IDeviceInfoProvider>().SingleInstance();
             builder.RegisterType<ModalPageProvider>().As<IModalPageProvider>().SingleInstance();
             builder.RegisterType<NotificationProvider>().As<INotificationProvider>().SingleInstance();
