@@ -39,7 +39,7 @@ namespace PeltaLio.Device
         {
             Ui = ui;
             ui.Idle += Sync;
-            ui.Crashed += e => { Errors.Add(e); Console.Error.WriteLine(e); Notice("app error: " + e.GetType().Name + ": " + e.Message); };
+            ui.Crashed += Report;
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Screen), Page.AlertSignalName, async (_, a) =>
                 a.SetResult(await Ask(a.Title, a.Message, new[] { a.Cancel, a.Accept }.Where(b => b != null).ToArray()) == a.Accept));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Screen), Page.ActionSheetSignalName, async (_, a) =>
@@ -54,6 +54,14 @@ namespace PeltaLio.Device
             Notices.Clear();
             Errors.Clear();
             _shown = new List<Page>();
+        }
+
+        /// <summary>An exception the app let through: kept for tests, written to stderr, shown as a line.</summary>
+        static void Report(Exception e)
+        {
+            Errors.Add(e);
+            Console.Error.WriteLine(e);
+            Notice("app error: " + (e.InnerException ?? e).GetType().Name + ": " + (e.GetBaseException()).Message);
         }
 
         /// <summary>A line shown once on the next screen: a received message, a browser or dialer opening, a toast.</summary>
@@ -85,7 +93,11 @@ namespace PeltaLio.Device
         {
             var resume = NextCommand;
             NextCommand = null;
-            var error = Ui.Invoke(() => { resume?.Invoke(); return Act(command.Trim()); });
+            var error = Ui.Invoke(() =>
+            {
+                try { resume?.Invoke(); return Act(command.Trim()); }
+                catch (Exception e) { Report(e); return null; }
+            });
             var screen = Render();
             return error == null ? screen : error + "\n" + screen;
         }
