@@ -129,7 +129,7 @@ namespace PeltaLio.Device
                     Close(prompt, button);
                     return null;
                 case "menu":
-                    if (!(Top(Application.Current?.MainPage) is FlyoutPage flyout)) return "no menu here";
+                    if (!(Application.Current?.MainPage is FlyoutPage flyout)) return "no menu here";
                     flyout.IsPresented = !flyout.IsPresented;
                     return null;
             }
