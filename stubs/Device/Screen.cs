@@ -102,11 +102,18 @@ namespace PeltaLio.Device
             return error == null ? screen : error + "\n" + screen;
         }
 
-        /// <summary>The number of the first element whose text contains the given text, or 0.</summary>
+        /// <summary>The number of the first element whose text contains the given text, else of the element so named (x:Name, automation id), or 0.</summary>
         public static int Find(string text)
         {
             Render();
-            lock (Items) return Items.FindIndex(i => i.Text?.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0) + 1;
+            return Ui.Invoke(() =>
+            {
+                lock (Items)
+                {
+                    var index = Items.FindIndex(i => i.Text?.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+                    return (index >= 0 ? index : Items.FindIndex(i => Name(i.Element, null) == text)) + 1;
+                }
+            });
         }
 
         static string Act(string command)
