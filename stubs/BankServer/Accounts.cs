@@ -1,8 +1,9 @@
-// Stands in for the MobileFabric account list services: the current profile's deposit, credit-card and loan accounts with balances.
+// Stands in for the bank's account services: MobileFabric account lists, account and routing numbers, trust, investment and annuity holdings; MuleSoft account details.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 
@@ -14,11 +15,53 @@ namespace BankStandIn
         {
             bank.MapFabric(app, "AccounstListAndAdsService/GetAccountListAndAdsComposite", (form, session) => List(bank, session, form["flow"]));
             bank.MapFabric(app, "AccountsGetListService/getAccountList", (form, session) => List(bank, session, form["flow"]));
+            bank.MapFabric(app, "MMIS/GetAccountInformation", (form, session) =>
+                Transactions.Find(session, form["AccountAliasID"]) is Account a
+                    ? new { opstatus = 0, httpStatusCode = 200, AccountNumber = bank.Encrypt(a.Number), RoutingNumber = a.Routing, AccountAddress1 = session.User.Address, AccountCity = session.User.City, AccountState = session.User.State, AccountZip = session.User.Zip }
+                    : NotFound);
+            bank.MapFabric(app, "AnnuitiesServiceJSON/getAnnuities", (form, session) => Holding(session, form["accountID"], "AnnuityAcct", "currentValue"));
+            bank.MapFabric(app, "TrustsSEIServiceJSON/getTrustsSEI", (form, session) => Holding(session, form["accountID"], "TrustAcct", "marketValue"));
+            bank.MapFabric(app, "GetInvestmentsServiceJSON/getInvestments", (form, session) => Holding(session, form["accountID"], "InvestmentAcct", "balance"));
+            bank.MapMulesoft(app, "GET", "bank.account.api/v1/accounts/{aaid}", (c, session) =>
+            {
+                lock (session.User)
+                    return System.Threading.Tasks.Task.FromResult(Transactions.Find(session, (string)c.Request.RouteValues["aaid"]) is Account a
+                        ? Results.Json(Due(a)) : Transactions.Problem(404, "Account not found."));
+            });
+        }
+
+        private static readonly object NotFound = new { opstatus = 8009, httpStatusCode = 404, errmsg = "The account was not found." };
+
+        /// <summary>A trust, investment or annuity account's holdings as of today, its value taken from the account balance.</summary>
+        private static object Holding(Session session, string id, string type, string valueName)
+        {
+            var a = Transactions.Find(session, id);
+            if (a?.Type != type) return NotFound;
+            var answer = (JsonObject)(a.Details?.DeepClone() ?? new JsonObject());
+            answer["opstatus"] = 0;
+            answer["httpStatusCode"] = 200;
+            answer["asOfDate"] = DateTime.Today.ToString("MM/dd/yyyy", Bank.Us);
+            answer["accountNumber"] = "XXXXXX" + a.Number[^4..];
+            answer[valueName] = Bank.Money(a.Balance);
+            return answer;
+        }
+
+        /// <summary>The account part of the MuleSoft account and transactions answers: names, what is due and when.</summary>
+        public static Dictionary<string, object> Due(Account a)
+        {
+            var answer = new Dictionary<string, object>
+            {
+                ["accountBankNumber"] = a.Bank, ["accountNumber"] = a.Id, ["accountName"] = a.Label, ["displayAccountNumber"] = "x" + a.Number[^4..],
+                ["minimumDue"] = a.MinimumDue ?? 0m, ["cardLinkLendingEligible"] = false
+            };
+            if (a.DueInDays is int days) answer["dateDue"] = DateTime.Today.AddDays(days);
+            return answer;
         }
 
         private static object List(Bank bank, Session session, string flow)
         {
             var user = session.User;
+            lock (user) Transactions.Settle(bank, user);
             var accounts = session.Profile?.Accounts ?? new List<Account>();
             Func<Account, bool> fits = flow switch
             {
@@ -28,7 +71,7 @@ namespace BankStandIn
                 "recentTransfers" or "scheduledTransfers" => a => a.TransferFrom || a.TransferTo,
                 _ => a => true
             };
-            var page = new[] { Page(bank, accounts.Where(fits)) };
+            var page = Page(bank, accounts.Where(fits));
             var checking = accounts.Where(a => a.Type == "CheckingAcct").Select(a => Detail(bank, a)).ToList();
             return new
             {
@@ -58,24 +101,24 @@ namespace BankStandIn
             };
         }
 
-        private static Dictionary<string, object> Page(Bank bank, IEnumerable<Account> accounts)
+        /// <summary>One page per group of accounts; a group's accounts go in its list (its Coll, or its own name).</summary>
+        public static List<Dictionary<string, object>> Page(Bank bank, IEnumerable<Account> accounts)
         {
-            var page = new Dictionary<string, object>();
-            var headers = new List<object>();
-            foreach (var group in new[] { "dsDep", "dsCred", "dsLoan" })
+            var pages = new List<Dictionary<string, object>>();
+            foreach (var (name, group) in bank.Data.Groups)
             {
-                var details = accounts.Where(a => a.Group == group).Select(a => Detail(bank, a)).ToList();
-                if (details.Count > 0) headers.Add(new { headerName = bank.Data.Groups[group].Header, collName = group });
-                page[group] = details;
+                var details = accounts.Where(a => a.Group == name).Select(a => Detail(bank, a)).ToList();
+                if (details.Count > 0)
+                    pages.Add(new Dictionary<string, object> { [group.Coll ?? name] = details, ["dsSegUI"] = new[] { new { headerName = group.Header, collName = group.Coll ?? name } } });
             }
-            page["dsSegUI"] = headers;
-            return page;
+            return pages;
         }
 
         public static object Detail(Bank bank, Account a)
         {
             var group = bank.Data.Groups[a.Group];
             var today = DateTime.Today;
+            var overdrawn = Transactions.OverdrawnSince(a);
             return new
             {
                 acctMaskNumR3 = "x" + a.Number[^4..],
@@ -100,18 +143,25 @@ namespace BankStandIn
                 TransferTo = a.TransferTo ? "true" : "false",
                 nolbAcctProdCd = a.ProductCode,
                 onlineStmtElig = true,
-                onlineStmtEnrl = "EStatementsEnrolled",
-                onlineStmtEmail = (string)null,
+                onlineStmtEnrl = a.Paperless ? "EStatementsEnrolled" : "EStatementsNotEnrolled",
+                onlineStmtEmail = a.StatementEmail,
                 IsBusinessAccount = a.Business ? "Y" : "N",
                 IsDepositOnly = false,
                 RdcEligible = a.Rdc ? "Y" : "N",
                 CardRewards = "N",
                 ProductName = a.Label,
                 CreditCardRelationshipType = a.Group == "dsCred" ? "Primary" : "NonCreditCard",
-                Grace = false,
-                LastProcessDate = today.AddDays(-1),
-                CurrentProcessDate = today
+                Grace = overdrawn != null,
+                LastProcessDate = overdrawn ?? today.AddDays(-1),
+                CurrentProcessDate = overdrawn is DateTime since ? NextBusinessDay(since) : today
             };
+        }
+
+        /// <summary>The overdraft grace deadline: the business day after the account went below zero.</summary>
+        private static DateTime NextBusinessDay(DateTime day)
+        {
+            do day = day.AddDays(1); while (day.DayOfWeek is DayOfWeek.Saturday or DayOfWeek.Sunday);
+            return day;
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -27,11 +28,32 @@ namespace BankStandIn
         public List<User> Users { get; set; }
         public List<JsonObject> Ads { get; set; }
         public Dictionary<string, string> Images { get; set; }
+        public Dictionary<string, TransferLimit> TransferLimits { get; set; }
+        public RdcSettings Rdc { get; set; }
+        public string EvvovikInstitutionId { get; set; }
+        public int StatementMonths { get; set; }
+    }
+
+    public record TransferLimit(decimal MinimumFrom, decimal MaximumFrom, decimal MinimumTo, decimal MaximumTo);
+
+    public class RdcSettings
+    {
+        public decimal DailyLimit { get; set; }
+        public decimal MonthlyLimit { get; set; }
+        public decimal FeePercent { get; set; }
+        public decimal MinimumFee { get; set; }
+        public decimal MaximumFee { get; set; }
+        public decimal ReviewAbove { get; set; }
+        public int ReviewSeconds { get; set; }
+        public string FeeInfo { get; set; }
+        public List<decimal[]> Geofences { get; set; }
+        public Dictionary<string, int> Errors { get; set; }
     }
 
     public class AccountGroup
     {
         public string Header { get; set; }
+        public string Coll { get; set; }
         public string Desc1 { get; set; }
         public string Desc2 { get; set; }
         public string Desc3 { get; set; }
@@ -53,6 +75,8 @@ namespace BankStandIn
         public List<string> Emails { get; set; } = new();
         public List<Profile> Profiles { get; set; } = new();
         public int FailedAttempts { get; set; }
+        public List<Transfer> Transfers { get; set; } = new();
+        public List<Deposit> Deposits { get; set; } = new();
     }
 
     public class Profile
@@ -90,6 +114,10 @@ namespace BankStandIn
         public bool Rdc { get; set; }
         public bool Business { get; set; }
         public List<Transaction> Transactions { get; set; } = new();
+        public bool Paperless { get; set; }
+        public string StatementEmail { get; set; }
+        public decimal? StatementBalance { get; set; }
+        public JsonObject Details { get; set; }
     }
 
     public class Transaction
@@ -99,6 +127,47 @@ namespace BankStandIn
         public string Description { get; set; }
         public decimal Amount { get; set; }
         public bool Pending { get; set; }
+        public DateTime Date { get; set; }
+        public string Type { get; set; }
+        public int? Check { get; set; }
+        public string Memo { get; set; }
+        public string Front { get; set; }
+        public string Back { get; set; }
+        public JsonObject Merchant { get; set; }
+    }
+
+    public class Transfer
+    {
+        public string Id { get; set; }
+        public string Model { get; set; }
+        public string From { get; set; }
+        public string To { get; set; }
+        public decimal Amount { get; set; }
+        public int Days { get; set; }
+        public DateTime Date { get; set; }
+        public string Frequency { get; set; } = "OnetimeTransfer";
+        public int? Remaining { get; set; }
+        public DateTime? FinalDate { get; set; }
+        public decimal? FinalAmount { get; set; }
+        public string Type { get; set; } = "FX";
+        public int Overpayment { get; set; } = -1;
+        public string Status { get; set; } = "Scheduled";
+    }
+
+    public class Deposit
+    {
+        public string Id { get; set; }
+        public string Account { get; set; }
+        public decimal Amount { get; set; }
+        public decimal Fee { get; set; }
+        public bool Immediate { get; set; }
+        public string Status { get; set; }
+        public int DaysAgo { get; set; }
+        public DateTime Date { get; set; }
+        public DateTime ReviewEnds { get; set; }
+        public bool Submitted { get; set; }
+        public string Front { get; set; }
+        public string Back { get; set; }
     }
 
     public class Session
@@ -169,6 +238,21 @@ namespace BankStandIn
             var session = SessionOf(c.Request.Headers["X-Mobile-Authorization"].ToString());
             return session != null && string.Equals(session.User.UserId, c.Request.Headers["Auth-Id"].ToString(), StringComparison.OrdinalIgnoreCase) ? session : null;
         }
+
+        /// <summary>True when the call carries, in X-Mobile-Ticket, a step-up ticket this session earned through the named policy.</summary>
+        public bool HasTicket(HttpContext c, Session session, string policy)
+            => Tickets.TryGetValue(c.Request.Headers["X-Mobile-Ticket"].ToString(), out var t) && t.Policy == policy && t.Session == session;
+
+        public static IResult InvalidTicket(string policy) => Results.Json(new
+        {
+            type = "Invalid_Ticket", title = "Invalid_Ticket", status = 401, detail = "This needs a current identity check (" + policy + ").",
+            errors = new Dictionary<string, string[]> { ["SessionExpired"] = new[] { "The identity check has expired." } }
+        }, statusCode: 401);
+
+        private int _lastId = 9000;
+
+        /// <summary>A new record id (prefix and a number unique on this server), e.g. T9001.</summary>
+        public string NextId(string prefix) => prefix + Interlocked.Increment(ref _lastId);
 
         public void Send(string to, string body)
         {

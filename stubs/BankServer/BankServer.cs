@@ -49,6 +49,12 @@ namespace BankStandIn
             Devices.Map(app, bank);
             Ads.Map(app, bank);
             Reporting.Map(app, bank);
+            Transactions.Map(app, bank);
+            Statements.Map(app, bank);
+            Transfers.Map(app, bank);
+            Payments.Map(app, bank);
+            Deposits.Map(app, bank);
+            Sso.Map(app, bank);
             return new BankServer(app, bank);
         }
     }
