@@ -16,7 +16,7 @@ namespace BankStandIn
             bank.MapFabric(app, "AccounstListAndAdsService/GetAccountListAndAdsComposite", (form, session) => List(bank, session, form["flow"]));
             bank.MapFabric(app, "AccountsGetListService/getAccountList", (form, session) => List(bank, session, form["flow"]));
             bank.MapFabric(app, "MMIS/GetAccountInformation", (form, session) =>
-                Transactions.Find(session, form["AccountAliasID"]) is Account a
+                Bank.AccountOf(session, form["AccountAliasID"]) is Account a
                     ? new { opstatus = 0, httpStatusCode = 200, AccountNumber = bank.Encrypt(a.Number), RoutingNumber = a.Routing, AccountAddress1 = session.User.Address, AccountCity = session.User.City, AccountState = session.User.State, AccountZip = session.User.Zip }
                     : NotFound);
             bank.MapFabric(app, "AnnuitiesServiceJSON/getAnnuities", (form, session) => Holding(session, form["accountID"], "AnnuityAcct", "currentValue"));
@@ -25,8 +25,8 @@ namespace BankStandIn
             bank.MapMulesoft(app, "GET", "bank.account.api/v1/accounts/{aaid}", (c, session) =>
             {
                 lock (session.User)
-                    return System.Threading.Tasks.Task.FromResult(Transactions.Find(session, (string)c.Request.RouteValues["aaid"]) is Account a
-                        ? Results.Json(Due(a)) : Transactions.Problem(404, "Account not found."));
+                    return System.Threading.Tasks.Task.FromResult(Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]) is Account a
+                        ? Results.Json(Due(bank, a)) : Bank.Problem(404, "Account not found."));
             });
         }
 
@@ -35,7 +35,7 @@ namespace BankStandIn
         /// <summary>A trust, investment or annuity account's holdings as of today, its value taken from the account balance.</summary>
         private static object Holding(Session session, string id, string type, string valueName)
         {
-            var a = Transactions.Find(session, id);
+            var a = Bank.AccountOf(session, id);
             if (a?.Type != type) return NotFound;
             var answer = (JsonObject)(a.Details?.DeepClone() ?? new JsonObject());
             answer["opstatus"] = 0;
@@ -47,12 +47,12 @@ namespace BankStandIn
         }
 
         /// <summary>The account part of the MuleSoft account and transactions answers: names, what is due and when.</summary>
-        public static Dictionary<string, object> Due(Account a)
+        public static Dictionary<string, object> Due(Bank bank, Account a)
         {
             var answer = new Dictionary<string, object>
             {
                 ["accountBankNumber"] = a.Bank, ["accountNumber"] = a.Id, ["accountName"] = a.Label, ["displayAccountNumber"] = "x" + a.Number[^4..],
-                ["minimumDue"] = a.MinimumDue ?? 0m, ["cardLinkLendingEligible"] = false
+                ["minimumDue"] = a.MinimumDue ?? 0m, ["cardLinkLendingEligible"] = TermIt.Offered(bank, a)
             };
             if (a.DueInDays is int days) answer["dateDue"] = DateTime.Today.AddDays(days);
             return answer;
@@ -93,7 +93,7 @@ namespace BankStandIn
                 zipCode = bank.Encrypt(user.Zip),
                 primaryphone = bank.Encrypt(user.Phones.FirstOrDefault()),
                 secondaryPhone = bank.Encrypt(user.Phones.Skip(1).FirstOrDefault()),
-                ficoEligible = false,
+                ficoEligible = Fico.Eligible(bank, user),
                 IsDepositOnly = false,
                 RdcEligible = accounts.Any(a => a.Rdc) ? "Y" : "N",
                 CardRewards = "N",
@@ -149,7 +149,7 @@ namespace BankStandIn
                 IsDepositOnly = false,
                 RdcEligible = a.Rdc ? "Y" : "N",
                 CardRewards = "N",
-                ProductName = a.Label,
+                ProductName = a.ProductName ?? a.Label,
                 CreditCardRelationshipType = a.Group == "dsCred" ? "Primary" : "NonCreditCard",
                 Grace = overdrawn != null,
                 LastProcessDate = overdrawn ?? today.AddDays(-1),

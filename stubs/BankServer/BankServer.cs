@@ -49,6 +49,14 @@ namespace BankStandIn
             Devices.Map(app, bank);
             Ads.Map(app, bank);
             Reporting.Map(app, bank);
+            Cards.Map(app, bank);
+            CardHub.Map(app, bank);
+            Rewards.Map(app, bank);
+            Fico.Map(app, bank);
+            TermIt.Map(app, bank);
+            BudgetAndPlanning.Map(app, bank);
+            Customer.Map(app, bank);
+            Preferences.Map(app, bank);
             Transactions.Map(app, bank);
             Statements.Map(app, bank);
             Transfers.Map(app, bank);

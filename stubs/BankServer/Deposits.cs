@@ -64,7 +64,7 @@ namespace BankStandIn
             bank.MapFabric(app, "RDCService/rdcPutDeposit", (form, session) =>
             {
                 var user = session.User;
-                var a = Transactions.Find(session, form["accountNumber"]);
+                var a = Bank.AccountOf(session, form["accountNumber"]);
                 var amount = Amount(form["amount"]);
                 var immediate = form["immediateFlag"] == "true";
                 lock (user)
@@ -152,7 +152,7 @@ namespace BankStandIn
             lock (session.User)
             {
                 var d = Find(bank, session.User, id);
-                var a = d == null ? null : Transactions.Find(session, d.Account);
+                var a = d == null ? null : Bank.AccountOf(session, d.Account);
                 if (a == null || d.Status != "Approved" || d.Immediate != immediate || d.Submitted)
                     return new { opstatus = 0, httpStatusCode = 200, statusCode = "Fail", errorCode = 0, dateUI = DateTime.Now };
                 (d.Submitted, d.Status) = (true, "Completed");

@@ -21,8 +21,8 @@ namespace BankStandIn
 
             bank.MapMulesoft(app, "GET", "examplebank.docs.images.api/v1/accounts/{aaid}/documents", (c, session) =>
             {
-                var a = Transactions.Find(session, (string)c.Request.RouteValues["aaid"]);
-                if (a == null) return Task.FromResult(Transactions.Problem(404, "Account not found."));
+                var a = Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]);
+                if (a == null) return Task.FromResult(Bank.Problem(404, "Account not found."));
                 int.TryParse(c.Request.Query["year"], out var year);
                 return Task.FromResult(Results.Json(Documents(bank, a).Where(d => d.Date.Year == year)
                     .Select(d => new { name = d.Name, id = d.Id, date = d.Date, type = d.Type, formType = d.FormType, accountAliasId = a.Id })));
@@ -30,9 +30,9 @@ namespace BankStandIn
 
             bank.MapMulesoft(app, "GET", "examplebank.docs.images.api/v1/accounts/{aaid}/documents/{id}", (c, session) =>
             {
-                var a = Transactions.Find(session, (string)c.Request.RouteValues["aaid"]);
+                var a = Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]);
                 var d = a == null ? null : Documents(bank, a).FirstOrDefault(d => d.Id == (string)c.Request.RouteValues["id"]);
-                if (d == null || d.Type != c.Request.Query["documentType"]) return Task.FromResult(Transactions.Problem(404, "Document not found."));
+                if (d == null || d.Type != c.Request.Query["documentType"]) return Task.FromResult(Bank.Problem(404, "Document not found."));
                 lock (session.User)
                     return Task.FromResult(Results.Json(new { Content = Convert.ToBase64String(Pdf(Lines(session.User, a, d))) }));
             });
@@ -45,11 +45,11 @@ namespace BankStandIn
             var optIn = !enrolment || (bool?)body["EstatementOptIn"] == true;
             lock (session.User)
             {
-                var a = Transactions.Find(session, (string)c.Request.RouteValues["aaid"]);
-                if (a == null) return Transactions.Problem(404, "Account not found.");
-                if (!enrolment && !a.Paperless) return Transactions.Problem(409, "The account is not enrolled in paperless statements.");
+                var a = Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]);
+                if (a == null) return Bank.Problem(404, "Account not found.");
+                if (!enrolment && !a.Paperless) return Bank.Problem(409, "The account is not enrolled in paperless statements.");
                 if (optIn && (email == null || email.IndexOf('@') < 1 || email.LastIndexOf('.') < email.IndexOf('@')))
-                    return Transactions.Problem(400, "Enter a valid e-mail address.");
+                    return Bank.Problem(400, "Enter a valid e-mail address.");
                 a.Paperless = optIn;
                 a.StatementEmail = optIn ? email : null;
                 return Results.NoContent();

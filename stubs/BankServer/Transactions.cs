@@ -22,8 +22,8 @@ namespace BankStandIn
             bank.MapMulesoft(app, "GET", "bank.transactions.api/v2/transactions", (c, session) =>
             {
                 var q = c.Request.Query;
-                var a = Find(session, q["accountId"]);
-                if (a == null) return Task.FromResult(Problem(404, "Account not found."));
+                var a = Bank.AccountOf(session, q["accountId"]);
+                if (a == null) return Task.FromResult(Bank.Problem(404, "Account not found."));
                 var from = Date(q["fromDate"]); var to = Date(q["toDate"]);
                 var min = Amount(q["minAmount"]); var max = Amount(q["maxAmount"]);
                 var firstCheck = Number(q["fromCheckNumber"]); var lastCheck = Number(q["toCheckNumber"]) ?? firstCheck;
@@ -38,7 +38,7 @@ namespace BankStandIn
                         && (string.IsNullOrWhiteSpace(text) || new[] { t.Description, t.Memo, (string)t.Merchant?["name"] }.Any(s => s?.Contains(text.Trim(), StringComparison.OrdinalIgnoreCase) == true))).ToList();
                     var size = int.TryParse(q["pageSize"], out var s) && s > 0 ? s : 25;
                     var start = int.TryParse(q["pageToken"], out var token) ? token : int.TryParse(q["pageNumber"], out var number) && number > 1 ? (number - 1) * size : 0;
-                    var answer = Accounts.Due(a);
+                    var answer = Accounts.Due(bank, a);
                     answer["numberOfPages"] = (found.Count + size - 1) / size;
                     answer["numberOfTransactions"] = answer["totalTransactions"] = found.Count;
                     answer["hasMoreTransactions"] = start + size < found.Count;
@@ -56,9 +56,9 @@ namespace BankStandIn
                 lock (session.User)
                 {
                     var t = session.Profile.Accounts.SelectMany(a => a.Transactions).FirstOrDefault(t => t.Id == (string)c.Request.RouteValues["id"]);
-                    if (t == null) return Problem(404, "Transaction not found.");
-                    if (t.Pending) return Problem(409, "A memo can be added once the transaction has posted.");
-                    if (memo.Length > 255) return Problem(400, "A memo holds at most 255 characters.");
+                    if (t == null) return Bank.Problem(404, "Transaction not found.");
+                    if (t.Pending) return Bank.Problem(409, "A memo can be added once the transaction has posted.");
+                    if (memo.Length > 255) return Bank.Problem(400, "A memo holds at most 255 characters.");
                     t.Memo = memo.Trim().Length == 0 ? null : memo.Trim();
                     return Results.NoContent();
                 }
@@ -66,23 +66,21 @@ namespace BankStandIn
 
             bank.MapMulesoft(app, "GET", "examplebank.docs.images.api/v1/accounts/{aaid}/transaction/image/{sequence}", (c, session) =>
             {
-                var a = Find(session, (string)c.Request.RouteValues["aaid"]);
+                var a = Bank.AccountOf(session, (string)c.Request.RouteValues["aaid"]);
                 var q = c.Request.Query;
                 lock (session.User)
                 {
                     var t = a?.Transactions.FirstOrDefault(t => Sequence(t).ToString() == (string)c.Request.RouteValues["sequence"]);
                     var front = t?.Front ?? (t?.Type == "CHECK" ? "check-front" : null);
                     if (t == null || t.Pending || front == null || Amount(q["amount"]) is decimal amount && Math.Abs(amount) != Math.Abs(t.Amount) || q["postingDate"] != t.Date.ToString("yyyy-MM-dd"))
-                        return Task.FromResult(Problem(404, "No image is available for this transaction."));
+                        return Task.FromResult(Bank.Problem(404, "No image is available for this transaction."));
                     if (!string.Equals(q["mediaType"], "png", StringComparison.OrdinalIgnoreCase))
-                        return Task.FromResult(Problem(415, "Images are kept as png."));
+                        return Task.FromResult(Bank.Problem(415, "Images are kept as png."));
                     lock (bank.Data.Images)
                         return Task.FromResult(Results.Json(new { frontImage = bank.Data.Images[front], backImage = bank.Data.Images.GetValueOrDefault(t.Back ?? "check-back") }));
                 }
             });
         }
-
-        public static Account Find(Session session, string id) => id == null ? null : session.Profile?.Accounts.FirstOrDefault(a => a.Id == id || a.NwAliasId == id);
 
         /// <summary>Cards and loans keep what is owed as their balance; money in lowers it.</summary>
         public static bool Owed(Account a) => a.Group is "dsCred" or "dsLoan";
@@ -157,8 +155,6 @@ namespace BankStandIn
             merchant = t.Merchant,
             cleansedDescription = (string)t.Merchant?["name"] ?? t.Description
         };
-
-        public static IResult Problem(int status, string detail) => Results.Json(new { type = status.ToString(), title = detail, status, detail }, statusCode: status);
 
         /// <summary>The calendar day of a date the app sent, in its own culture's or ISO form, whatever its offset.</summary>
         public static DateTime? Date(string text)

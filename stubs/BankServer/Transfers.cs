@@ -51,7 +51,7 @@ namespace BankStandIn
             });
 
             bank.MapMulesoft(app, "GET", "northbank.transfers.api/v1/transfers/externaltransferssourl", (c, session) => System.Threading.Tasks.Task.FromResult(
-                bank.HasTicket(c, session, "external_transfer") ? Results.Json(new { Url = Sso.Link(app, session, "external-transfers") }) : Bank.InvalidTicket("external_transfer")));
+                bank.HasTicket(c, session, "external_transfer") ? Results.Json(new { Url = Sso.Link(bank, c, session, "ExternalTransfer") }) : Bank.InvalidTicket("external_transfer")));
 
             bank.MapFabric(app, "TransfersRecentService/getRecentTransfers", (form, session) => List(bank, session, form["accountId"], false));
             bank.MapFabric(app, "TransfersScheduledService/getScheduledTransfers", (form, session) => List(bank, session, form["accountId"], true));
@@ -83,8 +83,8 @@ namespace BankStandIn
         {
             var user = session.User;
             var existing = edit == null ? null : user.Transfers.FirstOrDefault(t => t.Id == edit && t.Status == "Scheduled");
-            var from = Transactions.Find(session, (string)body["accountIdFrm"] ?? (string)body["fromacctNum"]);
-            var to = Transactions.Find(session, (string)body["accountIdTo"] ?? (string)body["toacctNum"]);
+            var from = Bank.AccountOf(session, (string)body["accountIdFrm"] ?? (string)body["fromacctNum"]);
+            var to = Bank.AccountOf(session, (string)body["accountIdTo"] ?? (string)body["toacctNum"]);
             var amount = (decimal?)body["amount"] ?? 0;
             var date = Transactions.Date((string)body["date"]) ?? DateTime.Today;
             var frequency = (string)body["transferFrequency"] ?? "OnetimeTransfer";
@@ -199,7 +199,7 @@ namespace BankStandIn
                 Transactions.Settle(bank, session.User);
                 var accounts = session.User.Profiles.SelectMany(p => p.Accounts).ToList();
                 string Name(string id) => accounts.FirstOrDefault(a => a.Id == id) is Account a ? a.Label + " x" + a.Number[^4..] : id;
-                var filter = Transactions.Find(session, accountId);
+                var filter = Bank.AccountOf(session, accountId);
                 var found = session.User.Transfers.Where(t => (t.Status == "Scheduled") == scheduled && (filter == null || t.From == filter.Id || t.To == filter.Id));
                 var root = (scheduled ? found.OrderBy(t => t.Date) : found.OrderByDescending(t => t.Date))
                     .Select(t => new

@@ -1038,7 +1038,7 @@ namespace PeltaLio.Shared.Providers
             return InternalDisplayDialog<TViewModel, object>(callBackAsync, param);
         }
 
-        public async Task CloseDialog<TParameter>(TParameter bindingContext, string previousPage = null)
+        public async Task CloseDialog<TParameter>(TParameter bindingContext = default, string previousPage = null)
         {
             var view = _modalPageProvider.GetLastView();
 
@@ -1113,7 +1113,7 @@ namespace PeltaLio.Shared.Providers
             }
         }
 
-        public async Task OpenUri(string uri, bool showExitNotice, string title = null, string remainTitle = null)
+        public async Task OpenUri(string uri, bool showExitNotice = false, string title = null, string remainTitle = null)
         {
             // With no exit notice the URL opens straight away in the external browser. The URI is
             // trimmed because surrounding whitespace would make the URI invalid.
