@@ -11,6 +11,7 @@ namespace PeltaLio.Shared.Models.Accounts
     {
         // Account Activity Filters
         public string AccountAliasId { get; set; }
+        public TransactionSearchType SearchType { get; set; }
         /// <summary>
         /// Amount bounds are kept as text and are not parsed or checked here.
         /// </summary>

@@ -8,5 +8,7 @@ namespace PeltaLio.Shared.Providers.Security
 		void UpdateClientId(string clientId);
 
 		void UpdateClientSecret(string clientSecret);
+
+		void SetSessionToken();
 	}
 }

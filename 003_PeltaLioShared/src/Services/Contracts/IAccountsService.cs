@@ -20,5 +20,9 @@ namespace PeltaLio.Shared.Services.Contracts
         public Task<AnnuityAccount> GetAnnuity(Account account);
         public Task<TrustAccount> GetTrust(Account account);
         public Task<InvestmentAccount> GetInvestments(Account account);
+        /// <summary>
+        /// Page 1 starts the search; later pages are read from the server's cache of it.
+        /// </summary>
+        public Task<TransactionList> SearchTransactions(Account account, SearchCriteria criteria, int pageNumber);
     }
 }

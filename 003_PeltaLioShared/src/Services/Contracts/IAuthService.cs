@@ -15,5 +15,11 @@ namespace PeltaLio.Shared.Services.Contracts
         /// The token is the one from the notification center session that is to be ended.
         /// </summary>
         public Task DeleteNotificationCenterSession(string token);
+        public Task<User> SignOnAsync(string userId, string password, string touchIdKey, string deviceName, string udid, string deviceType,
+            string appVersion, string osVersion, string isRootedEncrypted, string userAgent);
+        /// <summary>
+        /// A null udid answers without remembering the device.
+        /// </summary>
+        public Task<MfaValidationResult> ValidateAnswer(string questionId, string encryptedAnswer, string deviceName, string udid);
     }
 }

@@ -144,6 +144,15 @@ namespace PeltaLio.Shared.Services.MobileFabric
         }
 
         /// <summary>
+        /// Sends the session id of the legacy sign-on with every later request, whatever path the
+        /// server set its cookie for.
+        /// </summary>
+        public void SetSessionToken()
+        {
+            _cookieJar.Add(_client.BaseAddress, new Cookie("JSessionId", _session.SessionId));
+        }
+
+        /// <summary>
         /// Posts the request as a form-encoded body and deserializes the JSON reply; throws
         /// HttpRequestException without sending when the device has no internet access.
         /// </summary>

@@ -213,7 +213,7 @@ namespace PeltaLio.Shared.ViewModels.Authentication
 
                         try
                         {
-                            await InvokeMethod(serviceMethodConfig, suppressUserAlertsForServiceFailure: true);
+                            await InvokeMethod(serviceMethodConfig, suppressError: true);
                         }
                         catch (Exception)
                         {

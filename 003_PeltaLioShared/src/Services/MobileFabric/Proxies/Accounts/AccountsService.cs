@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models.Accounts;
 using PeltaLio.Shared.Providers.Security;
 using PeltaLio.Shared.Services.Contracts;
@@ -28,6 +29,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Accounts
         private readonly Endpoint _annuityDetailsUrl = new Endpoint("AnnuitiesServiceJSON/getAnnuities", "1.0");
         private readonly Endpoint _getTrustUrl = new Endpoint("TrustsSEIServiceJSON/getTrustsSEI", "1.0");
         private readonly Endpoint _getInvestmentsUrl = new Endpoint("GetInvestmentsServiceJSON/getInvestments", "1.0");
+        private readonly Endpoint _searchTransactionsPageUrl = new Endpoint("PaginationService/getPage", "1.0");
 
         /// <summary>
         /// The session and crypto provider are kept only to convert the account list responses.
@@ -106,5 +108,20 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Accounts
             return response?.Convert();
         }
 
+        public async Task<TransactionList> SearchTransactions(Models.Accounts.Account account, SearchCriteria criteria, int pageNumber)
+        {
+            // The server keeps the search results under the cache id taken from the session id.
+            criteria.CacheId = ServiceHelper.GetCacheIdFromJSessionId(_session.SessionId);
+            if (pageNumber <= 1)
+            {
+                var response = await HttpService.PostAsync<TransactionSearchRequest, TransactionSearchResponse>(
+                    new Endpoint("TransactionsSearchService/searchTransactionsBy" + criteria.SearchType, "1.0"), new TransactionSearchRequest(criteria));
+                return response?.Convert(account);
+            }
+
+            var pageResponse = await HttpService.PostAsync<TransactionSearchPaginationRequest, TransactionSearchPaginationResponse>(
+                _searchTransactionsPageUrl, new TransactionSearchPaginationRequest(criteria, pageNumber));
+            return pageResponse?.Convert(account);
+        }
     }
 }

@@ -16,6 +16,8 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Authentication
         private readonly Endpoint _getNotificationCenterSsoUrl = new Endpoint("NotificationCenterService/getNotificationCenterSso", "1.0");
         private readonly Endpoint _deleteNotificationCenterSessionUrl = new Endpoint("NotificationCenterService/deleteNotificationCenterSession", "1.0");
         private readonly Endpoint _getSsoEndpoint = new Endpoint("MMIS/getSsoData", "2.1");
+        private readonly Endpoint _signOnEndpoint = new Endpoint("SignOnService/signOn", "1.0");
+        private readonly Endpoint _answerChallengeEndpoint = new Endpoint("ChallengeService/answerChallenge", "1.0");
 
         public AuthService(HttpService httpService) : base(httpService)
         {
@@ -45,6 +47,21 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Authentication
             // The result is converted without a null check, so a null response throws.
             return (await HttpService.PostAsync<GetSSORequest, GetSSOResponse>(
                  _getSsoEndpoint, new GetSSORequest(ssoType, accountAliasId))).Convert();
+        }
+
+        public async Task<User> SignOnAsync(string userId, string password, string touchIdKey, string deviceName, string udid, string deviceType,
+            string appVersion, string osVersion, string isRootedEncrypted, string userAgent)
+        {
+            var response = await HttpService.PostAsync<SignonRequest, SignonResponse>(_signOnEndpoint,
+                new SignonRequest(userId, password, touchIdKey, deviceName, udid, deviceType, appVersion, osVersion, isRootedEncrypted, userAgent));
+            return response?.Convert();
+        }
+
+        public async Task<MfaValidationResult> ValidateAnswer(string questionId, string encryptedAnswer, string deviceName, string udid)
+        {
+            var response = await HttpService.PostAsync<ChallengeRequest, ChallengeResponse>(_answerChallengeEndpoint,
+                new ChallengeRequest(questionId, encryptedAnswer, deviceName, udid));
+            return response?.Convert();
         }
 
     }
