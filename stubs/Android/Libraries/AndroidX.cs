@@ -127,8 +127,6 @@ namespace AndroidX.LocalBroadcastManager.Content
     {
         public static LocalBroadcastManager GetInstance(Context context) => new LocalBroadcastManager();
         public void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) { }
-        public void UnregisterReceiver(BroadcastReceiver receiver) { }
-        public bool SendBroadcast(Intent intent) => false;
     }
 }
 

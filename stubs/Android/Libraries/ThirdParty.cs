@@ -123,7 +123,7 @@ namespace Plugin.CurrentActivity
 
 namespace Plugin.Fingerprint.Abstractions
 {
-    public enum FingerprintAvailability { Available, NoImplementation, NoApi, NoPermission, NoSensor, NoFingerprint, Unknown, Denied }
+    public enum FingerprintAvailability { Available, NoPermission, NoFingerprint, Denied }
     public enum AuthenticationType { None, Fingerprint, Face }
     public class AuthenticationRequestConfiguration
     {

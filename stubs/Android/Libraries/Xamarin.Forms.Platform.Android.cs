@@ -36,9 +36,7 @@ namespace Xamarin.Forms.Platform.Android
     }
     public interface IVisualElementRenderer : IDisposable
     {
-        VisualElement Element { get; }
         AView View { get; }
-        void SetElement(VisualElement element);
     }
     public static class Platform
     {
@@ -53,10 +51,8 @@ namespace Xamarin.Forms.Platform.Android
     {
         protected VisualElementRenderer(Context context) : base(context) { }
         public TElement Element { get; private set; }
-        VisualElement IVisualElementRenderer.Element => Element;
         public AView View => this;
         protected bool AutoPackage { get; set; }
-        public void SetElement(VisualElement element) => OnElementChanged(new ElementChangedEventArgs<TElement>(Element, Element = (TElement)element));
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
     }
@@ -84,11 +80,10 @@ namespace Xamarin.Forms.Platform.Android
         public TableViewRenderer(Context context) : base(context) { }
         protected virtual TableViewModelRenderer GetModelRenderer(AListView listView, TableView view) => new TableViewModelRenderer(Context, listView, view);
     }
-    public abstract class CellAdapter : Java.Lang.Object { public abstract AView GetView(int position, AView convertView, ViewGroup parent); }
-    public class TableViewModelRenderer : CellAdapter
+    public class TableViewModelRenderer : Java.Lang.Object
     {
         public TableViewModelRenderer(Context context, AListView listView, TableView view) { }
-        public override AView GetView(int position, AView convertView, ViewGroup parent) => null;
+        public virtual AView GetView(int position, AView convertView, ViewGroup parent) => null;
         protected Cell GetCellForPosition(int position) => null;
     }
     public class CellRenderer { }
@@ -100,17 +95,13 @@ namespace Xamarin.Forms.Platform.Android
     public class ScrollViewRenderer : global::Android.Widget.ScrollView, IVisualElementRenderer
     {
         public ScrollViewRenderer(Context context) : base(context) { }
-        public VisualElement Element { get; private set; }
         public AView View => this;
-        public void SetElement(VisualElement element) => OnElementChanged(new VisualElementChangedEventArgs(Element, Element = element));
         protected virtual void OnElementChanged(VisualElementChangedEventArgs e) { }
     }
     public class ImageButtonRenderer : global::Android.Widget.ImageButton, IVisualElementRenderer
     {
         public ImageButtonRenderer(Context context) : base(context) { }
-        public VisualElement Element { get; private set; }
         public AView View => this;
-        public void SetElement(VisualElement element) => Element = element;
     }
     public class CarouselViewRenderer : ViewGroup
     {
@@ -136,7 +127,6 @@ namespace Xamarin.Forms.Platform.Android.FastRenderers
         protected ImageView Control => this;
         public VisualElement Element { get; private set; }
         public AView View => this;
-        public void SetElement(VisualElement element) => OnElementChanged(new ElementChangedEventArgs<Image>((Image)Element, (Image)(Element = element)));
         protected virtual void OnElementChanged(ElementChangedEventArgs<Image> e) { }
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
     }

@@ -19,13 +19,11 @@ namespace Android.Content
         public virtual Java.Lang.Object GetSystemService(string name) => null;
         public virtual void StartActivity(Intent intent) { }
         public virtual Context CreateConfigurationContext(Res.Configuration overrideConfiguration) => this;
-        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) => null;
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter, string broadcastPermission, Handler scheduler) => null;
         public virtual void UnregisterReceiver(BroadcastReceiver receiver) { }
         public virtual ComponentName StartService(Intent service) => null;
         public virtual bool StopService(Intent name) => false;
         public virtual PM.Permission CheckSelfPermission(string permission) => PM.Permission.Granted;
-        public virtual void SendBroadcast(Intent intent) { }
         public virtual PM.Permission CheckCallingOrSelfPermission(string permission) => PM.Permission.Granted;
         public Graphics.Drawables.Drawable GetDrawable(int id) => null;
     }
@@ -41,16 +39,11 @@ namespace Android.Content
         public Intent(Context packageContext, Type type) { }
         public string Action { get; set; }
         public Bundle Extras => null;
-        public Net.Uri Data => null;
         public Intent PutExtra(string name, string value) => this;
         public Intent PutExtra(string name, int value) => this;
-        public Intent PutExtra(string name, bool value) => this;
-        public Intent PutExtra(string name, long value) => this;
         public string GetStringExtra(string name) => null;
         public int GetIntExtra(string name, int defaultValue) => defaultValue;
         public byte[] GetByteArrayExtra(string name) => null;
-        public T GetParcelableExtra<T>(string name) where T : class => null;
-        public Java.Lang.Object GetParcelableExtra(string name) => null;
         public bool HasExtra(string name) => false;
         public Intent AddFlags(ActivityFlags flags) => this;
         public Intent SetFlags(ActivityFlags flags) => this;
@@ -66,21 +59,20 @@ namespace Android.Content
     }
     public abstract class BroadcastReceiver : Java.Lang.Object { public abstract void OnReceive(Context context, Intent intent); }
     [Flags] public enum ActivityFlags { NewTask = 0x10000000, ReorderToFront = 0x20000, ResetTaskIfNeeded = 0x200000, SingleTop = 0x20000000 }
-    public interface IDialogInterface : IJavaObject { void Dismiss(); void Cancel(); }
+    public interface IDialogInterface : IJavaObject { }
     public interface IDialogInterfaceOnCancelListener : IJavaObject { void OnCancel(IDialogInterface dialog); }
     public class DialogClickEventArgs : EventArgs { }
-    public enum DialogButtonType { Neutral = -3, Negative = -2, Positive = -1 }
+    public enum DialogButtonType { Neutral = -3, Negative = -2 }
     public interface ISharedPreferences : IJavaObject { }
 
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class BroadcastReceiverAttribute : Attribute { public string Name { get; set; } public bool Enabled { get; set; } public bool Exported { get; set; } }
+    public sealed class BroadcastReceiverAttribute : Attribute { public string Name { get; set; } public bool Enabled { get; set; } }
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class IntentFilterAttribute : Attribute
     {
         public IntentFilterAttribute(string[] actions) { }
         public string[] Categories { get; set; }
         public string DataScheme { get; set; }
-        public int Priority { get; set; }
     }
 }
 
@@ -92,7 +84,6 @@ namespace Android.Content.Res
         public Util.DisplayMetrics DisplayMetrics => null;
         public int GetIdentifier(string name, string defType, string defPackage) => 0;
         public int GetDimensionPixelSize(int id) => 0;
-        public Graphics.Drawables.Drawable GetDrawable(int id) => null;
     }
     public class Configuration : Java.Lang.Object
     {
@@ -124,11 +115,8 @@ namespace Android.App
         public virtual void Finish() { }
         public virtual void FinishAffinity() { }
         public virtual Views.LayoutInflater LayoutInflater => null;
-        public T FindViewById<T>(int id) where T : Views.View => null;
         public virtual bool MoveTaskToBack(bool nonRoot) => false;
         public virtual void StartActivityForResult(Intent intent, int requestCode) { }
-        public virtual Views.View FindViewById(int id) => null;
-        public virtual void SetContentView(int layoutResID) { }
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
@@ -149,11 +137,8 @@ namespace Android.App
         public virtual void Show() { }
         public virtual void Hide() { }
         public virtual void Dismiss() { }
-        public virtual void Cancel() { }
         public virtual bool RequestWindowFeature(int featureId) => true;
         public virtual void SetContentView(Views.View view) { }
-        public virtual void SetContentView(int layoutResID) { }
-        public virtual void SetCancelable(bool flag) { }
         public virtual void SetCanceledOnTouchOutside(bool cancel) { }
         public virtual void OnBackPressed() { }
         public event EventHandler ShowEvent;
@@ -167,8 +152,6 @@ namespace Android.App
             public Builder(Context context) { }
             public Builder SetTitle(string title) => this;
             public Builder SetMessage(string message) => this;
-            public Builder SetView(Views.View view) => this;
-            public Builder SetCancelable(bool cancelable) => this;
             public Builder SetPositiveButton(string text, EventHandler<Content.DialogClickEventArgs> handler) => this;
             public Builder SetNegativeButton(string text, EventHandler<Content.DialogClickEventArgs> handler) => this;
             public Builder SetNeutralButton(string text, EventHandler<Content.DialogClickEventArgs> handler) => this;
@@ -183,9 +166,7 @@ namespace Android.App
     }
     public class NotificationManager : Java.Lang.Object
     {
-        public void Notify(int id, Notification notification) { }
         public void Notify(string tag, int id, Notification notification) { }
-        public void Cancel(int id) { }
         public void Cancel(string tag, int id) { }
         public void CreateNotificationChannel(NotificationChannel channel) { }
     }
@@ -198,8 +179,8 @@ namespace Android.App
         public void EnableVibration(bool vibration) { }
         public void SetShowBadge(bool showBadge) { }
     }
-    public enum NotificationImportance { Default = 3, High = 4 }
-    public enum NotificationVisibility { Private = 0, Public = 1 }
+    public enum NotificationImportance { High = 4 }
+    public enum NotificationVisibility { Public = 1 }
     public sealed class PendingIntent : Java.Lang.Object
     {
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => null;
@@ -207,7 +188,7 @@ namespace Android.App
     }
     [Flags] public enum PendingIntentFlags { OneShot = 0x40000000, CancelCurrent = 0x10000000, Immutable = 0x4000000 }
     public enum LaunchMode { SingleTop = 1 }
-    public enum Result { Canceled = 0, Ok = -1 }
+    public enum Result { Ok = -1 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
@@ -216,10 +197,9 @@ namespace Android.App
         public string Icon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
-        public bool Exported { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }
     }
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class ServiceAttribute : Attribute { public string Name { get; set; } public bool Exported { get; set; } public bool Enabled { get; set; } }
+    public sealed class ServiceAttribute : Attribute { public string Name { get; set; } public bool Exported { get; set; } }
 }

@@ -27,10 +27,7 @@ namespace Android.Views
         public virtual Content.Res.Resources Resources => null;
         public int Top => 0;
         public int Bottom => 0;
-        public virtual bool Clickable { get; set; }
-        public virtual bool Enabled { get; set; }
         public virtual bool VerticalScrollBarEnabled { get; set; }
-        public virtual int Width => 0;
         public virtual int Height => 0;
         public virtual void SetBackground(Drawable background) { }
         public virtual void SetBackgroundColor(Color color) { }
@@ -40,7 +37,6 @@ namespace Android.Views
         public virtual void SetOnTouchListener(IOnTouchListener l) { }
         public virtual void SendAccessibilityEvent(EventTypes eventType) { }
         public virtual bool PerformClick() => true;
-        public virtual View FindViewById(int id) => null;
         public T FindViewById<T>(int id) where T : View => null;
         public virtual bool DispatchTouchEvent(MotionEvent e) => false;
         protected virtual void OnDraw(Canvas canvas) { }
@@ -60,7 +56,7 @@ namespace Android.Views
         public interface IOnTouchListener : IJavaObject { bool OnTouch(View v, MotionEvent e); }
         public class TouchEventArgs : EventArgs { public MotionEvent Event => null; public bool Handled { get; set; } }
     }
-    public interface IViewParent : IJavaObject { void RequestDisallowInterceptTouchEvent(bool disallowIntercept); IViewParent Parent { get; } }
+    public interface IViewParent : IJavaObject { void RequestDisallowInterceptTouchEvent(bool disallowIntercept); }
     public abstract class ViewGroup : View, IViewParent
     {
         protected ViewGroup(Context context) : base(context) { }
@@ -70,13 +66,10 @@ namespace Android.Views
         public virtual void RemoveView(View view) { }
         public virtual void RemoveAllViews() { }
         public virtual void RequestDisallowInterceptTouchEvent(bool disallowIntercept) { }
-        public virtual bool OnRequestSendAccessibilityEvent(View child, AccessibilityEvent e) => true;
         public class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
             public LayoutParams(int width, int height) { }
-            public int Width { get; set; }
-            public int Height { get; set; }
         }
         public class MarginLayoutParams : LayoutParams
         {
@@ -88,28 +81,25 @@ namespace Android.Views
     {
         public View DecorView => null;
         public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) { }
-        public void AddFlags(WindowManagerFlags flags) { }
         public void ClearFlags(WindowManagerFlags flags) { }
         public void SetStatusBarColor(Color color) { }
         public void SetLayout(int width, int height) { }
         public void SetBackgroundDrawable(Drawable drawable) { }
-        public void SetGravity(GravityFlags gravity) { }
         public void SetSoftInputMode(SoftInput mode) { }
     }
     public class LayoutInflater : Java.Lang.Object
     {
         public static LayoutInflater From(Context context) => null;
         public View Inflate(int resource, ViewGroup root) => null;
-        public View Inflate(int resource, ViewGroup root, bool attachToRoot) => null;
     }
     public sealed class MotionEvent : Java.Lang.Object { public MotionEventActions Action => 0; public MotionEventActions ActionMasked => 0; }
-    [Flags] public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
-    [Flags] public enum GravityFlags { Left = 3, Top = 48, Right = 5, Bottom = 80, Center = 17, CenterVertical = 16, FillHorizontal = 7, Start = 8388611, End = 8388613 }
+    [Flags] public enum MotionEventActions { Down = 0, Up = 1, Cancel = 3 }
+    [Flags] public enum GravityFlags { Left = 3, Bottom = 80, Center = 17, CenterVertical = 16, FillHorizontal = 7, End = 8388613 }
     [Flags] public enum SoftInput { AdjustResize = 16, AdjustPan = 32 }
     public enum WindowFeatures { NoTitle = 1 }
     [Flags] public enum WindowManagerFlags { DimBehind = 2, Secure = 8192 }
     public enum ImportantForAccessibility { Auto = 0, Yes = 1, No = 2, NoHideDescendants = 4 }
-    public enum FocusSearchDirection { Left = 17, Up = 33, Right = 66, Down = 130 }
+    public enum FocusSearchDirection { }
 }
 
 namespace Android.Views.Accessibility
@@ -117,16 +107,13 @@ namespace Android.Views.Accessibility
     public class AccessibilityEvent : Java.Lang.Object { public EventTypes EventType { get; set; } }
     public class AccessibilityManager : Java.Lang.Object
     {
-        public bool IsEnabled => false;
         public System.Collections.Generic.IList<AccessibilityServices.AccessibilityServiceInfo> GetEnabledAccessibilityServiceList(AccessibilityServices.FeedbackFlags feedbackTypeFlags) => null;
     }
     public class AccessibilityNodeInfo : Java.Lang.Object
     {
         public string ClassName { get; set; }
         public bool Clickable { get; set; }
-        public string ContentDescription { get; set; }
         public bool RemoveAction(AccessibilityAction action) => true;
-        public void AddAction(AccessibilityAction action) { }
         public sealed class AccessibilityAction : Java.Lang.Object
         {
             public AccessibilityAction(int actionId, Java.Lang.ICharSequence label) { }

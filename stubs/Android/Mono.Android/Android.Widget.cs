@@ -16,7 +16,6 @@ namespace Android.Widget
         public virtual float TextSize { get; set; }
         public virtual GravityFlags Gravity { get; set; }
         public virtual Android.Text.InputTypes InputType { get; set; }
-        public virtual Typeface Typeface { get; set; }
         public virtual void SetTextColor(Color color) { }
         public virtual void SetHintTextColor(Color color) { }
         public virtual void SetTypeface(Typeface tf, TypefaceStyle style) { }
@@ -25,7 +24,7 @@ namespace Android.Widget
     }
     public class EditText : TextView { public EditText(Context context) : base(context) { } }
     public class Button : TextView { public Button(Context context) : base(context) { } }
-    public class CompoundButton : Button { public CompoundButton(Context context) : base(context) { } public virtual bool Checked { get; set; } }
+    public class CompoundButton : Button { public CompoundButton(Context context) : base(context) { } }
     public class Switch : CompoundButton { public Switch(Context context) : base(context) { } }
     public class ImageView : View { public ImageView(Context context) : base(context) { } }
     public class ImageButton : ImageView { public ImageButton(Context context) : base(context) { } }
@@ -41,7 +40,6 @@ namespace Android.Widget
     public abstract class AbsListView : AdapterView
     {
         protected AbsListView(Context context) : base(context) { }
-        public virtual void SetSelector(Drawable sel) { }
         public virtual void SetSelector(int resID) { }
         public virtual void SetOnScrollListener(IOnScrollListener l) { }
         public event EventHandler<ScrollEventArgs> Scroll;
@@ -58,11 +56,8 @@ namespace Android.Widget
         public ListView(Context context) : base(context) { }
         public virtual Drawable Divider { get; set; }
         public virtual int DividerHeight { get; set; }
-        public virtual void AddFooterView(View v) { }
         public virtual void AddFooterView(View v, Java.Lang.Object data, bool isSelectable) { }
     }
-    public class Spinner : AdapterView { public Spinner(Context context) : base(context) { } }
-    public class DatePicker : FrameLayout { public DatePicker(Context context) : base(context) { } }
     public class ProgressBar : View
     {
         public ProgressBar(Context context) : base(context) { }
@@ -80,7 +75,6 @@ namespace Android.Widget
     public enum ToastLength { Short = 0, Long = 1 }
 }
 
-namespace Android.Content.Res { public class ColorStateList : Java.Lang.Object { public static ColorStateList ValueOf(Color color) => null; } }
 
 namespace Android.Graphics
 {
@@ -100,9 +94,8 @@ namespace Android.Graphics
         public static Typeface Create(Typeface family, TypefaceStyle style) => null;
         public static Typeface Create(string familyName, TypefaceStyle style) => null;
         public static Typeface CreateFromAsset(Content.Res.AssetManager mgr, string path) => null;
-        public TypefaceStyle Style => 0;
     }
-    public enum TypefaceStyle { Normal = 0, Bold = 1 }
+    public enum TypefaceStyle { Normal = 0 }
     public sealed class Rect : Java.Lang.Object { }
     public class Canvas : Java.Lang.Object { }
     public class Paint : Java.Lang.Object { public Typeface SetTypeface(Typeface typeface) => typeface; }
@@ -147,12 +140,6 @@ namespace Android.Text.Style
     public class AbsoluteSizeSpan : MetricAffectingSpan
     {
         public AbsoluteSizeSpan(int size, bool dip) { }
-        public override void UpdateDrawState(TextPaint tp) { }
-        public override void UpdateMeasureState(TextPaint textPaint) { }
-    }
-    public class TypefaceSpan : MetricAffectingSpan
-    {
-        public TypefaceSpan(string family) { }
         public override void UpdateDrawState(TextPaint tp) { }
         public override void UpdateMeasureState(TextPaint textPaint) { }
     }

@@ -10,7 +10,6 @@ namespace Android.OS
         public string GetString(string key) => null;
         public Java.Lang.Object Get(string key) => null;
         public Java.Lang.Object GetParcelable(string key) => null;
-        public bool ContainsKey(string key) => false;
     }
     public sealed class Looper : Java.Lang.Object { }
     public class Handler : Java.Lang.Object
@@ -23,10 +22,8 @@ namespace Android.OS
     public static class Build
     {
         public static string Tags => null;
-        public static string Model => null;
-        public static string Manufacturer => null;
         public static string GetSerial() => null;
-        public static class VERSION { public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu; public static string Release => null; }
+        public static class VERSION { public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu; }
     }
     public sealed class Environment : Java.Lang.Object { }
 }

@@ -20,7 +20,6 @@ namespace Java.Lang
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class => null;
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => null;
         public static implicit operator Object(bool value) => new Boolean(value);
-        public static implicit operator Object(int value) => new Integer(value);
         public static implicit operator Object(string value) => new String(value);
         public static explicit operator int(Object value) => 0;
     }
@@ -56,7 +55,6 @@ namespace Java.Lang
     public sealed class Class : Object
     {
         public Reflect.Method GetMethod(string name, params Class[] parameterTypes) => null;
-        public string Name => null;
     }
 }
 

@@ -11,7 +11,6 @@ namespace Java.Lang
         public static Boolean True { get; } = new Boolean(true);
         public static Boolean False { get; } = new Boolean(false);
         public bool BooleanValue() => false;
-        public static explicit operator bool(Boolean value) => false;
         public static explicit operator Boolean(bool value) => new Boolean(value);
     }
     public sealed class Integer : Object
@@ -60,28 +59,10 @@ namespace Java.Util.Concurrent
 
 namespace Java.Net { public class Socket : Java.Lang.Object { } }
 namespace Java.IO { public class File : Java.Lang.Object { } }
-namespace Java.Security.Spec { public interface IAlgorithmParameterSpec : Android.Runtime.IJavaObject { } }
-
-namespace Javax.Crypto
-{
-    public class Cipher : Java.Lang.Object
-    {
-        public static Cipher GetInstance(string transformation) => new Cipher();
-        public void Init(CipherMode opmode, Java.Security.IKey key, Java.Security.Spec.IAlgorithmParameterSpec parameters) { }
-        public byte[] DoFinal(byte[] input) => input;
-    }
-    public enum CipherMode { DecryptMode = 2 }
-}
-namespace Javax.Crypto.Spec
-{
-    public class IvParameterSpec : Java.Lang.Object, Java.Security.Spec.IAlgorithmParameterSpec { public IvParameterSpec(byte[] iv) { } }
-    public class SecretKeySpec : Java.Lang.Object, Java.Security.IKey { public SecretKeySpec(byte[] key, string algorithm) { } }
-}
 
 namespace Java.Security
 {
-    public interface IKey : Android.Runtime.IJavaObject { }
-    public interface IPrivateKey : IKey { }
+    public interface IPrivateKey : Android.Runtime.IJavaObject { }
     public sealed class KeyPair : Java.Lang.Object { }
 }
 

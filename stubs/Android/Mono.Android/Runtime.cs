@@ -51,7 +51,6 @@ namespace Android.Runtime
         public static void CallVoidMethod(IntPtr handle, IntPtr methodId) { }
         public static unsafe void CallVoidMethod(IntPtr handle, IntPtr methodId, JValue* args) { }
         public static bool CallBooleanMethod(IntPtr handle, IntPtr methodId) => false;
-        public static unsafe bool CallBooleanMethod(IntPtr handle, IntPtr methodId, JValue* args) => false;
         public static bool IsInstanceOf(IntPtr handle, IntPtr kls) => true;
         public static string GetClassNameFromInstance(IntPtr handle) => null;
         public static string GetJniName(Type type) => null;
@@ -71,11 +70,7 @@ namespace Android.Runtime
 
     public static class ResourceIdManager { public static void UpdateIdValues() { } }
 
-    public class JavaDictionary
-    {
-        public static IDictionary FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
-        public static IntPtr ToLocalJniHandle(IDictionary dictionary) => IntPtr.Zero;
-    }
+    public class JavaDictionary { public static IDictionary FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null; }
     public class JavaDictionary<K, V>
     {
         public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => null;
@@ -112,7 +107,7 @@ namespace Java.Interop
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
     public sealed class JavaTypeParametersAttribute : Attribute { public JavaTypeParametersAttribute(string[] typeParameters) { } }
 
-    public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+    public enum JniObjectReferenceType { Invalid }
 
     public struct JniObjectReference
     {
