@@ -57,6 +57,11 @@ namespace BankStandIn
             BudgetAndPlanning.Map(app, bank);
             Customer.Map(app, bank);
             Preferences.Map(app, bank);
+            Transactions.Map(app, bank);
+            Statements.Map(app, bank);
+            Transfers.Map(app, bank);
+            Payments.Map(app, bank);
+            Deposits.Map(app, bank);
             Sso.Map(app, bank);
             return new BankServer(app, bank);
         }

@@ -1,4 +1,4 @@
-// Stands in for the bank's single sign-on services and the partner sites they open (check ordering, rewards, mortgage, account opening, notification centre, budget widgets, chat): signed links, their landing pages and the chat token.
+// Stands in for the bank's single sign-on services and the partner sites they open (check ordering, rewards, mortgage, account opening, digital investing, notification centre, budget widgets, chat): signed links, their landing pages and the chat token.
 using System;
 using System.Linq;
 using System.Net;
@@ -48,6 +48,12 @@ namespace BankStandIn
                 return Task.FromResult(account == null || account.Type != "CheckingAcct" || account.Business
                     ? Results.Json(new { SsoUrl = (string)null, StatusCode = "NotEligible" })
                     : Results.Json(new { SsoUrl = Link(bank, c, session, "Harland", account.Id), StatusCode = "Success" }));
+            });
+
+            bank.MapMulesoft(app, "GET", "northbank.sso.api/v1/cetera/investSaml", (c, session) =>
+            {
+                var url = Link(bank, c, session, "Cetera");
+                return Task.FromResult(Results.Json(new { Url = url, Saml = url[(url.LastIndexOf('=') + 1)..] }));
             });
 
             bank.MapMulesoft(app, "GET", "northbank.sso.api/v1/messaging/token", (c, session) =>

@@ -1,6 +1,7 @@
 // Stands in for Android's AlertDialog and Toast: alerts show on the text screen and wait for the user's choice.
 using PeltaLio.Shared;
 using PeltaLio.Shared.Providers;
+using PeltaLio.Shared.Providers.Language;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -9,6 +10,10 @@ namespace PeltaLio.Device.Platform
 {
     public class AlertProvider : IAlertProvider
     {
+        Task<string> _open;
+
+        public AlertProvider(ISession session) => session.Expired += (sender, e) => Screen.Dismiss(_open);
+
         public Task DisplayAlertAsync(string title, string message, string acceptButtonText) =>
             DisplayAlertAsync(title, message, new Dictionary<string, bool> { { acceptButtonText, true } });
 
@@ -20,10 +25,13 @@ namespace PeltaLio.Device.Platform
             if (buttons == null)
                 return null;
             AppContainer.Resolve<INavigationProvider>().CurrentViewModel.IsCommandExecuting = false;
-            var choice = await Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray());
-            // Dismissing without a button leaves the alert's task unfinished, as on Android.
+            Screen.Dismiss(_open);
+            var choice = await (_open = Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray()));
+            // An alert dismissed without a button leaves its task unfinished, as on Android.
             return choice ?? await new TaskCompletionSource<string>().Task;
         }
+
+        public Task ShowAlert(string message) => DisplayAlertAsync(null, message, AppContainer.Resolve<ILanguageProvider>()["Caps_OK_Button_Text"]);
 
         public void DisplayToast(string message) => Screen.Notice("toast: " + message);
 
