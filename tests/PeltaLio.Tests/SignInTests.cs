@@ -35,8 +35,7 @@ namespace PeltaLio.Tests
             SignIn(remember: true);
             Assert.Contains("****rgan", SignOut());
             Tap("Login_ClearUsername");
-            var screen = Choose("Common_ConfirmationPromptYes");
-            Assert.DoesNotContain("rgan", screen);
+            Assert.Contains(Text("Login_UserNamePlaceholder") + ": \n", Choose("Common_ConfirmationPromptYes"));
         }
 
         [Fact]
