@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using PeltaLio.Device;
 using PeltaLio.Shared;
 using PeltaLio.Shared.Enums;
@@ -40,15 +41,37 @@ namespace PeltaLio.Tests
         /// <summary>Signs in with the user id, password and the passcode texted to the phone, declining biometric sign-in.</summary>
         protected static string SignIn(string userId = "jmorgan", string password = "Maple!4821", bool remember = false)
         {
+            EnterPassword(userId, password, remember);
+            return EnterTextedPasscode();
+        }
+
+        protected static string EnterPassword(string userId, string password, bool remember = false)
+        {
             On("type", Text("Login_UserNamePlaceholder"), userId);
             On("type", Text("Login_PasswordPlaceholder"), password);
             if (remember) On("tap", "RememberUsernameSwitch");
-            Tap("Login_Login");
+            return Tap("Login_Login");
+        }
+
+        protected static string EnterTextedPasscode()
+        {
             On("tap", "4417");
             Tap("OTP_ConfirmIdentity_ButtonSend");
             Screen.Do("choose Allow");
             Tap("MFA_Submit");
             return Tap("BiometricID_ModalPopUp_CancelButton");
+        }
+
+        /// <summary>The screen once it shows the text, looking every half second for up to the given seconds.</summary>
+        protected static string Until(string text, int seconds)
+        {
+            var screen = Screen.Render();
+            for (var i = 0; i < seconds * 2 && !screen.Contains(text); i++)
+            {
+                Thread.Sleep(500);
+                screen = Screen.Render();
+            }
+            return screen;
         }
 
         protected static string SignOut()

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Threading;
 using PeltaLio.Device;
 using PeltaLio.Shared.Enums;
 using Xunit;
@@ -63,16 +62,16 @@ namespace PeltaLio.Tests
 
     public class SessionTimeoutTests : PhoneTest
     {
-        public SessionTimeoutTests() : base(new Dictionary<AppSettingName, string> { [AppSettingName.SyvarenSessionTimeoutInSeconds] = "3" }) { }
+        public SessionTimeoutTests() : base(new Dictionary<AppSettingName, string> { [AppSettingName.SyvarenSessionTimeoutInSeconds] = "20" }) { }
 
         [Fact]
         public void A6_SessionTimesOutToLoginWithBanner()
         {
-            SignIn();
-            Thread.Sleep(5000);
-            var screen = Screen.Render();
-            Assert.Contains("== LoginPage ==", screen);
-            Assert.Contains("TimeoutLabel", screen);
+            EnterPassword("jmorgan", "Maple!4821");
+            Assert.Contains(Text("Session_Expires_Soon"), Until(Text("Session_Expires_Soon"), 5));
+            Choose("Caps_OK_Button_Text");
+            Assert.Contains("x7731", EnterTextedPasscode());
+            Assert.Contains(Text("Mfa_Timeout"), Until(Text("Mfa_Timeout"), 30));
         }
     }
 }
