@@ -7,6 +7,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -27,11 +28,40 @@ namespace BankStandIn
         public List<User> Users { get; set; }
         public List<JsonObject> Ads { get; set; }
         public Dictionary<string, string> Images { get; set; }
+        public List<Card> Cards { get; set; } = new();
+        public Dictionary<string, CashRewards> CashRewards { get; set; } = new();
+        public Dictionary<string, CashbackAccount> Cashback { get; set; } = new();
+        public Dictionary<string, RelationshipRewards> RelationshipRewards { get; set; } = new();
+        public FicoData Fico { get; set; } = new();
+        public TermItData TermIt { get; set; } = new();
+        public List<string> BudgetAndPlanningEnrolled { get; set; } = new();
+        public Dictionary<string, Dictionary<string, string>> Preferences { get; set; } = new();
+        public Dictionary<string, TransferLimit> TransferLimits { get; set; }
+        public RdcSettings Rdc { get; set; }
+        public string EvvovikInstitutionId { get; set; }
+        public int StatementMonths { get; set; }
+    }
+
+    public record TransferLimit(decimal MinimumFrom, decimal MaximumFrom, decimal MinimumTo, decimal MaximumTo);
+
+    public class RdcSettings
+    {
+        public decimal DailyLimit { get; set; }
+        public decimal MonthlyLimit { get; set; }
+        public decimal FeePercent { get; set; }
+        public decimal MinimumFee { get; set; }
+        public decimal MaximumFee { get; set; }
+        public decimal ReviewAbove { get; set; }
+        public int ReviewSeconds { get; set; }
+        public string FeeInfo { get; set; }
+        public List<decimal[]> Geofences { get; set; }
+        public Dictionary<string, int> Errors { get; set; }
     }
 
     public class AccountGroup
     {
         public string Header { get; set; }
+        public string Coll { get; set; }
         public string Desc1 { get; set; }
         public string Desc2 { get; set; }
         public string Desc3 { get; set; }
@@ -53,6 +83,8 @@ namespace BankStandIn
         public List<string> Emails { get; set; } = new();
         public List<Profile> Profiles { get; set; } = new();
         public int FailedAttempts { get; set; }
+        public List<Transfer> Transfers { get; set; } = new();
+        public List<Deposit> Deposits { get; set; } = new();
     }
 
     public class Profile
@@ -80,6 +112,7 @@ namespace BankStandIn
         public string Bank { get; set; }
         public string Company { get; set; }
         public string ProductCode { get; set; }
+        public string ProductName { get; set; }
         public decimal Balance { get; set; }
         public decimal? Available { get; set; }
         public decimal? CreditLimit { get; set; }
@@ -90,6 +123,10 @@ namespace BankStandIn
         public bool Rdc { get; set; }
         public bool Business { get; set; }
         public List<Transaction> Transactions { get; set; } = new();
+        public bool Paperless { get; set; }
+        public string StatementEmail { get; set; }
+        public decimal? StatementBalance { get; set; }
+        public JsonObject Details { get; set; }
     }
 
     public class Transaction
@@ -99,6 +136,47 @@ namespace BankStandIn
         public string Description { get; set; }
         public decimal Amount { get; set; }
         public bool Pending { get; set; }
+        public DateTime Date { get; set; }
+        public string Type { get; set; }
+        public int? Check { get; set; }
+        public string Memo { get; set; }
+        public string Front { get; set; }
+        public string Back { get; set; }
+        public JsonObject Merchant { get; set; }
+    }
+
+    public class Transfer
+    {
+        public string Id { get; set; }
+        public string Model { get; set; }
+        public string From { get; set; }
+        public string To { get; set; }
+        public decimal Amount { get; set; }
+        public int Days { get; set; }
+        public DateTime Date { get; set; }
+        public string Frequency { get; set; } = "OnetimeTransfer";
+        public int? Remaining { get; set; }
+        public DateTime? FinalDate { get; set; }
+        public decimal? FinalAmount { get; set; }
+        public string Type { get; set; } = "FX";
+        public int Overpayment { get; set; } = -1;
+        public string Status { get; set; } = "Scheduled";
+    }
+
+    public class Deposit
+    {
+        public string Id { get; set; }
+        public string Account { get; set; }
+        public decimal Amount { get; set; }
+        public decimal Fee { get; set; }
+        public bool Immediate { get; set; }
+        public string Status { get; set; }
+        public int DaysAgo { get; set; }
+        public DateTime Date { get; set; }
+        public DateTime ReviewEnds { get; set; }
+        public bool Submitted { get; set; }
+        public string Front { get; set; }
+        public string Back { get; set; }
     }
 
     public class Session
@@ -127,6 +205,8 @@ namespace BankStandIn
         public ConcurrentDictionary<string, Session> Sessions { get; } = new();
         public ConcurrentDictionary<string, Binding> Bindings { get; } = new();
         public ConcurrentDictionary<string, Ticket> Tickets { get; } = new();
+        /// <summary>Tokens of the links to partner sites (SSO) handed out to sessions, by token; the policy names the site.</summary>
+        public ConcurrentDictionary<string, Ticket> SsoTokens { get; } = new();
         public List<Text> Texts { get; } = new();
         public List<JsonObject> Events { get; } = new();
 
@@ -144,6 +224,23 @@ namespace BankStandIn
             aes.IV = Encoding.UTF8.GetBytes(Data.FieldIv);
             var bytes = Encoding.UTF8.GetBytes(plain);
             return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(bytes, 0, bytes.Length));
+        }
+
+        public string Decrypt(string cipher)
+        {
+            if (string.IsNullOrEmpty(cipher)) return cipher;
+            try
+            {
+                using var aes = Aes.Create();
+                aes.Key = Encoding.UTF8.GetBytes(Data.FieldKey);
+                aes.IV = Encoding.UTF8.GetBytes(Data.FieldIv);
+                var bytes = Convert.FromBase64String(cipher);
+                return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(bytes, 0, bytes.Length));
+            }
+            catch (Exception e) when (e is FormatException || e is CryptographicException)
+            {
+                return null;
+            }
         }
 
         public Session NewSession(User user, string deviceId, Profile profile = null)
@@ -169,6 +266,22 @@ namespace BankStandIn
             var session = SessionOf(c.Request.Headers["X-Mobile-Authorization"].ToString());
             return session != null && string.Equals(session.User.UserId, c.Request.Headers["Auth-Id"].ToString(), StringComparison.OrdinalIgnoreCase) ? session : null;
         }
+
+        /// <summary>True when the request's X-Mobile-Ticket header holds a step-up ticket of this policy issued to this session.</summary>
+        public bool HasTicket(HttpContext c, Session session, string policy)
+            => Tickets.TryGetValue(c.Request.Headers["X-Mobile-Ticket"].ToString(), out var ticket) && ticket.Policy == policy && ticket.Session == session;
+
+
+        public static IResult InvalidTicket(string policy) => Results.Json(new
+        {
+            type = "Invalid_Ticket", title = "Invalid_Ticket", status = 401, detail = "This needs a current identity check (" + policy + ").",
+            errors = new Dictionary<string, string[]> { ["SessionExpired"] = new[] { "The identity check has expired." } }
+        }, statusCode: 401);
+
+        private int _lastId = 9000;
+
+        /// <summary>A new record id (prefix and a number unique on this server), e.g. T9001.</summary>
+        public string NextId(string prefix) => prefix + Interlocked.Increment(ref _lastId);
 
         public void Send(string to, string body)
         {
@@ -198,6 +311,13 @@ namespace BankStandIn
                 return Results.Json(handle(await Form(c.Request), session));
             });
         }
+
+        /// <summary>A MuleSoft problem+json refusal; detail is what the app shows or matches, type its response code.</summary>
+        public static IResult Problem(int status, string detail, string type = null, string title = null)
+            => Results.Json(new { type = type ?? ((System.Net.HttpStatusCode)status).ToString(), title = title ?? ((System.Net.HttpStatusCode)status).ToString(), status, detail }, statusCode: status, contentType: "application/problem+json");
+
+        /// <summary>The session's account with this alias (or network alias) id, if it is in the current profile.</summary>
+        public static Account AccountOf(Session session, string aliasId) => session.Profile?.Accounts.FirstOrDefault(a => a.Id == aliasId || a.NwAliasId == aliasId);
 
         /// <summary>A MuleSoft REST call at the root; without a live session it answers 401 problem+json.</summary>
         public void MapMulesoft(WebApplication app, string method, string path, Func<HttpContext, Session, Task<IResult>> handle)

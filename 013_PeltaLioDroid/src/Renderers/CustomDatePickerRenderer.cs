@@ -1,12 +1,12 @@
 using Android.Content;
 using Android.Views;
-using PeltaLio.Droid.Resources.i18n;
 using PeltaLio.Shared;
 using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Providers.Language;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomDatePicker), typeof(PeltaLio.Droid.Renderers.CustomDatePickerRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -1,9 +1,7 @@
 using Android.Content;
 using Android.Views;
 using Android.Views.Accessibility;
-using PeltaLio.Droid.Readers;
 using PeltaLio.Shared.Helpers;
-using PeltaLio.Shared.Messages;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -12,6 +10,7 @@ using Xamarin.Forms.Platform.Android;
 using PeltaLio.Shared.CustomControls;
 
 
+[assembly: ExportRenderer(typeof(CustomListView), typeof(PeltaLio.Droid.Renderers.CustomListViewRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

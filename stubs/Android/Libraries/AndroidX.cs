@@ -127,7 +127,7 @@ namespace AndroidX.LocalBroadcastManager.Content
     {
         public static LocalBroadcastManager GetInstance(Context context) => new LocalBroadcastManager();
         public void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) { }
-        public void UnregisterReceiver(BroadcastReceiver receiver) { }
-        public bool SendBroadcast(Intent intent) => false;
     }
 }
+
+namespace Google.Android.Material.TextField { public class TextInputLayout : global::Android.Widget.LinearLayout { public TextInputLayout(Context context) : base(context) { } } }
