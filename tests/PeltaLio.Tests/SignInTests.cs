@@ -55,8 +55,8 @@ namespace PeltaLio.Tests
         public void B1_AccountListWithBalances()
         {
             var screen = SignIn();
-            Assert.Contains("x7731 | $2,400.75", screen);
-            Assert.Contains("x1290 | $14,320.55", screen);
+            Assert.Matches(@"row: .*x7731 .*\$2,400\.75", screen);
+            Assert.Matches(@"row: .*x1290 .*\$14,320\.55", screen);
         }
     }
 
