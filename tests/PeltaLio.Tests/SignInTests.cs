@@ -52,6 +52,17 @@ namespace PeltaLio.Tests
         }
 
         [Fact]
+        public void A8_SwitchToSpanish()
+        {
+            SignIn();
+            Screen.Do("menu");
+            Tap("Spanish_Language");
+            Assert.Contains("x7731", Choose("Confirm_Alert_Title"));
+            Screen.Do("menu");
+            Assert.Contains(Text("LanguageChangeAlertHeader"), Tap("Spanish_Language"));
+        }
+
+        [Fact]
         public void B1_AccountListWithBalances()
         {
             var screen = SignIn();
