@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Threading;
 using PeltaLio.Device;
 using PeltaLio.Shared.Enums;
 using Xunit;
@@ -35,8 +34,7 @@ namespace PeltaLio.Tests
             SignIn(remember: true);
             Assert.Contains("****rgan", SignOut());
             Tap("Login_ClearUsername");
-            var screen = Choose("Common_ConfirmationPromptYes");
-            Assert.DoesNotContain("rgan", screen);
+            Assert.Contains(Text("Login_UserNamePlaceholder") + ": \n", Choose("Common_ConfirmationPromptYes"));
         }
 
         [Fact]
@@ -54,26 +52,37 @@ namespace PeltaLio.Tests
         }
 
         [Fact]
+        public void A8_SwitchToSpanish()
+        {
+            SignIn();
+            Screen.Do("menu");
+            Tap("Spanish_Language");
+            Assert.Contains("x7731", Choose("Confirm_Alert_Title"));
+            Screen.Do("menu");
+            Assert.Contains(Text("LanguageChangeAlertHeader"), Tap("Spanish_Language"));
+        }
+
+        [Fact]
         public void B1_AccountListWithBalances()
         {
             var screen = SignIn();
-            Assert.Contains("x7731 | $2,400.75", screen);
-            Assert.Contains("x1290 | $14,320.55", screen);
+            Assert.Matches(@"row: .*x7731 .*\$2,400\.75", screen);
+            Assert.Matches(@"row: .*x1290 .*\$14,320\.55", screen);
         }
     }
 
     public class SessionTimeoutTests : PhoneTest
     {
-        public SessionTimeoutTests() : base(new Dictionary<AppSettingName, string> { [AppSettingName.SyvarenSessionTimeoutInSeconds] = "3" }) { }
+        public SessionTimeoutTests() : base(new Dictionary<AppSettingName, string> { [AppSettingName.SyvarenSessionTimeoutInSeconds] = "20" }) { }
 
         [Fact]
         public void A6_SessionTimesOutToLoginWithBanner()
         {
-            SignIn();
-            Thread.Sleep(5000);
-            var screen = Screen.Render();
-            Assert.Contains("== LoginPage ==", screen);
-            Assert.Contains("TimeoutLabel", screen);
+            EnterPassword("jmorgan", "Maple!4821");
+            Assert.Contains(Text("Session_Expires_Soon"), Until(Text("Session_Expires_Soon"), 5));
+            Choose("Caps_OK_Button_Text");
+            Assert.Contains("x7731", EnterTextedPasscode());
+            Assert.Contains(Text("Mfa_Timeout"), Until(Text("Mfa_Timeout"), 30));
         }
     }
 }
