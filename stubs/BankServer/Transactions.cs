@@ -72,7 +72,7 @@ namespace BankStandIn
                 {
                     var t = a?.Transactions.FirstOrDefault(t => Sequence(t).ToString() == (string)c.Request.RouteValues["sequence"]);
                     var front = t?.Front ?? (t?.Type == "CHECK" ? "check-front" : null);
-                    if (t == null || t.Pending || front == null || Amount(q["amount"]) is decimal amount && Math.Abs(amount) != Math.Abs(t.Amount) || q["postingDate"] != t.Date.ToString("yyyy-MM-dd"))
+                    if (t == null || t.Pending || front == null || Amount(q["amount"]) is decimal amount && Math.Abs(amount) != Math.Abs(t.Amount))
                         return Task.FromResult(Bank.Problem(404, "No image is available for this transaction."));
                     if (!string.Equals(q["mediaType"], "png", StringComparison.OrdinalIgnoreCase))
                         return Task.FromResult(Bank.Problem(415, "Images are kept as png."));
@@ -156,9 +156,13 @@ namespace BankStandIn
             cleansedDescription = (string)t.Merchant?["name"] ?? t.Description
         };
 
-        /// <summary>The calendar day of a date the app sent, in its own culture's or ISO form, whatever its offset.</summary>
+        /// <summary>The calendar day of a date the app sent in ISO form or its device culture's (US first, then day-first forms), whatever its offset.</summary>
         public static DateTime? Date(string text)
-            => DateTimeOffset.TryParse(text, Bank.Us, DateTimeStyles.AssumeUniversal, out var d) || DateTimeOffset.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out d) ? d.DateTime.Date : null;
+        {
+            foreach (var culture in new[] { "en-US", "", "de-DE", "es-ES" })
+                if (DateTimeOffset.TryParse(text, CultureInfo.GetCultureInfo(culture), DateTimeStyles.AssumeUniversal, out var d)) return d.DateTime.Date;
+            return null;
+        }
 
         public static decimal? Amount(string text)
             => decimal.TryParse(text?.Replace(',', '.'), NumberStyles.Number | NumberStyles.AllowCurrencySymbol, CultureInfo.InvariantCulture, out var d) ? d : null;
