@@ -16,7 +16,7 @@ namespace PeltaLio.Device
     public static class Screen
     {
         class Item { public string Kind, Text; public Element Element; public Action Tap; public Action<string> Type, Pick; }
-        class Prompt { public string Title, Message; public string[] Buttons; public Action<string> Answer; }
+        class Prompt { public string Title, Message; public string[] Buttons; public Action<string> Answer; public Task<string> Task; }
 
         static readonly ConcurrentQueue<string> Notices = new ConcurrentQueue<string>();
         static readonly List<Prompt> Prompts = new List<Prompt>();
@@ -39,11 +39,29 @@ namespace PeltaLio.Device
         {
             Ui = ui;
             ui.Idle += Sync;
-            ui.Crashed += e => { Errors.Add(e); Console.Error.WriteLine(e); Notice("app error: " + e.GetType().Name + ": " + e.Message); };
+            ui.Crashed += Report;
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Screen), Page.AlertSignalName, async (_, a) =>
                 a.SetResult(await Ask(a.Title, a.Message, new[] { a.Cancel, a.Accept }.Where(b => b != null).ToArray()) == a.Accept));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Screen), Page.ActionSheetSignalName, async (_, a) =>
                 a.SetResult(await Ask(a.Title, null, a.Buttons.Concat(new[] { a.Destruction, a.Cancel }).Where(b => b != null).ToArray()) ?? a.Cancel));
+        }
+
+        /// <summary>Empties the screen for a fresh start of the app.</summary>
+        public static void Clear()
+        {
+            lock (Prompts) Prompts.Clear();
+            lock (Dialogs) Dialogs.Clear();
+            Notices.Clear();
+            Errors.Clear();
+            _shown = new List<Page>();
+        }
+
+        /// <summary>An exception the app let through: kept for tests, written to stderr, shown as a line.</summary>
+        static void Report(Exception e)
+        {
+            Errors.Add(e);
+            Console.Error.WriteLine(e);
+            Notice("app error: " + (e.InnerException ?? e).GetType().Name + ": " + (e.GetBaseException()).Message);
         }
 
         /// <summary>A line shown once on the next screen: a received message, a browser or dialer opening, a toast.</summary>
@@ -52,10 +70,13 @@ namespace PeltaLio.Device
         /// <summary>Shows a dialog with buttons; completes with the chosen button, or null when dismissed with back.</summary>
         public static Task<string> Ask(string title, string message, params string[] buttons)
         {
-            var answer = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
-            lock (Prompts) Prompts.Add(new Prompt { Title = title, Message = message, Buttons = buttons, Answer = b => answer.TrySetResult(b) });
+            var answer = new TaskCompletionSource<string>();
+            lock (Prompts) Prompts.Add(new Prompt { Title = title, Message = message, Buttons = buttons, Answer = b => answer.TrySetResult(b), Task = answer.Task });
             return answer.Task;
         }
+
+        /// <summary>Takes a dialog off the screen without an answer.</summary>
+        public static void Dismiss(Task<string> prompt) { lock (Prompts) Prompts.RemoveAll(p => p.Task == prompt); }
 
         public static bool WaitIdle() => Ui.WaitIdle();
 
@@ -72,16 +93,27 @@ namespace PeltaLio.Device
         {
             var resume = NextCommand;
             NextCommand = null;
-            var error = Ui.Invoke(() => { resume?.Invoke(); return Act(command.Trim()); });
+            var error = Ui.Invoke(() =>
+            {
+                try { resume?.Invoke(); return Act(command.Trim()); }
+                catch (Exception e) { Report(e); return null; }
+            });
             var screen = Render();
             return error == null ? screen : error + "\n" + screen;
         }
 
-        /// <summary>The number of the first element whose text contains the given text, or 0.</summary>
+        /// <summary>The number of the first element whose text contains the given text, else of the element so named (x:Name, automation id), or 0.</summary>
         public static int Find(string text)
         {
             Render();
-            lock (Items) return Items.FindIndex(i => i.Text?.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0) + 1;
+            return Ui.Invoke(() =>
+            {
+                lock (Items)
+                {
+                    var index = Items.FindIndex(i => i.Text?.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+                    return (index >= 0 ? index : Items.FindIndex(i => Name(i.Element, null) == text)) + 1;
+                }
+            });
         }
 
         static string Act(string command)
@@ -104,7 +136,7 @@ namespace PeltaLio.Device
                     Close(prompt, button);
                     return null;
                 case "menu":
-                    if (!(Top(Application.Current?.MainPage) is FlyoutPage flyout)) return "no menu here";
+                    if (!(Application.Current?.MainPage is FlyoutPage flyout)) return "no menu here";
                     flyout.IsPresented = !flyout.IsPresented;
                     return null;
             }
@@ -189,7 +221,7 @@ namespace PeltaLio.Device
                 }
                 else if (page != null)
                 {
-                    lines.Add("== " + (page.Title ?? "") + (page.IsBusy ? " (busy)" : "") + " ==");
+                    lines.Add("== " + (string.IsNullOrEmpty(page.Title) ? page.GetType().Name : page.Title) + (page.IsBusy ? " (busy)" : "") + " ==");
                     foreach (var toolbarItem in page.ToolbarItems)
                         Add("tool", toolbarItem.Text, toolbarItem, ((IMenuItemController)toolbarItem).Activate);
                     Walk(page, null);

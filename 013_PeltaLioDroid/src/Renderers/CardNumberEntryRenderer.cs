@@ -2,13 +2,13 @@ using Android.Content;
 using PeltaLio.Droid.Platform;
 using PeltaLio.Shared;
 using PeltaLio.Shared.CustomControls;
-using PeltaLio.Shared.Platform;
 using PeltaLio.Shared.Providers.Language;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CardNumberEntry), typeof(PeltaLio.Droid.Renderers.CardNumberEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>

@@ -2,11 +2,11 @@ using Android.Content;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using PeltaLio.Droid.Renderers;
-using Xamarin.Essentials;
 using Xamarin.Forms.Maps;
 using Xamarin.Forms.Maps.Android;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PeltaLio.Shared.CustomControls.CustomMap), typeof(CustomMapRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     public class CustomMapRenderer : MapRenderer

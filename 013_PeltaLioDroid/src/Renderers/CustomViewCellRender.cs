@@ -9,6 +9,7 @@ using PeltaLio.Shared.Styles.Theme1;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CustomViewCell), typeof(PeltaLio.Droid.Renderers.CustomViewCellRender))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>
@@ -54,9 +55,9 @@ namespace PeltaLio.Droid.Renderers
         protected override void OnCellPropertyChanged(object sender, PropertyChangedEventArgs args)
         {
             base.OnCellPropertyChanged(sender, args);
-            if (args.PropertyName == nameof(Cell.IsSelected))
+            if (args.PropertyName == "IsSelected")
             {
-                // Flips on each IsSelected notification instead of reading Cell.IsSelected.
+                // Flips on each IsSelected notification.
                 _selected = !_selected;
                 CustomViewCell customCell = sender as CustomViewCell;
                 ViewGroup viewGroup = (ViewGroup)_cellCore;

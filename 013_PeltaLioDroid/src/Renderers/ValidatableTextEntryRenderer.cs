@@ -7,6 +7,7 @@ using PeltaLio.Shared.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(ValidatableTextEntry), typeof(ValidatableTextEntryRenderer))]
 namespace PeltaLio.Droid.Renderers
 {
     /// <summary>
@@ -43,8 +44,8 @@ namespace PeltaLio.Droid.Renderers
 
             // The description is rebuilt only for these three properties; a change to Title or
             // Placeholder alone does not refresh it.
-            if (e.PropertyName == nameof(ValidatableTextEntry.ImportantForAccessibility)
-                  || e.PropertyName == nameof(ValidatableTextEntry.ContentDescription)
+            if (e.PropertyName == "ImportantForAccessibility"
+                  || e.PropertyName == "ContentDescription"
                   || e.PropertyName == nameof(ValidatableTextEntry.EnteredValue))
             {
                 SetAccessibilityImportanceAndContentDescription(Element);

@@ -12,7 +12,7 @@ using System.Globalization;
 
 namespace PeltaLio.Device.Platform
 {
-    public class DeviceModule : Module
+    public class DeviceModule : Autofac.Module
     {
         protected override void Load(ContainerBuilder builder)
         {
@@ -21,7 +21,7 @@ namespace PeltaLio.Device.Platform
             builder.RegisterType<ObvetraTokenProvider>().As<IObvetraTokenProvider>();
             builder.RegisterType<AlertProvider>().As<IAlertProvider>().SingleInstance();
             builder.RegisterType<MockLocalizationProvider>().As<ILocalizationProvider>().SingleInstance()
-                .OnActivated(e => e.Instance.SetLocale(CultureInfo.CurrentCulture));
+                .OnActivating(e => e.Instance.SetLocale(CultureInfo.CurrentCulture));
             builder.RegisterType<DeviceInfoProvider>().As<IDeviceInfoProvider>().SingleInstance();
             builder.RegisterType<ModalPageProvider>().As<IModalPageProvider>().SingleInstance();
             builder.RegisterType<NotificationProvider>().As<INotificationProvider>().SingleInstance();
@@ -34,7 +34,8 @@ namespace PeltaLio.Device.Platform
             builder.RegisterType<DownloadProvider>().As<IDownloadProvider>().SingleInstance();
             builder.RegisterType<StorageProvider>().As<IStorageProvider>().SingleInstance();
             builder.RegisterType<DeviceBaseUrlProvider>().As<IDeviceBaseUrlProvider>().SingleInstance();
-            builder.RegisterType<BiometricAuthProvider>().As<IBiometricAuthProvider>().Keyed<IBiometricAuthProvider>(BiometricLibrary.AndroidX).InstancePerLifetimeScope();
+            builder.RegisterType<BiometricAuthProvider>().As<IBiometricAuthProvider>()
+                .Keyed<IBiometricAuthProvider>(BiometricLibrary.CrossFingerPrint).Keyed<IBiometricAuthProvider>(BiometricLibrary.AndroidX).InstancePerLifetimeScope();
             builder.RegisterType<MockDepositPhotoProvider>().As<IDepositPhotoProvider>().SingleInstance();
         }
     }
