@@ -18,12 +18,11 @@ namespace BankStandIn
             foreach (var d in bank.Data.Users.SelectMany(u => u.Deposits))
                 (d.Date, d.ReviewEnds) = (DateTime.Today.AddDays(-d.DaysAgo), DateTime.UtcNow.AddSeconds(rdc.ReviewSeconds));
 
-            app.MapPost("/ixtavo.rdc.api/v1/accounts", async (HttpContext c) =>
+            app.MapPost("/ixtavo.rdc.api/v1/accounts", (HttpContext c) =>
             {
                 var session = bank.SessionOf(c);
                 if (session == null || !bank.HasTicket(c, session, "remote_deposit"))
                     return Results.Json(new { opstatus = 401, httpStatusCode = 401, title = session == null ? "Unauthorized" : "Invalid_Ticket", detail = "A remote_deposit identity check is required." }, statusCode: 401);
-                await Bank.Form(c.Request);
                 return Results.Json(new { opstatus = 0, httpStatusCode = 200, StatusCode = "SUCCESS", rdcAcctPage = Eligible(bank, session), passed = true });
             });
             bank.MapFabric(app, "RdcFromAcctsAndHistoryComp/getRdcFromAcctsAndHistory", (form, session) => new { opstatus = 0, httpStatusCode = 200, StatusCode = "SUCCESS", rdcAcctPage = Eligible(bank, session) });
@@ -97,7 +96,7 @@ namespace BankStandIn
             {
                 lock (session.User)
                 {
-                    var d = Find(bank, session.User, form["depositId"]);
+                    var d = Find(session.User, form["depositId"]);
                     if (d?.Status is not ("Pending" or "Approved"))
                         return new { opstatus = 0, httpStatusCode = 200, StatusCode = "Fail", errmsg = "This deposit can no longer be cancelled." };
                     d.Status = "Canceled";
@@ -133,7 +132,7 @@ namespace BankStandIn
 
         private static List<Dictionary<string, object>> Eligible(Bank bank, Session session) => Accounts.Page(bank, session.Profile.Accounts.Where(a => a.Rdc));
 
-        private static Deposit Find(Bank bank, User user, string id)
+        private static Deposit Find(User user, string id)
         {
             var d = user.Deposits.FirstOrDefault(d => d.Id == id);
             if (d != null) Review(d);
@@ -151,7 +150,7 @@ namespace BankStandIn
         {
             lock (session.User)
             {
-                var d = Find(bank, session.User, id);
+                var d = Find(session.User, id);
                 var a = d == null ? null : Bank.AccountOf(session, d.Account);
                 if (a == null || d.Status != "Approved" || d.Immediate != immediate || d.Submitted)
                     return new { opstatus = 0, httpStatusCode = 200, statusCode = "Fail", errorCode = 0, dateUI = DateTime.Now };

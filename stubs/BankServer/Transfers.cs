@@ -46,7 +46,7 @@ namespace BankStandIn
                             MinimumTransferToAmount = Limit(bank, a).MinimumTo,
                             MaximumTransferToAmount = Limit(bank, a).MaximumTo,
                             AccountAliasId = a.Id
-                        })
+                        }).ToList()
                     }));
             });
 
