@@ -103,12 +103,14 @@ namespace BankStandIn
                 (code, error) = ("AmountOutOfRange", $"Transfers to {to.Label} must be between {Bank.Money(Limit(bank, to).MinimumTo)} and {Bank.Money(Limit(bank, to).MaximumTo)}.");
             else if (date < DateTime.Today || date > DateTime.Today.AddDays(365))
                 (code, error) = ("InvalidDate", "Choose a transfer date from today to one year from today.");
-            else if (frequency != "OnetimeTransfer" && (Next(date, frequency) == date || count < 1 || finalDate < date))
+            else if (frequency != "OnetimeTransfer" && (Next(date, frequency) == date || count is null or < 0 || count == 0 && finalDate == null || finalDate < date))
                 (code, error) = ("InvalidFrequency", "Check how often and how long the transfer repeats.");
             else if (date == DateTime.Today && Spendable(from) < amount)
                 (code, error) = ("InsufficientFunds", "Insufficient funds.");
             if (error != null)
                 return Results.Json(new { errorCode = code, detail = error, title = code });
+            if (count == 0 && frequency != "OnetimeTransfer")
+                for (var d = date; d <= finalDate; d = Next(d, frequency)) count++;
             var t = existing ?? new Transfer { Id = bank.NextId("X") };
             (t.From, t.To, t.Amount, t.Date, t.Frequency, t.Remaining, t.FinalDate, t.FinalAmount, t.Overpayment) =
                 (from.Id, to.Id, amount, date, frequency, frequency == "OnetimeTransfer" ? null : count, frequency == "OnetimeTransfer" ? null : finalDate, (decimal?)body["finalTransferAmount"], (int?)body["overpayment"] ?? -1);
@@ -169,10 +171,10 @@ namespace BankStandIn
             Frequency = t.Frequency, Remaining = t.Remaining, FinalDate = t.FinalDate, FinalAmount = t.FinalAmount, Type = t.Type, Status = status
         };
 
-        /// <summary>Steps a transfer past its current date; a one-time transfer or a finished series leaves the schedule.</summary>
+        /// <summary>Steps a transfer past its current date; a one-time transfer or a finished series leaves the schedule (a count of 999 runs until further notice).</summary>
         private static void Advance(User user, Transfer t)
         {
-            t.Remaining--;
+            if (t.Remaining < 999) t.Remaining--;
             var next = Next(t.Date, t.Frequency);
             if (t.Model == null || t.Remaining < 1 || next == t.Date || next > t.FinalDate)
                 user.Transfers.Remove(t);
@@ -216,7 +218,7 @@ namespace BankStandIn
                         singleOrRecurringTransfer = t.Model == null ? "OneTimeTransfer" : "RecurringTransfer",
                         finalTransferAmount = t.FinalAmount,
                         numberOfTransfers = t.Remaining,
-                        finalTransferDate = t.FinalDate,
+                        finalTransferDate = t.FinalDate ?? (t.Model == null ? null : new DateTime(9999, 12, 31)),
                         modelNumber = t.Model,
                         fromAccountAlias = t.From,
                         toAccountAlias = t.To,

@@ -30,7 +30,7 @@ namespace PeltaLio.Shared.Views.Transfers
 
             // A transfer counts as one-time only when its frequency text equals the localized
             // label, so this check follows the current language's wording.
-            if (model?.CurrentTransfer?.FrequencyDescription == _languageProvider["TransferFrequency_OneTime"])
+            if (model?.CurrentTransfer?.FrequencyDescription == _languageProvider["OneTime"])
             {
                 var result = await AppContainer.Resolve<IAlertProvider>()
                     ?.DisplayAlertAsync(
