@@ -28,6 +28,7 @@ namespace PeltaLio.Device
         static UiThread _ui;
         static readonly HttpClient Http = new HttpClient();
         static int _lastText;
+        static OtpNotificationProvider _sms;
 
         public static App App { get; private set; }
 
@@ -53,11 +54,11 @@ namespace PeltaLio.Device
                 Screen.Start(_ui);
                 Console.SetOut(new NoticeWriter());
                 DependencyService.Register<IAdobeAnalytics, AdobeAnalytics>();
-                DependencyService.Register<IOtpNotificationProvider, OtpNotificationProvider>();
                 Screen.BackPressed = OnBackPressed;
             }
             var bank = bankUrl.TrimEnd('/') + "/";
-            _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? 0;
+            _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? _lastText;
+            DependencyService.RegisterSingleton<IOtpNotificationProvider>(_sms = new OtpNotificationProvider());
             Screen.Poll = () => Receive(bank);
             var values = new Dictionary<AppSettingName, string>
             {
@@ -85,7 +86,7 @@ namespace PeltaLio.Device
             foreach (var text in texts)
             {
                 _lastText = text["Id"].GetValue<int>();
-                _ui.Post(_ => OtpNotificationProvider.Receive((string)text["To"], (string)text["Body"]), null);
+                _ui.Post(_ => _sms.Receive((string)text["To"], (string)text["Body"]), null);
             }
             return texts.Count > 0;
         }

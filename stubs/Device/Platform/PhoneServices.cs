@@ -178,13 +178,13 @@ namespace PeltaLio.Device.Platform
     // Stands in for Android's SMS user consent: a message arriving while the app listens is offered to it, and its code goes to the app if the user allows.
     public class OtpNotificationProvider : IOtpNotificationProvider
     {
-        static bool _listening;
+        bool _listening;
 
         public void ListenOtpCodeSms() => _listening = true;
 
         public void RemoveListenerOtpCodeSms() => _listening = false;
 
-        public static async void Receive(string to, string text)
+        public async void Receive(string to, string text)
         {
             Screen.Notice("message to " + to + ": " + text);
             if (_listening && !to.Contains('@') && await Screen.Ask("Allow the app to read this message?", text, "Deny", "Allow") == "Allow")
