@@ -1,9 +1,10 @@
 // Stands in for Xamarin.Forms.Platform.Android: platform services, screen info, ticker and system styles on the stand-in phone.
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net.Http;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -28,6 +29,7 @@ namespace PeltaLio.Device
             Xamarin.Forms.Device.SetIdiom(TargetIdiom.Phone);
             Ticker.SetDefault(new NoAnimationTicker());
             DependencyService.Register<ISystemResourcesProvider, SystemResources>();
+            DependencyService.Register<IDeserializer, PropertiesFile>();
         }
 
         public bool IsInvokeRequired => !_ui.IsCurrent;
@@ -73,6 +75,27 @@ namespace PeltaLio.Device
             public override bool SystemEnabled => false;
             protected override void DisableTimer() { }
             protected override void EnableTimer() { }
+        }
+
+        /// <summary>Keeps Application.Properties in the phone's storage across starts, as Android's platform does.</summary>
+        class PropertiesFile : IDeserializer
+        {
+            static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PropertyStore.forms");
+            static readonly DataContractSerializer Serializer = new DataContractSerializer(typeof(Dictionary<string, object>));
+
+            public Task<IDictionary<string, object>> DeserializePropertiesAsync()
+            {
+                if (!File.Exists(FilePath)) return Task.FromResult<IDictionary<string, object>>(null);
+                using var stream = File.OpenRead(FilePath);
+                return Task.FromResult((IDictionary<string, object>)Serializer.ReadObject(stream));
+            }
+
+            public Task SerializePropertiesAsync(IDictionary<string, object> properties)
+            {
+                using var stream = File.Create(FilePath);
+                Serializer.WriteObject(stream, new Dictionary<string, object>(properties));
+                return Task.CompletedTask;
+            }
         }
 
         class SystemResources : ISystemResourcesProvider

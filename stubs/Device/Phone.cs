@@ -79,6 +79,9 @@ namespace PeltaLio.Device
             });
         }
 
+        /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>
+        public static void Stop() => _ui.Invoke(() => App.SendSleepAsync()).Wait();
+
         /// <summary>Texts and e-mails the bank sent since the last look arrive on the phone as received messages.</summary>
         static bool Receive(string bank)
         {

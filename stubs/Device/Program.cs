@@ -41,6 +41,7 @@ namespace PeltaLio.Device
                     stdout.WriteLine("> " + line);
                     stdout.WriteLine(last = Screen.Do(line));
                 }
+            lock (gate) Phone.Stop();
         }
     }
 }
