@@ -40,7 +40,7 @@ namespace PeltaLio.Device
         public string GetHash(string input) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(input)));
         public string GetMD5Hash(string input) => GetHash(input);
         public Color GetNamedColor(string name) => Color.Default;
-        public IIsolatedStorageFile GetUserStoreForApplication() => null;
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AppStorage();
         public void OpenUriAction(Uri uri) => Screen.Notice("browser opens " + uri);
         public void QuitApplication() => Screen.Notice("the app closes");
 
@@ -66,6 +66,18 @@ namespace PeltaLio.Device
             public override Size PixelScreenSize => new Size(ScreenWidth * 2.625, ScreenHeight * 2.625);
             public override Size ScaledScreenSize => new Size(ScreenWidth, ScreenHeight);
             public override double ScalingFactor => 2.625;
+        }
+
+        /// <summary>The app's private storage (the image cache of UriImageSource), under the phone's data directory.</summary>
+        class AppStorage : IIsolatedStorageFile
+        {
+            static string Full(string path) => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "isolated", path);
+            public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult((DateTimeOffset)File.GetLastWriteTimeUtc(Full(path)));
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
         }
 
         class NoAnimationTicker : Ticker

@@ -105,10 +105,8 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
                 {
                     foreach (var header in val.DsSegUI)
                     {
-                        // The out list is replaced on every header, so creditAccounts ends up
-                        // holding only the loan accounts of the last header walked, not of all
-                        // headers.
-                        accounts.AddRange(GetAccounts(header, val, out creditAccounts));
+                        accounts.AddRange(GetAccounts(header, val, out var headerCreditAccounts));
+                        creditAccounts.AddRange(headerCreditAccounts);
                     }
                 }
             }
