@@ -242,6 +242,7 @@ namespace PeltaLio.Device
         static void Walk(Element element, List<string> collect)
         {
             if (element is VisualElement visual && (!visual.IsVisible || visual.Opacity <= 0)) return;
+            if (element is ScrollView scroll) { scroll.ScrollToRequested -= Scrolled; scroll.ScrollToRequested += Scrolled; }
             var tapGesture = (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
             switch (element)
             {
@@ -305,6 +306,9 @@ namespace PeltaLio.Device
             }
             Children(element, collect);
         }
+
+        /// <summary>A scroll the app asks for ends at once, as the renderer reports it.</summary>
+        static void Scrolled(object sender, ScrollToRequestedEventArgs e) => ((IScrollViewController)sender).SendScrollFinished();
 
         static void Children(Element element, List<string> collect)
         {
