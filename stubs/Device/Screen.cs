@@ -1,12 +1,15 @@
 // Stands in for the phone's display and touch: shows the current page as numbered text lines and acts on typed commands.
 using System;
+using System.Buffers.Binary;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -22,6 +25,7 @@ namespace PeltaLio.Device
         static readonly List<Prompt> Prompts = new List<Prompt>();
         static readonly List<Item> Items = new List<Item>();
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> Realized = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+        static readonly ConditionalWeakTable<Cell, Cell> Appeared = new ConditionalWeakTable<Cell, Cell>();
         static List<Page> _shown = new List<Page>();
 
         public static UiThread Ui { get; private set; }
@@ -253,6 +257,9 @@ namespace PeltaLio.Device
                     foreach (var span in label.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? Enumerable.Empty<Span>())
                         Add("link", span.Text, label, () => span.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(label));
                     return;
+                case Image picture when picture.Source is StreamImageSource stream:
+                    if (collect != null) collect.Add("image " + Picture(stream)); else Add("image", Picture(stream), picture);
+                    return;
                 case Entry entry:
                     Add("entry", Name(entry, entry.Placeholder) + ": " + (entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text), entry, type: value => Type(entry, value));
                     return;
@@ -306,6 +313,16 @@ namespace PeltaLio.Device
             Children(element, collect);
         }
 
+        /// <summary>What a decoder tells of a picture from a stream: png and its size in pixels, else its length.</summary>
+        static string Picture(StreamImageSource source)
+        {
+            using var data = new MemoryStream();
+            source.Stream(CancellationToken.None).Result.CopyTo(data);
+            var bytes = data.ToArray();
+            return bytes.Length > 24 && bytes[1] == 'P' && bytes[2] == 'N' && bytes[3] == 'G'
+                ? $"png {BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(16))}x{BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(20))}" : bytes.Length + " bytes";
+        }
+
         static void Children(Element element, List<string> collect)
         {
             IEnumerable<Element> children = ((IElementController)element).LogicalChildren;
@@ -316,7 +333,9 @@ namespace PeltaLio.Device
 
         static void Rows(ListView list)
         {
+            if (((IListViewController)list).HeaderElement is Element header) Walk(header, null);
             var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            var shown = new List<Cell>();
             if (list.IsGroupingEnabled)
                 for (var group = 0; group < templated.Count; group++)
                 {
@@ -326,6 +345,7 @@ namespace PeltaLio.Device
                     {
                         int g = group, i = index;
                         Row("row", cells[i], () => list.NotifyRowTapped(g, i, cells[i]));
+                        shown.Add(cells[i]);
                     }
                 }
             else
@@ -333,7 +353,15 @@ namespace PeltaLio.Device
                 {
                     var i = index;
                     Row("row", templated[i], () => list.NotifyRowTapped(i, templated[i]));
+                    shown.Add(templated[i]);
                 }
+            if (((IListViewController)list).FooterElement is Element footer) Walk(footer, null);
+            // Each row appears once, as the renderer tells the list when a row scrolls into view.
+            foreach (var cell in shown.Where(c => !Appeared.TryGetValue(c, out _)))
+            {
+                Appeared.Add(cell, cell);
+                list.SendCellAppearing(cell);
+            }
         }
 
         static void Row(string kind, Cell cell, Action tap)

@@ -119,7 +119,7 @@ namespace PeltaLio.Shared.Views.Accounts
                         return;
                     }
                     // Every tab except "Term It" is handed the statements view.
-                    _model.TabSelectionCommand.Execute(new Tuple<string, BaseTabView>(tabName, !tabName.Equals("Term It") ? _statementsViewInstance : _termItViewInstance));
+                    _model.TabSelectionCommand.Execute(new { Name = tabName, ViewInstance = !tabName.Equals("Term It") ? (BaseTabView)_statementsViewInstance : _termItViewInstance });
                     // An empty transaction list with the term deposit tab uses 38% of the list
                     // height; every other case gets the full height.
                     if (_model.IsTransactionListEmpty && tabName.Equals("Term It"))
