@@ -6,7 +6,7 @@ using Xunit;
 
 namespace PeltaLio.Tests
 {
-    /// <summary>Transfers and payments (D1-D6, E1-E3); the bank keeps its state across tests, so each works on its own transfers or compares balances.</summary>
+    /// <summary>Transfers and payments (D1-D6, E1-E3); the bank keeps its state across tests, so each works on its own transfers or compares balances, and money leaves only x8814.</summary>
     public class TransfersTests : PhoneTest
     {
         static readonly CultureInfo Us = new CultureInfo("en-US");
@@ -63,13 +63,13 @@ namespace PeltaLio.Tests
         {
             var before = SignIn();
             Transfers("Internal_Transfers_PageTitle");
-            Setup("x7731", "x8814", "100");
+            Setup("x8814", "x3260", "100");
             Assert.Contains("$100.00", Tap("TransferReview_PageTitle"));
             Tap("Transfer_ConfirmLabel");
             Assert.Contains(Text("Transfer_SuccessLabel"), StepUp(Text("Transfer_SuccessLabel")));
             var after = Accounts();
-            Assert.Equal(Balance(before, "x7731") - 100, Balance(after, "x7731"));
-            Assert.Equal(Balance(before, "x8814") + 100, Balance(after, "x8814"));
+            Assert.Equal(Balance(before, "x8814") - 100, Balance(after, "x8814"));
+            Assert.Equal(Balance(before, "x3260") + 100, Balance(after, "x3260"));
         }
 
         [Theory]
@@ -107,6 +107,18 @@ namespace PeltaLio.Tests
         }
 
         [Fact]
+        public void D1_BankRefusesAnAmountOverTheAccountsLimit()
+        {
+            SignIn();
+            Transfers("Internal_Transfers_PageTitle");
+            Setup("x8814", "x7731", "10001");
+            Screen.Do($"pick {Screen.Find("EntryCustomDatePicker")} {Date(3)}");
+            Tap("TransferReview_PageTitle");
+            Tap("Transfer_ConfirmLabel");
+            Assert.Contains("must be between $1.00 and $10,000.00", StepUp("must be between"));
+        }
+
+        [Fact]
         public void D1_StepUpRefusesAWrongPasscode()
         {
             SignIn();
@@ -128,7 +140,7 @@ namespace PeltaLio.Tests
             On("tap", "x8870");
             Tap("QuickLink_Pay");
             Tap("Transfer_FromLabel");
-            On("tap", "x7731");
+            On("tap", "x8814");
             Tap("Transfer_ToLabel");
             On("tap", "x8870");
             Tap("Transfer_SelectAmountLabel");
