@@ -67,6 +67,7 @@ namespace PeltaLio.Device
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
+            Caldeza.Sdk.Instance = new WalletSdk();
             _ui.Invoke(() =>
             {
                 App.IsFirstLaunch = true;
