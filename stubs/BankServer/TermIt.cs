@@ -157,10 +157,10 @@ namespace BankStandIn
                         {
                             PlanId = p.Id,
                             PlanName = p.Name,
-                            PlanNickName = p.NickName,
+                            PlanNickName = p.NickName ?? "",
                             planCreated = DateTime.Today.AddDays(-p.CreatedDaysAgo),
                             PaymentAmount = payment,
-                            RateAmount = p.Apr,
+                            RateAmount = payment,
                             AmountOutstanding = p.Expired ? 0 : payment * (p.Payments - p.PaymentsMade),
                             TotalPayments = p.Payments,
                             PaymentsRemaining = p.Payments - p.PaymentsMade,
