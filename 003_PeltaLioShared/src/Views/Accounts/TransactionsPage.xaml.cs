@@ -112,16 +112,17 @@ namespace PeltaLio.Shared.Views.Accounts
                 var _model = BindingContext as TransactionsViewModel;
                 if (_model != null)
                 {
-                    // The tab is identified by its visible text, the app's TermIt text.
-                    if (tabName.Equals(_languageProvider["TermIt"]) && !_model.IsTermItModuleAvailable())
+                    // The tab is identified by its visible text, so this check depends on the
+                    // label staying exactly "Term It".
+                    if (tabName.Equals("Term It") && !_model.IsTermItModuleAvailable())
                     {
                         return;
                     }
-                    // Every tab except TermIt is handed the statements view.
-                    _model.TabSelectionCommand.Execute(new { Name = tabName, ViewInstance = !tabName.Equals(_languageProvider["TermIt"]) ? (BaseTabView)_statementsViewInstance : _termItViewInstance });
+                    // Every tab except "Term It" is handed the statements view.
+                    _model.TabSelectionCommand.Execute(new { Name = tabName, ViewInstance = !tabName.Equals("Term It") ? (BaseTabView)_statementsViewInstance : _termItViewInstance });
                     // An empty transaction list with the term deposit tab uses 38% of the list
                     // height; every other case gets the full height.
-                    if (_model.IsTransactionListEmpty && tabName.Equals(_languageProvider["TermIt"]))
+                    if (_model.IsTransactionListEmpty && tabName.Equals("Term It"))
                     {
                         _model.RequiredHeight = TransactionsListView.Height * 0.38;
                     }
