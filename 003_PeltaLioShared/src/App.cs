@@ -19,7 +19,7 @@ namespace PeltaLio.Shared
 {
     /// <summary>
     /// Builds the container (shared registrations, then the platform module), applies the theme
-    /// and opens on the login page.
+    /// and opens on the login page once the pre-login configuration has loaded.
     /// </summary>
     public class App : Xamarin.Forms.Application
     {
@@ -52,9 +52,11 @@ namespace PeltaLio.Shared
             AppContainer.Resolve<ISession>().Expired += (sender, e) =>
                 MainPage = new TransparentNavigationPage(new LoginPage(e.IsTimeout, e.Logout, e.IsForceLogOut, e.Alert));
             AppContainer.Resolve<ISyvarenProvider>().Initialize(initialized => { });
-            _ = LoadPreLoginConfiguration();
-
-            MainPage = new TransparentNavigationPage(new LoginPage(false));
+            // The login page hears the start and configuration messages from now on, but shows
+            // (and runs its maintenance check) once the pre-login configuration has loaded.
+            var loginPage = new TransparentNavigationPage(new LoginPage(false));
+            MainPage = new Views.SplashPage();
+            _ = LoadPreLoginConfiguration(loginPage);
         }
 
         public static bool IsFirstLaunch { get; set; }
@@ -83,7 +85,7 @@ namespace PeltaLio.Shared
             }
         }
 
-        private async Task LoadPreLoginConfiguration()
+        private async Task LoadPreLoginConfiguration(Page firstPage)
         {
             var configurationProvider = AppContainer.Resolve<IConfigurationProvider>();
             try
@@ -98,6 +100,7 @@ namespace PeltaLio.Shared
             AppContainer.Resolve<ISession>().PreLoginConfigFailed = !configurationProvider.ConfigurationsDidLoad;
             MessagingCenter.Send<object>(this, Messages.LoadConfigurationCompleted.ToString());
             MessagingCenter.Send<object>(this, Messages.ConfigurationLoaded.ToString());
+            MainPage = firstPage;
         }
 
         /// <summary>

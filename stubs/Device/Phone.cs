@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using PeltaLio.Device.Platform;
 using PeltaLio.Shared;
@@ -78,6 +79,8 @@ namespace PeltaLio.Device
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
             });
+            // The launch screen stays until the app has loaded its pre-login configuration.
+            for (var i = 0; i < 100 && _ui.Invoke(() => App.MainPage is SplashPage); i++) Thread.Sleep(100);
         }
 
         /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>
