@@ -6,7 +6,7 @@ using Xunit;
 
 namespace PeltaLio.Tests
 {
-    /// <summary>Transfers and payments (D1-D6, E1-E3); the bank keeps its state across tests, so each works on its own transfers or compares balances, and money leaves only x8814.</summary>
+    /// <summary>Transfers and payments (D1-D6, E1-E3); the bank keeps its state across tests, so each works on its own transfers or compares balances, and money moves only from savings x8814 to the card x8870 (other tests read the rest).</summary>
     public class TransfersTests : PhoneTest
     {
         static readonly CultureInfo Us = new CultureInfo("en-US");
@@ -41,14 +41,14 @@ namespace PeltaLio.Tests
 
         static string Date(int days) => DateTime.Today.AddDays(days).ToString("d", CultureInfo.CurrentCulture);
 
-        /// <summary>Fills the setup page from one account to another with an amount.</summary>
-        static string Setup(string from, string to, string amount)
+        /// <summary>Fills the setup page from one account to another, with an amount unless the destination offers payment options.</summary>
+        static string Setup(string from, string to, string amount = null)
         {
             Tap("Transfer_FromLabel");
             On("tap", from);
             Tap("Transfer_ToLabel");
-            On("tap", to);
-            return On("type", "AmountEntry", amount);
+            var screen = On("tap", to);
+            return amount == null ? screen : On("type", "AmountEntry", amount);
         }
 
         static string Scheduled(string account, string row)
@@ -63,13 +63,16 @@ namespace PeltaLio.Tests
         {
             var before = SignIn();
             Transfers("Internal_Transfers_PageTitle");
-            Setup("x8814", "x3260", "100");
-            Assert.Contains("$100.00", Tap("TransferReview_PageTitle"));
+            Setup("x8814", "x8870");
+            Tap("Transfer_SelectAmountLabel");
+            On("tap", Text("Transfer_OtherAmountLabel"));
+            On("type", "AmountEntry", "25");
+            Assert.Contains("$25.00", Tap("TransferReview_PageTitle"));
             Tap("Transfer_ConfirmLabel");
             Assert.Contains(Text("Transfer_SuccessLabel"), StepUp(Text("Transfer_SuccessLabel")));
             var after = Accounts();
-            Assert.Equal(Balance(before, "x8814") - 100, Balance(after, "x8814"));
-            Assert.Equal(Balance(before, "x3260") + 100, Balance(after, "x3260"));
+            Assert.Equal(Balance(before, "x8814") - 25, Balance(after, "x8814"));
+            Assert.Equal(Balance(before, "x8870") - 25, Balance(after, "x8870"));
         }
 
         [Theory]
@@ -139,10 +142,7 @@ namespace PeltaLio.Tests
             var before = SignIn();
             On("tap", "x8870");
             Tap("QuickLink_Pay");
-            Tap("Transfer_FromLabel");
-            On("tap", "x8814");
-            Tap("Transfer_ToLabel");
-            On("tap", "x8870");
+            Setup("x8814", "x8870");
             Tap("Transfer_SelectAmountLabel");
             On("tap", Text("Transfer_StatementBalanceLabel") + " (");
             var review = Tap("TransferReview_PageTitle");
