@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using PeltaLio.Device.Platform;
 using PeltaLio.Shared;
@@ -68,8 +69,12 @@ namespace PeltaLio.Device
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
+            // Like a launch screen, the start waits until the app has tried its pre-login configuration.
+            using var configured = new ManualResetEventSlim();
+            MessagingCenter.Subscribe<object>(configured, Messages.LoadConfigurationCompleted.ToString(), _ => configured.Set());
             _ui.Invoke(() =>
             {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture;
                 App.IsFirstLaunch = true;
                 App = new App(new DeviceModule());
                 AppContainer.StatusBarHeight = 24;
@@ -77,6 +82,8 @@ namespace PeltaLio.Device
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
             });
+            configured.Wait(TimeSpan.FromSeconds(30));
+            MessagingCenter.Unsubscribe<object>(configured, Messages.LoadConfigurationCompleted.ToString());
         }
 
         /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>

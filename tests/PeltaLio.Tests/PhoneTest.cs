@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using PeltaLio.Device;
 using PeltaLio.Shared;
@@ -11,15 +12,21 @@ using Xunit;
 
 namespace PeltaLio.Tests
 {
-    /// <summary>Starts the bank stand-in once, and the app afresh for each test on the stand-in phone with empty storage.</summary>
+    /// <summary>
+    /// Starts the bank stand-in and the app once, then the app afresh for each test on a phone where it has run before:
+    /// its cached configuration (local_*.json) stays, everything the user left is cleared.
+    /// </summary>
     public abstract class PhoneTest
     {
         static readonly string Bank = Phone.StartBank();
         static readonly string Storage = Path.Combine(Path.GetTempPath(), "peltalio-phone-" + System.Environment.ProcessId);
 
+        static PhoneTest() => Phone.Start(Bank, Storage);
+
         protected PhoneTest(IDictionary<AppSettingName, string> settings = null)
         {
-            if (Directory.Exists(Storage)) Directory.Delete(Storage, true);
+            foreach (var file in Directory.GetFiles(Storage).Where(f => !Path.GetFileName(f).StartsWith("local_")))
+                File.Delete(file);
             Phone.Start(Bank, Storage, settings);
         }
 
