@@ -69,6 +69,7 @@ namespace PeltaLio.Device
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
+            Caldeza.Sdk.Instance = new WalletSdk();
             // Like a launch screen, the start waits until the app has tried its pre-login configuration.
             using var configured = new ManualResetEventSlim();
             MessagingCenter.Subscribe<object>(configured, Messages.LoadConfigurationCompleted.ToString(), _ => configured.Set());
