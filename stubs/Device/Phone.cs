@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using PeltaLio.Device.Platform;
 using PeltaLio.Shared;
-using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Models.Configuration;
 using PeltaLio.Shared.Providers;
