@@ -69,9 +69,6 @@ namespace PeltaLio.Device
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
             Caldeza.Sdk.Instance = new WalletSdk();
-            // Like a launch screen, the start waits until the app has tried its pre-login configuration.
-            using var configured = new ManualResetEventSlim();
-            MessagingCenter.Subscribe<object>(configured, Messages.LoadConfigurationCompleted.ToString(), _ => configured.Set());
             _ui.Invoke(() =>
             {
                 Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture;
@@ -82,8 +79,8 @@ namespace PeltaLio.Device
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
             });
-            configured.Wait(TimeSpan.FromSeconds(30));
-            MessagingCenter.Unsubscribe<object>(configured, Messages.LoadConfigurationCompleted.ToString());
+            // The launch screen stays until the app has loaded its pre-login configuration.
+            for (var i = 0; i < 100 && _ui.Invoke(() => App.MainPage is SplashPage); i++) Thread.Sleep(100);
         }
 
         /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>
