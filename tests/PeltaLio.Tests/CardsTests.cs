@@ -14,10 +14,12 @@ namespace PeltaLio.Tests
             return Until(Text("CardHub_Security"), 10);
         }
 
-        static string Next(int times = 1)
+        /// <summary>Moves the carousel on to the last card, whose account the screen then shows.</summary>
+        static string ToLastCard(string account)
         {
-            for (var i = 1; i < times; i++) Tap("CardHubNextButtonAdaText");
-            return Tap("CardHubNextButtonAdaText");
+            Tap("CardHubNextButtonAdaText");
+            Tap("CardHubNextButtonAdaText");
+            return Until(account, 5);
         }
 
         /// <summary>The identity check with the passcode texted to the phone ending in the given digits; the screen once it shows the expected text.</summary>
@@ -52,7 +54,7 @@ namespace PeltaLio.Tests
             Assert.Contains("0046", screen);
             Assert.Contains(Text("CardHub_Lost_Text1"), screen);
             Assert.Contains(Text("CardServices_DigitalWalletText1").Trim(), screen);
-            screen = Next(2);
+            screen = ToLastCard("x8870");
             Assert.Contains("x8870", screen);
             Assert.Contains(Text("CardHub_AvailableCredit"), screen);
             Assert.DoesNotContain(Text("CardHub_Lost_Text1"), screen);
@@ -64,7 +66,7 @@ namespace PeltaLio.Tests
         {
             SignInAs();
             OpenCardHub();
-            Next();
+            Tap("CardHubNextButtonAdaText");
             On("tap", Text("CardHub_Activate_Text1"));
             var screen = Tap("Done_Text");
             Assert.Contains(Text("CardServices_ActivateCard_InvalidCard"), screen);
@@ -103,13 +105,13 @@ namespace PeltaLio.Tests
         {
             SignInAs("rpatel", "Harbor#7310", "8872");
             OpenCardHub();
-            Next(2);
+            ToLastCard("x7410");
             On("tap", Text("CardHub_Lost_Text1"));
             Tap("LostStolenCard_ReportLostStolenButton");
             Confirmed("LostStolenCard_ReportSuccess_Replace_MessageTwo", "8872");
             var screen = OpenCardHub();
             Assert.DoesNotContain("7781", screen);
-            Next(2);
+            ToLastCard("x7410");
             On("tap", Text("CardHub_Lost_Text1"));
             Assert.Contains(Text("LostStolenCard_IssuedOnLast14Days"), Tap("LostStolenCard_ReportLostStolenButton"));
         }
@@ -147,7 +149,7 @@ namespace PeltaLio.Tests
         {
             SignInAs();
             OpenCardHub();
-            Next(2);
+            ToLastCard("x8870");
             On("tap", Text("CardHub_LockIt_Text1"));
             Assert.Contains("Streamline Travel", Tap("BlockedTransactions"));
             Tap("Controls");
