@@ -97,7 +97,7 @@ namespace BankStandIn
                             planApr = o.Apr,
                             numberOfPayments = o.Payments,
                             paymentAmount = payment,
-                            totalEstimatedInterest = payment * o.Payments + purchase.Amount
+                            totalEstimatedInterest = o.Apr == 0 ? 0 : payment * o.Payments + purchase.Amount
                         };
                     }).ToList()
                 }));

@@ -201,7 +201,6 @@ namespace PeltaLio.Tests
             TermIt("x8870");
             Tap("TermIt_LandingPage_ViewPlans_Link");
             Assert.Contains("New laptop | Paid in Full", Tap("TermIt_PlanDetails_ViewCompletedPlansLink"));
-            On("tap", "6-Month Plan");
             Tap("TermIt_PlanDetails_EditName");
             On("type", "Entry", "A nickname far longer than the bank allows");
             Assert.Contains(Text("TermIt_ExceptionPath_Error"), Tap("TermIt_PlanDetails_SaveBtn"));
