@@ -28,6 +28,7 @@ namespace PeltaLio.Device
         static UiThread _ui;
         static readonly HttpClient Http = new HttpClient();
         static int _lastText;
+        static string _bank;
         static OtpNotificationProvider _sms;
 
         public static App App { get; private set; }
@@ -40,11 +41,17 @@ namespace PeltaLio.Device
         {
             Directory.CreateDirectory(dataDirectory);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDirectory);
+            // The app runs where the camera stand-in (MockDepositPhotoProvider) finds its check pictures; the phone stands in Portland, Maine.
+            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+            Xamarin.Essentials.Geolocation.DeviceLocation = new Xamarin.Essentials.Location(43.66, -70.25);
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
+            Screen.Launching = true;
             if (App != null)
             {
                 Screen.WaitIdle();
                 AppContainer.Resolve<ISession>().Reset();
+                // The old app is closed as Android closes it: paused, then its pages leave the screen.
+                App.IsAppInBackground = true;
                 _ui.Invoke(Screen.Clear);
             }
             if (_ui == null)
@@ -57,6 +64,7 @@ namespace PeltaLio.Device
                 Screen.BackPressed = OnBackPressed;
             }
             var bank = bankUrl.TrimEnd('/') + "/";
+            if (bank != _bank) (_bank, _lastText) = (bank, 0);
             _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? _lastText;
             DependencyService.RegisterSingleton<IOtpNotificationProvider>(_sms = new OtpNotificationProvider());
             Screen.Poll = () => Receive(bank);
@@ -71,12 +79,15 @@ namespace PeltaLio.Device
             _ui.Invoke(() =>
             {
                 App.IsFirstLaunch = true;
+                App.IsAppInBackground = false;
                 App = new App(new DeviceModule());
                 AppContainer.StatusBarHeight = 24;
                 App.ScreenHeight = DevicePlatform.ScreenHeight;
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
             });
+            Screen.WaitIdle();
+            Screen.Launching = false;
         }
 
         /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>

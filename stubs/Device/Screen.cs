@@ -38,6 +38,8 @@ namespace PeltaLio.Device
         public static Action NextCommand;
         /// <summary>Looks for messages arriving on the phone; true when some came.</summary>
         public static Func<bool> Poll;
+        /// <summary>While the phone (re)starts the app its launch screen shows: no page comes on or goes off.</summary>
+        public static bool Launching;
 
         public static void Start(UiThread ui)
         {
@@ -50,9 +52,10 @@ namespace PeltaLio.Device
                 a.SetResult(await Ask(a.Title, null, a.Buttons.Concat(new[] { a.Destruction, a.Cancel }).Where(b => b != null).ToArray()) ?? a.Cancel));
         }
 
-        /// <summary>Empties the screen for a fresh start of the app.</summary>
+        /// <summary>Empties the screen for a fresh start of the app; the pages shown leave it.</summary>
         public static void Clear()
         {
+            foreach (var page in Enumerable.Reverse(_shown)) page.SendDisappearing();
             lock (Prompts) Prompts.Clear();
             lock (Dialogs) Dialogs.Clear();
             Notices.Clear();
@@ -170,7 +173,7 @@ namespace PeltaLio.Device
         static void Sync()
         {
             var app = Application.Current;
-            if (app?.MainPage == null) return;
+            if (Launching || app?.MainPage == null) return;
             var shown = new List<Page>();
             Chain(app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage, shown);
             lock (Dialogs) foreach (var dialog in Dialogs) Chain(dialog, shown);
