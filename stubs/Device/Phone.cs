@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using PeltaLio.Device.Platform;
 using PeltaLio.Shared;
@@ -45,14 +46,10 @@ namespace PeltaLio.Device
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             Xamarin.Essentials.Geolocation.DeviceLocation = new Xamarin.Essentials.Location(43.66, -70.25);
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
-            Screen.Launching = true;
             if (App != null)
             {
                 Screen.WaitIdle();
                 AppContainer.Resolve<ISession>().Reset();
-                // The old app is closed as Android closes it: paused, then its pages leave the screen.
-                App.IsAppInBackground = true;
-                _ui.Invoke(Screen.Clear);
             }
             if (_ui == null)
             {
@@ -76,18 +73,22 @@ namespace PeltaLio.Device
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
+            Caldeza.Sdk.Instance = new WalletSdk();
             _ui.Invoke(() =>
             {
-                App.IsFirstLaunch = true;
+                // The old app closes as Android closes it (paused, its pages leave the screen) in the turn the new one starts.
+                App.IsAppInBackground = true;
+                Screen.Clear();
                 App.IsAppInBackground = false;
+                App.IsFirstLaunch = true;
                 App = new App(new DeviceModule());
                 AppContainer.StatusBarHeight = 24;
                 App.ScreenHeight = DevicePlatform.ScreenHeight;
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
             });
-            Screen.WaitIdle();
-            Screen.Launching = false;
+            // The launch screen stays until the app has loaded its pre-login configuration.
+            for (var i = 0; i < 100 && _ui.Invoke(() => App.MainPage is SplashPage); i++) Thread.Sleep(100);
         }
 
         /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>

@@ -38,8 +38,6 @@ namespace PeltaLio.Device
         public static Action NextCommand;
         /// <summary>Looks for messages arriving on the phone; true when some came.</summary>
         public static Func<bool> Poll;
-        /// <summary>While the phone (re)starts the app its launch screen shows: no page comes on or goes off.</summary>
-        public static bool Launching;
 
         public static void Start(UiThread ui)
         {
@@ -173,7 +171,7 @@ namespace PeltaLio.Device
         static void Sync()
         {
             var app = Application.Current;
-            if (Launching || app?.MainPage == null) return;
+            if (app?.MainPage == null) return;
             var shown = new List<Page>();
             Chain(app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage, shown);
             lock (Dialogs) foreach (var dialog in Dialogs) Chain(dialog, shown);
