@@ -50,9 +50,10 @@ namespace PeltaLio.Device
                 a.SetResult(await Ask(a.Title, null, a.Buttons.Concat(new[] { a.Destruction, a.Cancel }).Where(b => b != null).ToArray()) ?? a.Cancel));
         }
 
-        /// <summary>Empties the screen for a fresh start of the app.</summary>
+        /// <summary>Empties the screen for a fresh start of the app; the pages shown leave it.</summary>
         public static void Clear()
         {
+            foreach (var page in Enumerable.Reverse(_shown)) page.SendDisappearing();
             lock (Prompts) Prompts.Clear();
             lock (Dialogs) Dialogs.Clear();
             Notices.Clear();
