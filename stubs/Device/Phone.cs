@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using PeltaLio.Device.Platform;
 using PeltaLio.Shared;
-using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Models.Configuration;
 using PeltaLio.Shared.Providers;
@@ -29,6 +28,7 @@ namespace PeltaLio.Device
         static UiThread _ui;
         static readonly HttpClient Http = new HttpClient();
         static int _lastText;
+        static string _bank;
         static OtpNotificationProvider _sms;
 
         public static App App { get; private set; }
@@ -41,12 +41,14 @@ namespace PeltaLio.Device
         {
             Directory.CreateDirectory(dataDirectory);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDirectory);
+            // The app runs where the camera stand-in (MockDepositPhotoProvider) finds its check pictures; the phone stands in Portland, Maine.
+            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+            Xamarin.Essentials.Geolocation.DeviceLocation = new Xamarin.Essentials.Location(43.66, -70.25);
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
             if (App != null)
             {
                 Screen.WaitIdle();
                 AppContainer.Resolve<ISession>().Reset();
-                _ui.Invoke(Screen.Clear);
             }
             if (_ui == null)
             {
@@ -58,6 +60,7 @@ namespace PeltaLio.Device
                 Screen.BackPressed = OnBackPressed;
             }
             var bank = bankUrl.TrimEnd('/') + "/";
+            if (bank != _bank) (_bank, _lastText) = (bank, 0);
             _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? _lastText;
             DependencyService.RegisterSingleton<IOtpNotificationProvider>(_sms = new OtpNotificationProvider());
             Screen.Poll = () => Receive(bank);
@@ -72,6 +75,11 @@ namespace PeltaLio.Device
             Caldeza.Sdk.Instance = new WalletSdk();
             _ui.Invoke(() =>
             {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture;
+                // The old app closes as Android closes it (paused, its pages leave the screen) in the turn the new one starts.
+                App.IsAppInBackground = true;
+                Screen.Clear();
+                App.IsAppInBackground = false;
                 App.IsFirstLaunch = true;
                 App = new App(new DeviceModule());
                 AppContainer.StatusBarHeight = 24;
