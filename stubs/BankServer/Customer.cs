@@ -49,7 +49,7 @@ namespace BankStandIn
                     var digits = Regex.Replace((string)numbers[i]["Number"] ?? string.Empty, @"[\s()\-]", string.Empty);
                     if (!Regex.IsMatch(digits, @"^[2-9]\d{9}$"))
                         return Code(400, i == 0 ? "0005" : "0006");
-                    phones.Add($"{digits[..3]}-{digits[3..6]}-{digits[6..]}");
+                    phones.Add($"({digits[..3]}) {digits[3..6]}-{digits[6..]}");
                 }
                 lock (session.User)
                     session.User.Phones = phones;

@@ -16,6 +16,10 @@ using PeltaLio.Shared.Models.Configuration;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
+using PeltaLio.Shared.Providers.EventLog;
+using PeltaLio.Shared.Providers.Redirects;
+using PeltaLio.Shared.Helpers;
+using PeltaLio.Shared.Models.Notifications;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Views;
 using PeltaLio.Shared.Views.SyvarenAuth;
@@ -39,11 +43,16 @@ namespace PeltaLio.Device
         {
             Directory.CreateDirectory(dataDirectory);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDirectory);
+            // The app runs where the camera stand-in (MockDepositPhotoProvider) finds its check pictures; the phone stands in Portland, Maine.
+            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+            Xamarin.Essentials.Geolocation.DeviceLocation = new Xamarin.Essentials.Location(43.66, -70.25);
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
             if (App != null)
             {
                 Screen.WaitIdle();
                 AppContainer.Resolve<ISession>().Reset();
+                // The old app's deep-link handler goes with it (it would take the new app's links).
+                MessagingCenter.Unsubscribe<object>(AppContainer.Resolve<IRedirectionProvider>(), Messages.DeeplinkReceived.ToString());
                 _ui.Invoke(Screen.Clear);
             }
             if (_ui == null)
@@ -55,6 +64,7 @@ namespace PeltaLio.Device
                 DependencyService.Register<IAdobeAnalytics, AdobeAnalytics>();
                 DependencyService.Register<IOtpNotificationProvider, OtpNotificationProvider>();
                 Screen.BackPressed = OnBackPressed;
+                Screen.OpenLink = OpenLink;
             }
             var bank = bankUrl.TrimEnd('/') + "/";
             _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? 0;
@@ -67,6 +77,7 @@ namespace PeltaLio.Device
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
+            Screen.Hold = true;
             _ui.Invoke(() =>
             {
                 App.IsFirstLaunch = true;
@@ -75,7 +86,12 @@ namespace PeltaLio.Device
                 App.ScreenHeight = DevicePlatform.ScreenHeight;
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
+                // The Firebase token of this install (MainActivity's OnSuccess).
+                AppContainer.Resolve<NotificationHelper>().UpdateNotificationToken("fcm-" + AppContainer.Resolve<IDeviceInfoProvider>().Udid);
             });
+            // The first page shows once the start-up requests (the pre-login configuration) are answered.
+            Screen.WaitIdle();
+            Screen.Hold = false;
         }
 
         /// <summary>Texts and e-mails the bank sent since the last look arrive on the phone as received messages.</summary>
@@ -122,6 +138,19 @@ namespace PeltaLio.Device
                 AnalyticsServiceProvider.CurrentPage = AnalyticsServiceProvider.PreviousPage;
                 Screen.FormsBack();
             }
+        }
+
+        /// <summary>NotificationTrampolineActivity: the link is queued for MainActivity, which comes to the front (pause, resume) and hands it to the app.</summary>
+        static void OpenLink(string link)
+        {
+            App.IsAppInBackground = true;
+            App.SendSleep();
+            AppContainer.Resolve<IDeeplinkProvider>().Add(link);
+            AppContainer.Resolve<IRedirectionProvider>().CloseDialogOnSignOn();
+            AppContainer.Resolve<IEventLogProvider>().LogEvent(EventType.PushNotificationTapped, null, new PushNotificationEventData(link));
+            App.IsAppInBackground = false;
+            App.IsFirstLaunch = true;
+            App.SendResume();
         }
 
         /// <summary>What the app writes to the console (links it opens through the Essentials stand-in) shows as lines on the screen.</summary>

@@ -18,7 +18,7 @@ namespace PeltaLio.Device
             var settings = args.Select((a, i) => a == "--set" && i + 1 < args.Length ? args[i + 1].Split('=', 2) : null).Where(s => s != null)
                 .ToDictionary(s => Enum.Parse<AppSettingName>(s[0]), s => s[1]);
             Phone.Start(bankUrl, Path.Combine(AppContext.BaseDirectory, "phone"), settings);
-            stdout.WriteLine("Bank at " + bankUrl + ". Commands: tap N, type N text, pick N item, back, choose BUTTON, menu, quit.");
+            stdout.WriteLine("Bank at " + bankUrl + ". Commands: tap N, type N text, pick N item, back, choose BUTTON, menu, open LINK, quit.");
             var gate = new object();
             var last = Screen.Render();
             stdout.WriteLine(last);

@@ -34,6 +34,10 @@ namespace PeltaLio.Device
         public static Action NextCommand;
         /// <summary>Looks for messages arriving on the phone; true when some came.</summary>
         public static Func<bool> Poll;
+        /// <summary>What tapping a notification with a deep link does; the start sets it to what the activity does.</summary>
+        public static Action<string> OpenLink;
+        /// <summary>While set, pages are not brought on screen (the app is starting).</summary>
+        public static bool Hold;
 
         public static void Start(UiThread ui)
         {
@@ -88,7 +92,7 @@ namespace PeltaLio.Device
             return Ui.Invoke(Draw);
         }
 
-        /// <summary>Does one command (tap N, type N text, pick N item, back, choose button, menu) and returns the screen after it.</summary>
+        /// <summary>Does one command (tap N, type N text, pick N item, back, choose button, menu, open link) and returns the screen after it.</summary>
         public static string Do(string command)
         {
             var resume = NextCommand;
@@ -135,6 +139,9 @@ namespace PeltaLio.Device
                     if (button == null) return "no button '" + rest + "'";
                     Close(prompt, button);
                     return null;
+                case "open" when rest.Length > 0:
+                    OpenLink?.Invoke(rest);
+                    return null;
                 case "menu":
                     if (!(Application.Current?.MainPage is FlyoutPage flyout)) return "no menu here";
                     flyout.IsPresented = !flyout.IsPresented;
@@ -166,7 +173,7 @@ namespace PeltaLio.Device
         static void Sync()
         {
             var app = Application.Current;
-            if (app?.MainPage == null) return;
+            if (Hold || app?.MainPage == null) return;
             var shown = new List<Page>();
             Chain(app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage, shown);
             lock (Dialogs) foreach (var dialog in Dialogs) Chain(dialog, shown);

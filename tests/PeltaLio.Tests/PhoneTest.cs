@@ -17,10 +17,10 @@ namespace PeltaLio.Tests
         static readonly string Bank = Phone.StartBank();
         static readonly string Storage = Path.Combine(Path.GetTempPath(), "peltalio-phone-" + System.Environment.ProcessId);
 
-        protected PhoneTest(IDictionary<AppSettingName, string> settings = null)
+        protected PhoneTest(IDictionary<AppSettingName, string> settings = null, string bank = null)
         {
             if (Directory.Exists(Storage)) Directory.Delete(Storage, true);
-            Phone.Start(Bank, Storage, settings);
+            Phone.Start(bank ?? Bank, Storage, settings);
         }
 
         /// <summary>The app's text for a language key, or the key where it has none (as the Translate markup shows it).</summary>

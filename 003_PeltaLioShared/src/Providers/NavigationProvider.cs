@@ -213,6 +213,7 @@ namespace PeltaLio.Shared.Providers
                 [typeof(MakeAppointmentPageViewModel)] = typeof(MakeAppointmentPage),
                 [typeof(MakeAppointmentDialogViewModel)] = typeof(MakeAppointmentDialog),
                 [typeof(CallUsPageViewModel)] = typeof(CallUsPage),
+                [typeof(LivePersonMessagingViewModel)] = typeof(LivePersonMessagingPage),
 
                 [typeof(TransferSetupViewModel)] = typeof(TransferSetupPage),
                 [typeof(TransferReviewViewModel)] = typeof(TransferReviewPage),

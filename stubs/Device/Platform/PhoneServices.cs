@@ -4,6 +4,7 @@ using PeltaLio.Shared.Models.Sso;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
+using PeltaLio.Shared.Providers.Language;
 using PeltaLio.Shared.Providers.Messaging;
 using PeltaLio.Shared.Providers.Obvetra;
 using PeltaLio.Shared.Providers.Security;
@@ -95,8 +96,9 @@ namespace PeltaLio.Device.Platform
     public class MessagingProvider : IMessagingProvider
     {
         readonly ISsoService _ssoService;
+        readonly ILanguageProvider _languageProvider;
 
-        public MessagingProvider(ISsoService ssoService) => _ssoService = ssoService;
+        public MessagingProvider(ISsoService ssoService, ILanguageProvider languageProvider) => (_ssoService, _languageProvider) = (ssoService, languageProvider);
 
         public bool HasUnreadMessages => false;
         public bool IsConversationStarted { get; set; }
@@ -122,7 +124,7 @@ namespace PeltaLio.Device.Platform
 
         public Task<LivePersonDetails> GetToken() => _ssoService.GetSecureMessages();
 
-        public void SetConversationParameters(string lpToken) { }
+        public void SetConversationParameters(string lpToken) => Show(_languageProvider["LivePerson_WelcomeMessage"], _languageProvider["LivePerson_WelcomeMessageOption"], lpToken);
 
         public void RegisterForPush(string lpDeviceToken) { }
     }

@@ -147,9 +147,11 @@ namespace PeltaLio.Device
                             break;
                         case "biometric":
                             var biometrics = await OnUi(context, () => ui.CreateDeviceBiometricsAuthSession(policy, userId));
-                            var biometricRequest = await Ask<ControlRequestType>(context, answer => biometrics.PromiseInputAsynchronously((settings, request) => answer(request)));
+                            var (prompt, biometricRequest) = await Ask<(DeviceBiometricsAuthSettings, ControlRequestType)>(context, answer => biometrics.PromiseInputAsynchronously((settings, request) => answer((settings, request))));
                             _store.Users.TryGetValue(userId ?? string.Empty, out var key);
-                            input = IsCancel(biometricRequest) ? Cancel() : new JsonObject { ["biometricKey"] = key };
+                            // The SDK's own biometric prompt, with the settings the app gave: the user touches the sensor or cancels.
+                            var touched = !IsCancel(biometricRequest) && await Screen.Ask(prompt.Title, prompt.Subtitle, prompt.CancelButtonTitle, Platform.BiometricAuthProvider.Touch) == Platform.BiometricAuthProvider.Touch;
+                            input = touched ? new JsonObject { ["biometricKey"] = key } : Cancel();
                             break;
                         case "targets":
                             if (otp != null)

@@ -8,7 +8,9 @@ namespace Xamarin.Essentials
 
     public static class Browser
     {
-        public static Task OpenAsync(string uri, BrowserLaunchMode launchMode) => Opened.Show("browser", uri);
+        /// <summary>Android hands a tel: link to the dialer, which shows the number.</summary>
+        public static Task OpenAsync(string uri, BrowserLaunchMode launchMode) =>
+            uri.StartsWith("tel:") ? Opened.Show("dialer", uri.Substring(4)) : Opened.Show("browser", uri);
     }
 
     public static class Launcher

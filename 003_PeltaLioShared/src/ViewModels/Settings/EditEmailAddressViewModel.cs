@@ -174,8 +174,8 @@ namespace PeltaLio.Shared.ViewModels.Settings
 
         #region Private Methods
         /// <summary>
-        /// The returned task completes only through the authorize callbacks or the catch block.
-        /// When validation fails no branch sets a result, so that task never completes.
+        /// The returned task completes through the authorize callbacks, the catch block, or at once
+        /// with false when validation fails.
         /// </summary>
         private Task<bool> AuthorizeSaveEmailAddressAction()
         {
@@ -233,6 +233,7 @@ namespace PeltaLio.Shared.ViewModels.Settings
                     {
                         ConfirmEmailAddressAdaFocus = true;
                     }
+                    tcs.SetResult(false);
                 }
             }
             catch (Exception ex)
