@@ -1,9 +1,10 @@
 // Stands in for Xamarin.Forms.Platform.Android: platform services, screen info, ticker and system styles on the stand-in phone.
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net.Http;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -28,6 +29,7 @@ namespace PeltaLio.Device
             Xamarin.Forms.Device.SetIdiom(TargetIdiom.Phone);
             Ticker.SetDefault(new NoAnimationTicker());
             DependencyService.Register<ISystemResourcesProvider, SystemResources>();
+            DependencyService.Register<IDeserializer, PropertiesFile>();
         }
 
         public bool IsInvokeRequired => !_ui.IsCurrent;
@@ -40,7 +42,7 @@ namespace PeltaLio.Device
         public string GetHash(string input) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(input)));
         public string GetMD5Hash(string input) => GetHash(input);
         public Color GetNamedColor(string name) => Color.Default;
-        public IIsolatedStorageFile GetUserStoreForApplication() => null;
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AppStorage();
         public void OpenUriAction(Uri uri) => Screen.Notice("browser opens " + uri);
         public void QuitApplication() => Screen.Notice("the app closes");
 
@@ -68,11 +70,44 @@ namespace PeltaLio.Device
             public override double ScalingFactor => 2.625;
         }
 
+        /// <summary>The app's private storage (the image cache of UriImageSource), under the phone's data directory.</summary>
+        class AppStorage : IIsolatedStorageFile
+        {
+            static string Full(string path) => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "isolated", path);
+            public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult((DateTimeOffset)File.GetLastWriteTimeUtc(Full(path)));
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+        }
+
         class NoAnimationTicker : Ticker
         {
             public override bool SystemEnabled => false;
             protected override void DisableTimer() { }
             protected override void EnableTimer() { }
+        }
+
+        /// <summary>Keeps Application.Properties in the phone's storage across starts, as Android's platform does.</summary>
+        class PropertiesFile : IDeserializer
+        {
+            static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PropertyStore.forms");
+            static readonly DataContractSerializer Serializer = new DataContractSerializer(typeof(Dictionary<string, object>));
+
+            public Task<IDictionary<string, object>> DeserializePropertiesAsync()
+            {
+                if (!File.Exists(FilePath)) return Task.FromResult<IDictionary<string, object>>(null);
+                using var stream = File.OpenRead(FilePath);
+                return Task.FromResult((IDictionary<string, object>)Serializer.ReadObject(stream));
+            }
+
+            public Task SerializePropertiesAsync(IDictionary<string, object> properties)
+            {
+                using var stream = File.Create(FilePath);
+                Serializer.WriteObject(stream, new Dictionary<string, object>(properties));
+                return Task.CompletedTask;
+            }
         }
 
         class SystemResources : ISystemResourcesProvider

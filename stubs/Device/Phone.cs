@@ -7,10 +7,10 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using PeltaLio.Device.Platform;
 using PeltaLio.Shared;
-using PeltaLio.Shared.CustomControls;
 using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Models.Configuration;
 using PeltaLio.Shared.Providers;
@@ -32,6 +32,8 @@ namespace PeltaLio.Device
         static UiThread _ui;
         static readonly HttpClient Http = new HttpClient();
         static int _lastText;
+        static string _bank;
+        static OtpNotificationProvider _sms;
 
         public static App App { get; private set; }
 
@@ -53,7 +55,6 @@ namespace PeltaLio.Device
                 AppContainer.Resolve<ISession>().Reset();
                 // The old app's deep-link handler goes with it (it would take the new app's links).
                 MessagingCenter.Unsubscribe<object>(AppContainer.Resolve<IRedirectionProvider>(), Messages.DeeplinkReceived.ToString());
-                _ui.Invoke(Screen.Clear);
             }
             if (_ui == null)
             {
@@ -62,12 +63,13 @@ namespace PeltaLio.Device
                 Screen.Start(_ui);
                 Console.SetOut(new NoticeWriter());
                 DependencyService.Register<IAdobeAnalytics, AdobeAnalytics>();
-                DependencyService.Register<IOtpNotificationProvider, OtpNotificationProvider>();
                 Screen.BackPressed = OnBackPressed;
                 Screen.OpenLink = OpenLink;
             }
             var bank = bankUrl.TrimEnd('/') + "/";
-            _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? 0;
+            if (bank != _bank) (_bank, _lastText) = (bank, 0);
+            _lastText = Texts(bank).LastOrDefault()?["Id"]?.GetValue<int>() ?? _lastText;
+            DependencyService.RegisterSingleton<IOtpNotificationProvider>(_sms = new OtpNotificationProvider());
             Screen.Poll = () => Receive(bank);
             var values = new Dictionary<AppSettingName, string>
             {
@@ -77,9 +79,14 @@ namespace PeltaLio.Device
             foreach (var setting in settings ?? new Dictionary<AppSettingName, string>()) values[setting.Key] = setting.Value;
             new AppSettingsProvider(new FileSystemProvider()).Update(values.Select(v => new AppSetting { Name = v.Key, Value = v.Value }).ToList());
             Syvaren.SyvarenSDK.Instance = new SyvarenStandIn();
-            Screen.Hold = true;
+            Caldeza.Sdk.Instance = new WalletSdk();
             _ui.Invoke(() =>
             {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture;
+                // The old app closes as Android closes it (paused, its pages leave the screen) in the turn the new one starts.
+                App.IsAppInBackground = true;
+                Screen.Clear();
+                App.IsAppInBackground = false;
                 App.IsFirstLaunch = true;
                 App = new App(new DeviceModule());
                 AppContainer.StatusBarHeight = 24;
@@ -89,10 +96,12 @@ namespace PeltaLio.Device
                 // The Firebase token of this install (MainActivity's OnSuccess).
                 AppContainer.Resolve<NotificationHelper>().UpdateNotificationToken("fcm-" + AppContainer.Resolve<IDeviceInfoProvider>().Udid);
             });
-            // The first page shows once the start-up requests (the pre-login configuration) are answered.
-            Screen.WaitIdle();
-            Screen.Hold = false;
+            // The launch screen stays until the app has loaded its pre-login configuration.
+            for (var i = 0; i < 100 && _ui.Invoke(() => App.MainPage is SplashPage); i++) Thread.Sleep(100);
         }
+
+        /// <summary>The user leaves the app: it goes to sleep (saving its properties) before the process ends.</summary>
+        public static void Stop() => _ui.Invoke(() => App.SendSleepAsync()).Wait();
 
         /// <summary>Texts and e-mails the bank sent since the last look arrive on the phone as received messages.</summary>
         static bool Receive(string bank)
@@ -101,7 +110,7 @@ namespace PeltaLio.Device
             foreach (var text in texts)
             {
                 _lastText = text["Id"].GetValue<int>();
-                _ui.Post(_ => OtpNotificationProvider.Receive((string)text["To"], (string)text["Body"]), null);
+                _ui.Post(_ => _sms.Receive((string)text["To"], (string)text["Body"]), null);
             }
             return texts.Count > 0;
         }

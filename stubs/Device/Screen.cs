@@ -1,12 +1,15 @@
 // Stands in for the phone's display and touch: shows the current page as numbered text lines and acts on typed commands.
 using System;
+using System.Buffers.Binary;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -22,6 +25,7 @@ namespace PeltaLio.Device
         static readonly List<Prompt> Prompts = new List<Prompt>();
         static readonly List<Item> Items = new List<Item>();
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> Realized = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+        static readonly ConditionalWeakTable<Cell, Cell> Appeared = new ConditionalWeakTable<Cell, Cell>();
         static List<Page> _shown = new List<Page>();
 
         public static UiThread Ui { get; private set; }
@@ -36,8 +40,6 @@ namespace PeltaLio.Device
         public static Func<bool> Poll;
         /// <summary>What tapping a notification with a deep link does; the start sets it to what the activity does.</summary>
         public static Action<string> OpenLink;
-        /// <summary>While set, pages are not brought on screen (the app is starting).</summary>
-        public static bool Hold;
 
         public static void Start(UiThread ui)
         {
@@ -50,9 +52,10 @@ namespace PeltaLio.Device
                 a.SetResult(await Ask(a.Title, null, a.Buttons.Concat(new[] { a.Destruction, a.Cancel }).Where(b => b != null).ToArray()) ?? a.Cancel));
         }
 
-        /// <summary>Empties the screen for a fresh start of the app.</summary>
+        /// <summary>Empties the screen for a fresh start of the app; the pages shown leave it.</summary>
         public static void Clear()
         {
+            foreach (var page in Enumerable.Reverse(_shown)) page.SendDisappearing();
             lock (Prompts) Prompts.Clear();
             lock (Dialogs) Dialogs.Clear();
             Notices.Clear();
@@ -173,7 +176,7 @@ namespace PeltaLio.Device
         static void Sync()
         {
             var app = Application.Current;
-            if (Hold || app?.MainPage == null) return;
+            if (app?.MainPage == null) return;
             var shown = new List<Page>();
             Chain(app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage, shown);
             lock (Dialogs) foreach (var dialog in Dialogs) Chain(dialog, shown);
@@ -261,6 +264,9 @@ namespace PeltaLio.Device
                     foreach (var span in label.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? Enumerable.Empty<Span>())
                         Add("link", span.Text, label, () => span.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(label));
                     return;
+                case Image picture when picture.Source is StreamImageSource stream:
+                    if (collect != null) collect.Add("image " + Picture(stream)); else Add("image", Picture(stream), picture);
+                    return;
                 case Entry entry:
                     Add("entry", Name(entry, entry.Placeholder) + ": " + (entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text), entry, type: value => Type(entry, value));
                     return;
@@ -317,6 +323,16 @@ namespace PeltaLio.Device
         /// <summary>A scroll the app asks for ends at once, as the renderer reports it.</summary>
         static void Scrolled(object sender, ScrollToRequestedEventArgs e) => ((IScrollViewController)sender).SendScrollFinished();
 
+        /// <summary>What a decoder tells of a picture from a stream: png and its size in pixels, else its length.</summary>
+        static string Picture(StreamImageSource source)
+        {
+            using var data = new MemoryStream();
+            source.Stream(CancellationToken.None).Result.CopyTo(data);
+            var bytes = data.ToArray();
+            return bytes.Length > 24 && bytes[1] == 'P' && bytes[2] == 'N' && bytes[3] == 'G'
+                ? $"png {BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(16))}x{BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(20))}" : bytes.Length + " bytes";
+        }
+
         static void Children(Element element, List<string> collect)
         {
             IEnumerable<Element> children = ((IElementController)element).LogicalChildren;
@@ -327,7 +343,9 @@ namespace PeltaLio.Device
 
         static void Rows(ListView list)
         {
+            if (((IListViewController)list).HeaderElement is Element header) Walk(header, null);
             var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            var shown = new List<Cell>();
             if (list.IsGroupingEnabled)
                 for (var group = 0; group < templated.Count; group++)
                 {
@@ -337,6 +355,7 @@ namespace PeltaLio.Device
                     {
                         int g = group, i = index;
                         Row("row", cells[i], () => list.NotifyRowTapped(g, i, cells[i]));
+                        shown.Add(cells[i]);
                     }
                 }
             else
@@ -344,7 +363,15 @@ namespace PeltaLio.Device
                 {
                     var i = index;
                     Row("row", templated[i], () => list.NotifyRowTapped(i, templated[i]));
+                    shown.Add(templated[i]);
                 }
+            if (((IListViewController)list).FooterElement is Element footer) Walk(footer, null);
+            // Each row appears once, as the renderer tells the list when a row scrolls into view.
+            foreach (var cell in shown.Where(c => !Appeared.TryGetValue(c, out _)))
+            {
+                Appeared.Add(cell, cell);
+                list.SendCellAppearing(cell);
+            }
         }
 
         static void Row(string kind, Cell cell, Action tap)

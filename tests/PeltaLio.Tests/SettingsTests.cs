@@ -181,7 +181,7 @@ namespace PeltaLio.Tests
             SignIn();
             FromMenu("Menu_HelpAndResourcesOption", "Menu_ContactAndSupport");
             Tap("Call_Us");
-            Assert.Contains("~ [dialer] 1-800-555-0100", On("tap", "1-800-555-0100"));
+            Assert.Contains("~ [browser] tel:1-800-555-0100", On("tap", "1-800-555-0100"));
         }
 
         [Fact]
@@ -209,7 +209,7 @@ namespace PeltaLio.Tests
             Assert.Contains("[browser] https://www.mobilebank.example/help", Tap("AboutUsDialogViewHelpAndSupport"));
             Screen.Do("back");
             Tap("ContactUs");
-            Assert.Contains("~ [dialer] 1-800-555-0100", On("tap", "1-800-555-0100"));
+            Assert.Contains("~ [browser] tel:1-800-555-0100", On("tap", "1-800-555-0100"));
             Assert.Contains(Text("Exit_Notice_Title"), On("tap", "Facebook"));
             Assert.DoesNotContain("[browser]", Choose("Alert_Cancel"));
         }

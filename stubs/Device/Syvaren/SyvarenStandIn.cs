@@ -149,7 +149,7 @@ namespace PeltaLio.Device
                             var biometrics = await OnUi(context, () => ui.CreateDeviceBiometricsAuthSession(policy, userId));
                             var (prompt, biometricRequest) = await Ask<(DeviceBiometricsAuthSettings, ControlRequestType)>(context, answer => biometrics.PromiseInputAsynchronously((settings, request) => answer((settings, request))));
                             _store.Users.TryGetValue(userId ?? string.Empty, out var key);
-                            // The SDK's own biometric prompt, with the settings the app gave: the user touches the sensor or cancels.
+                            // The SDK's biometric prompt: the user touches the phone's sensor or cancels.
                             var touched = !IsCancel(biometricRequest) && await Screen.Ask(prompt.Title, prompt.Subtitle, prompt.CancelButtonTitle, Platform.BiometricAuthProvider.Touch) == Platform.BiometricAuthProvider.Touch;
                             input = touched ? new JsonObject { ["biometricKey"] = key } : Cancel();
                             break;
