@@ -16,6 +16,10 @@ using PeltaLio.Shared.Models.Configuration;
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Providers.Analytics;
 using PeltaLio.Shared.Providers.Device;
+using PeltaLio.Shared.Providers.EventLog;
+using PeltaLio.Shared.Providers.Redirects;
+using PeltaLio.Shared.Helpers;
+using PeltaLio.Shared.Models.Notifications;
 using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Views;
 using PeltaLio.Shared.Views.SyvarenAuth;
@@ -49,6 +53,8 @@ namespace PeltaLio.Device
             {
                 Screen.WaitIdle();
                 AppContainer.Resolve<ISession>().Reset();
+                // The old app's deep-link handler goes with it (it would take the new app's links).
+                MessagingCenter.Unsubscribe<object>(AppContainer.Resolve<IRedirectionProvider>(), Messages.DeeplinkReceived.ToString());
             }
             if (_ui == null)
             {
@@ -58,6 +64,7 @@ namespace PeltaLio.Device
                 Console.SetOut(new NoticeWriter());
                 DependencyService.Register<IAdobeAnalytics, AdobeAnalytics>();
                 Screen.BackPressed = OnBackPressed;
+                Screen.OpenLink = OpenLink;
             }
             var bank = bankUrl.TrimEnd('/') + "/";
             if (bank != _bank) (_bank, _lastText) = (bank, 0);
@@ -86,6 +93,8 @@ namespace PeltaLio.Device
                 App.ScreenHeight = DevicePlatform.ScreenHeight;
                 App.ScreenWidth = DevicePlatform.ScreenWidth;
                 App.SendStart();
+                // The Firebase token of this install (MainActivity's OnSuccess).
+                AppContainer.Resolve<NotificationHelper>().UpdateNotificationToken("fcm-" + AppContainer.Resolve<IDeviceInfoProvider>().Udid);
             });
             // The launch screen stays until the app has loaded its pre-login configuration.
             for (var i = 0; i < 100 && _ui.Invoke(() => App.MainPage is SplashPage); i++) Thread.Sleep(100);
@@ -138,6 +147,19 @@ namespace PeltaLio.Device
                 AnalyticsServiceProvider.CurrentPage = AnalyticsServiceProvider.PreviousPage;
                 Screen.FormsBack();
             }
+        }
+
+        /// <summary>NotificationTrampolineActivity: the link is queued for MainActivity, which comes to the front (pause, resume) and hands it to the app.</summary>
+        static void OpenLink(string link)
+        {
+            App.IsAppInBackground = true;
+            App.SendSleep();
+            AppContainer.Resolve<IDeeplinkProvider>().Add(link);
+            AppContainer.Resolve<IRedirectionProvider>().CloseDialogOnSignOn();
+            AppContainer.Resolve<IEventLogProvider>().LogEvent(EventType.PushNotificationTapped, null, new PushNotificationEventData(link));
+            App.IsAppInBackground = false;
+            App.IsFirstLaunch = true;
+            App.SendResume();
         }
 
         /// <summary>What the app writes to the console (links it opens through the Essentials stand-in) shows as lines on the screen.</summary>

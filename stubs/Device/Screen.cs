@@ -38,6 +38,8 @@ namespace PeltaLio.Device
         public static Action NextCommand;
         /// <summary>Looks for messages arriving on the phone; true when some came.</summary>
         public static Func<bool> Poll;
+        /// <summary>What tapping a notification with a deep link does; the start sets it to what the activity does.</summary>
+        public static Action<string> OpenLink;
 
         public static void Start(UiThread ui)
         {
@@ -93,7 +95,7 @@ namespace PeltaLio.Device
             return Ui.Invoke(Draw);
         }
 
-        /// <summary>Does one command (tap N, type N text, pick N item, back, choose button, menu) and returns the screen after it.</summary>
+        /// <summary>Does one command (tap N, type N text, pick N item, back, choose button, menu, open link) and returns the screen after it.</summary>
         public static string Do(string command)
         {
             var resume = NextCommand;
@@ -139,6 +141,9 @@ namespace PeltaLio.Device
                     var button = prompt?.Buttons.FirstOrDefault(b => string.Equals(b, rest, StringComparison.OrdinalIgnoreCase));
                     if (button == null) return "no button '" + rest + "'";
                     Close(prompt, button);
+                    return null;
+                case "open" when rest.Length > 0:
+                    OpenLink?.Invoke(rest);
                     return null;
                 case "menu":
                     if (!(Application.Current?.MainPage is FlyoutPage flyout)) return "no menu here";
