@@ -11,17 +11,6 @@ namespace PeltaLio.Tests
 {
     public class AccountsTests : PhoneTest
     {
-        /// <summary>Signs in as the user whose accounts hold trusts, investments, an annuity and a mortgage.</summary>
-        static string SignInPatel()
-        {
-            EnterPassword("rpatel", "Harbor#7310");
-            On("tap", "8872");
-            Tap("OTP_ConfirmIdentity_ButtonSend");
-            Screen.Do("choose Allow");
-            Tap("MFA_Submit");
-            return Tap("BiometricID_ModalPopUp_CancelButton");
-        }
-
         static string TypeInto(string text, int after, string value) => Screen.Do($"type {Screen.Find(text) + after} {value}");
 
         [Fact]
@@ -156,7 +145,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void B7_B8_HoldingsAndTheMortgageSite()
         {
-            SignInPatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             Assert.Contains("label: Dana Whitfield", On("tap", "x2277"));
             Assert.Contains("[browser] tel:518-555-0147", On("tap", "518-555-0147"));
             Screen.Do("back");
@@ -227,7 +216,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void C3_ChangeTheStatementEmailThenUnenrol()
         {
-            SignInPatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             On("tap", "x1182");
             Tap("ViewStatements_TabName");
             Tap("ViewStatements_SettingsGear");

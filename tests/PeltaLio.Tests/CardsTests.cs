@@ -26,10 +26,7 @@ namespace PeltaLio.Tests
         static string ConfirmIdentity(string expect, string phone = "4417")
         {
             Until(phone, 10);
-            On("tap", phone);
-            Tap("OTP_ConfirmIdentity_ButtonSend");
-            Screen.Do("choose Allow");
-            Tap("MFA_Submit");
+            StepUp(phone);
             return Until(expect, 10);
         }
 

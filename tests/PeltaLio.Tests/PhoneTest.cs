@@ -38,11 +38,11 @@ namespace PeltaLio.Tests
 
         protected static string Choose(string key) => Screen.Do("choose " + Text(key));
 
-        /// <summary>Signs in with the user id, password and the passcode texted to the phone, declining biometric sign-in.</summary>
-        protected static string SignIn(string userId = "jmorgan", string password = "Maple!4821", bool remember = false)
+        /// <summary>Signs in with the user id, password and the passcode texted to the phone ending in the given digits, declining biometric sign-in.</summary>
+        protected static string SignIn(string userId = "jmorgan", string password = "Maple!4821", bool remember = false, string phone = "4417")
         {
             EnterPassword(userId, password, remember);
-            return EnterTextedPasscode();
+            return EnterTextedPasscode(phone);
         }
 
         protected static string EnterPassword(string userId, string password, bool remember = false)
@@ -53,13 +53,19 @@ namespace PeltaLio.Tests
             return Tap("Login_Login");
         }
 
-        protected static string EnterTextedPasscode()
+        protected static string EnterTextedPasscode(string phone = "4417")
         {
-            On("tap", "4417");
+            StepUp(phone);
+            return Tap("BiometricID_ModalPopUp_CancelButton");
+        }
+
+        /// <summary>The identity check by a passcode texted to the phone ending in the given digits.</summary>
+        protected static string StepUp(string phone = "4417")
+        {
+            On("tap", phone);
             Tap("OTP_ConfirmIdentity_ButtonSend");
             Screen.Do("choose Allow");
-            Tap("MFA_Submit");
-            return Tap("BiometricID_ModalPopUp_CancelButton");
+            return Tap("MFA_Submit");
         }
 
         /// <summary>The screen once it shows the text, looking every half second for up to the given seconds.</summary>

@@ -5,17 +5,6 @@ namespace PeltaLio.Tests
 {
     public class RewardsTests : PhoneTest
     {
-        /// <summary>Signs in as rpatel, whose passcode goes to the phone ending 8872.</summary>
-        static string SignInAsRpatel()
-        {
-            EnterPassword("rpatel", "Harbor#7310");
-            On("tap", "8872");
-            Tap("OTP_ConfirmIdentity_ButtonSend");
-            Screen.Do("choose Allow");
-            Tap("MFA_Submit");
-            return Tap("BiometricID_ModalPopUp_CancelButton");
-        }
-
         /// <summary>Opens an item of the menu's services section.</summary>
         static string Services(string key, string waitFor = null)
         {
@@ -111,7 +100,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void H1_CustomerOutsideTheProgramsGetsTheirPages()
         {
-            SignInAsRpatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             Rewards();
             Assert.Contains("[browser] https://www.bank.example/personal-banking/bank-rewards/relationship-rewards", Tap("Rewards_RewardsPoints_Btn"));
             Assert.Contains("[browser] https://www.bank.example/personal-banking/bank-rewards/cash-rewards", Tap("Rewards_CashRewards_Btn"));
@@ -145,7 +134,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void I1_NoScorePageAndTheTermsToRead()
         {
-            SignInAsRpatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             Assert.Contains(Text("Fico_NoScorePage_Header"), Services("Menu_ViewFicoScoreOption", "Fico_NoScorePage_Header"));
             var screen = Tap("Fico_CommonScorePage_TermsLink");
             Assert.Contains("FICO(R) Score", screen);
@@ -155,7 +144,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void J1_LearnMoreThenCheckOffers()
         {
-            SignInAsRpatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             TermIt("x7764");
             Assert.Contains(Text("TermIt_LearnMorePage_Step1"), Tap("TermIt_LandingPage_LearnMore_Link"));
             Assert.Contains("Airline Tickets | $612.40", Tap("TermIt_LearnMorePage_CheckOffers_Button"));
@@ -182,7 +171,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void J2_EachStepWantsAChoice()
         {
-            SignInAsRpatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             TermIt("x7764");
             Tap("TermIt_LandingPage_CheckOffers_Link");
             Assert.Contains(Text("TermIt_TransactionListPage_ErrorMessage"), Tap("TermIt_TransactionListPage_GetStarted"));
@@ -212,7 +201,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void K1_EnrolledCustomerSeesTheSpendingWidget()
         {
-            SignInAsRpatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             var screen = Services("Menu_BudgetAndPlanningToolsOption", "BudgetAndPlanningTools_AnalyzeSpending");
             Assert.Contains(Text("BudgetAndPlanning_TrackSpending_Header"), screen);
             Assert.DoesNotContain(Text("TermIt_TransactionListPage_GetStarted"), screen);
@@ -235,7 +224,7 @@ namespace PeltaLio.Tests
         [Fact]
         public void K3_WidgetDetailsHelpAndSettings()
         {
-            SignInAsRpatel();
+            SignIn("rpatel", "Harbor#7310", phone: "8872");
             Services("Menu_BudgetAndPlanningToolsOption", "BudgetAndPlanningTools_AnalyzeSpending");
             foreach (var (button, shown) in new[] { ("BudgetAndPlanningTools_AnalyzeSpending", "BudgetAndPlanning_ViewTrends_Button"), ("BudgetAndPlanningTools_ViewBudgetandGoals", "BudgetAndPlanning_Goals_Button"),
                 ("BudgetAndPlanningTools_AccountInfo", "BudgetAndPlanning_AddNew_Button"), ("BudgetAndPlanningTools_NotificationSettings_Heading", "BudgetAndPlanning_NotificationSettings_PageTitle"),

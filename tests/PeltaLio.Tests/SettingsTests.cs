@@ -34,15 +34,6 @@ namespace PeltaLio.Tests
             return Tap("BiometricID_ModalPopUp_AcceptButton");
         }
 
-        /// <summary>The identity check by a passcode texted to the phone.</summary>
-        protected static string StepUp()
-        {
-            On("tap", "4417");
-            Tap("OTP_ConfirmIdentity_ButtonSend");
-            Screen.Do("choose Allow");
-            return Tap("MFA_Submit");
-        }
-
         /// <summary>Opens a menu item and returns the screen once the page it opens is there.</summary>
         protected static string FromMenu(string section, string item)
         {

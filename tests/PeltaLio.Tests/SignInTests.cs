@@ -81,10 +81,7 @@ namespace PeltaLio.Tests
             EnterPassword("jmorgan", "Maple!4821");
             Assert.Contains(Text("Session_Expires_Soon"), Until(Text("Session_Expires_Soon"), 5));
             Choose("Caps_OK_Button_Text");
-            On("tap", "4417");
-            Tap("OTP_ConfirmIdentity_ButtonSend");
-            Screen.Do("choose Allow");
-            Tap("MFA_Submit");
+            StepUp();
             // Signing in starts a new session window, so the reminder comes again.
             Until(Text("Session_Expires_Soon"), 5);
             Choose("Caps_OK_Button_Text");

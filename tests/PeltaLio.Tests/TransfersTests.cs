@@ -32,10 +32,7 @@ namespace PeltaLio.Tests
         /// <summary>Answers the step-up check with the passcode texted to the phone; the screen once it shows the text.</summary>
         static string StepUp(string text)
         {
-            On("tap", "4417");
-            Tap("OTP_ConfirmIdentity_ButtonSend");
-            Screen.Do("choose Allow");
-            Tap("MFA_Submit");
+            PhoneTest.StepUp();
             return Until(text, 10);
         }
 
