@@ -50,13 +50,16 @@ namespace PeltaLio.Shared
                 : deviceInfoProvider.DisplayWidth <= 360 ? new AppExtraSmallStyles() : (ResourceDictionary)new AppMediumStyles());
 
             AppContainer.Resolve<ISession>().Expired += (sender, e) =>
+            {
+                if (e.Logout)
+                {
+                    AppContainer.Resolve<ISyvarenProvider>().Logout((result, error) => { });
+                }
                 MainPage = new TransparentNavigationPage(new LoginPage(e.IsTimeout, e.Logout, e.IsForceLogOut, e.Alert));
+            };
             AppContainer.Resolve<ISyvarenProvider>().Initialize(initialized => { });
-            // The login page hears the start and configuration messages from now on, but shows
-            // (and runs its maintenance check) once the pre-login configuration has loaded.
-            var loginPage = new TransparentNavigationPage(new LoginPage(false));
             MainPage = new Views.SplashPage();
-            _ = LoadPreLoginConfiguration(loginPage);
+            _ = LoadPreLoginConfiguration();
         }
 
         public static bool IsFirstLaunch { get; set; }
@@ -85,7 +88,7 @@ namespace PeltaLio.Shared
             }
         }
 
-        private async Task LoadPreLoginConfiguration(Page firstPage)
+        private async Task LoadPreLoginConfiguration()
         {
             var configurationProvider = AppContainer.Resolve<IConfigurationProvider>();
             try
@@ -98,6 +101,8 @@ namespace PeltaLio.Shared
             }
 
             AppContainer.Resolve<ISession>().PreLoginConfigFailed = !configurationProvider.ConfigurationsDidLoad;
+            // Built once the feature flags its view models read have loaded, and before the messages it hears.
+            var firstPage = new TransparentNavigationPage(new LoginPage(false));
             MessagingCenter.Send<object>(this, Messages.LoadConfigurationCompleted.ToString());
             MessagingCenter.Send<object>(this, Messages.ConfigurationLoaded.ToString());
             MainPage = firstPage;

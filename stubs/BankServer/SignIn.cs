@@ -71,7 +71,7 @@ namespace BankStandIn
                 lock (j)
                 {
                     if (input["cancel"] != null)
-                        return End(j, Fail("UserCanceled", "Cancelled by the user."));
+                        return End(j, bank.Data.StepUpPolicies.Contains(j.Policy) ? Fail("PolicyRejection", "Cancelled by the user.", errorCode: "3003") : Fail("UserCanceled", "Cancelled by the user."));
                     switch (j.Step)
                     {
                         case "password":

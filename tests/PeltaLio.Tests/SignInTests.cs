@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using PeltaLio.Device;
+using PeltaLio.Shared;
 using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Providers.Syvaren;
 using Xunit;
 
 namespace PeltaLio.Tests
@@ -49,11 +51,13 @@ namespace PeltaLio.Tests
         {
             SignIn();
             Assert.Contains("== LoginPage ==", SignOut());
+            Assert.False(AppContainer.Resolve<ISyvarenProvider>().IsActiveSession);
         }
 
         [Fact]
         public void A8_SwitchToSpanish()
         {
+            Assert.Contains(Text("Spanish_Language"), Screen.Render());
             SignIn();
             Screen.Do("menu");
             Tap("Spanish_Language");

@@ -217,11 +217,11 @@ namespace PeltaLio.Tests
         }
 
         [Fact]
-        public void StepUpClosedShowsItCannotGoOn()
+        public void D6_ClosingTheStepUpGoesBack()
         {
             SignIn();
             Transfers("Transfers_External_Page_Heading");
-            Assert.Contains(Text("UnableToProcess"), On("tap", "Close"));
+            Assert.DoesNotContain(Text("UnableToProcess"), On("tap", "Close"));
         }
 
         [Theory]
