@@ -223,7 +223,7 @@ namespace BankStandIn
                         fromAccountAlias = t.From,
                         toAccountAlias = t.To,
                         ToAccountNWAlias = accounts.FirstOrDefault(a => a.Id == t.To)?.NwAliasId,
-                        TransferType = t.Type
+                        TransferType = t.Type switch { "CB" => "CurrentBalance", "SB" => "StatementBalance", "MP" => "MinimumPayment", _ => "FixedAmount" }
                     }).ToList();
                 return new { opstatus = 0, httpStatusCode = 200, StatusCode = "SUCCESS", root };
             }

@@ -86,10 +86,14 @@ namespace PeltaLio.Tests
             Tap("Transfer_DurationLabel");
             Tap(duration);
             if (duration == "NumberOfTransfers") On("type", "textEntry", "4");
-            else Screen.Do($"pick {Screen.Find(Text("FinalTransfer_DateLabel")) + 1} {Date(100)}");
+            else
+            {
+                Assert.Contains(Text("TransferSetup_InvalidDateError"), Tap("TransferReview_PageTitle"));
+                Screen.Do($"pick {Screen.Find(Text("FinalTransfer_DateLabel")) + 1} {Date(100)}");
+            }
             Tap("TransferReview_PageTitle");
             Tap("Transfer_ConfirmLabel");
-            StepUp(Text("View_Scheduled_Label"));
+            Assert.Equal(duration == "NumberOfTransfers", StepUp(Text("View_Scheduled_Label")).Contains("] label: 4\n"));
             Tap("View_Scheduled_Label");
             On("tap", "x7731");
             var detail = On("tap", "$" + amount);
@@ -102,7 +106,9 @@ namespace PeltaLio.Tests
         {
             SignIn();
             Transfers("Internal_Transfers_PageTitle");
-            Setup("x7731", "x8814", "5000");
+            Setup("x7731", "x8814");
+            Assert.Contains(Text("TransferAmount_ValidationError"), Tap("TransferReview_PageTitle"));
+            On("type", "AmountEntry", "5000");
             Assert.Contains(Text("TransferSetup_TransferExceedAmount"), Tap("TransferReview_PageTitle"));
         }
 
@@ -170,6 +176,9 @@ namespace PeltaLio.Tests
             var detail = Scheduled("x7731", "AUTO LOAN X1290");
             Assert.Contains(Text("Monthly"), detail);
             Assert.Contains("X1003", detail);
+            detail = Scheduled("x8814", "CASH REWARDS VISA X8870");
+            Assert.Contains(Text("MinimumPayment"), detail);
+            Assert.DoesNotContain(Text("RecentAndScheduleTranfers_Detail_NoOfXfers"), detail);
         }
 
         [Fact]
@@ -178,6 +187,8 @@ namespace PeltaLio.Tests
             SignIn();
             Scheduled("x7731", "AUTO LOAN X1290");
             Tap("RecentAndScheduleTranfers_Detail_EditTransfer");
+            On("type", "AmountEntry", "");
+            Assert.Contains(Text("TransferAmount_ValidationError"), Tap("TransferReview_PageTitle"));
             On("type", "AmountEntry", "300");
             Assert.Contains("$300.00", Tap("TransferReview_PageTitle"));
             Assert.Contains(Text("Transfer_SuccessLabel"), Tap("Transfer_ConfirmLabel"));
