@@ -95,6 +95,8 @@ namespace PeltaLio.Tests
             var screen = Tap("Rewards_RewardsPoints_Btn");
             Assert.Contains("12,850", screen);
             Assert.Matches(@"\[browser\] http://127\.0\.0\.1:\d+/sso/RelationshipRewards\?token=", Tap("RelationshipRewards_RedeemNow"));
+            Screen.Do("menu");
+            Assert.DoesNotContain(Text("Menu_RelationshipRewardsOption"), Tap("Menu_ServicesOption"));
         }
 
         [Fact]
