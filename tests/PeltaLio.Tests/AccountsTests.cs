@@ -129,6 +129,11 @@ namespace PeltaLio.Tests
             var screen = Tap("TransactionsSearch_ViewResultsButtonText");
             Assert.Contains("row: Check 1042", screen);
             Assert.DoesNotContain("Check 1043", screen);
+            Screen.Do("back");
+            Screen.Do($"pick {Screen.Find("DatePicker")} {Day(42)}");
+            Screen.Do($"pick {Screen.Find("DatePicker") + 2} {Day(13)}");
+            Tap("TransactionsSearch_ViewResultsButtonText");
+            Assert.Equal(16, Regex.Matches(Until("City Water Utility", 5), "row: ").Count);
         }
 
         [Fact]

@@ -67,7 +67,10 @@ namespace PeltaLio.Tests
             Fill("250", "Deposit_MakeADeposit_AvailableTonight");
             Press("Deposit_MakeADeposit_Continue");
             Assert.Contains("$250.00", TakePictures());
-            Assert.Contains(Text("Deposit_Confirmation_CompletedStatus"), Press("Deposit_ReviewDeposit_MakeDeposit"));
+            var screen = Press("Deposit_ReviewDeposit_MakeDeposit");
+            Assert.Contains(Text("Deposit_Confirmation_CompletedStatus"), screen);
+            Assert.Contains("Everyday Checking x7731", screen);
+            Assert.Contains("$250.00", screen);
             Press("Menu_DepositActivityOption");
             Assert.Contains("*7731 | $250.00 | Completed", Until("$250.00", 10));
         }
@@ -77,10 +80,13 @@ namespace PeltaLio.Tests
         {
             SignIn();
             OpenDeposit();
+            var screen = Press("Deposit_MakeADeposit_Continue");
+            Assert.Contains(Text("Deposit_MakeADeposit_NoAccountError"), screen);
+            Assert.Contains(Text("Deposit_MakeADeposit_NoDepositAmountError"), screen);
             Assert.Contains(Text("Deposit_MakeADeposit_FeeGreaterThanDeposit"), Fill("1.50", "Deposit_MakeADeposit_AvailableImmmediate"));
             Choose("Error_ButtonText_Ok");
             On("type", "AmountEntry", "3000");
-            var screen = Press("Deposit_MakeADeposit_Continue");
+            screen = Press("Deposit_MakeADeposit_Continue");
             Assert.Contains(Text("Deposit_MakeADeposit_DailyLimitError"), screen);
             On("type", "AmountEntry", "250");
             On("pick", "OptionPicker", Text("Deposit_MakeADeposit_AvailableTonight"));
@@ -151,12 +157,15 @@ namespace PeltaLio.Tests
         {
             SignIn();
             Assert.Contains(Text("MakeADeposit_ContinueHelpText"), OpenDeposit());
+            Assert.Contains(Text("Deposit_MakeADeposit_NoAccountError"), Press("Deposit_MakeADeposit_Continue"));
             Fill("1234.56", "Deposit_MakeADeposit_AvailableImmmediate");
             Press("Deposit_MakeADeposit_Continue");
-            Assert.Contains(Text("Deposit_ReviewDeposit_PendingIxtavoApproval"), TakePictures());
+            var screen = TakePictures();
+            Assert.Contains(Text("Deposit_ReviewDeposit_PendingIxtavoApproval"), screen);
+            Assert.Contains("$1,234.56", screen);
             Press("Menu_DepositActivityOption");
             Until("$1,234.56", 10);
-            var screen = On("tap", "$1,234.56");
+            screen = On("tap", "$1,234.56");
             Assert.Contains("PendingIxtavoApproval", screen);
             Assert.DoesNotContain("DepositDetail_ApproveDeposit", screen);
         }
@@ -166,7 +175,7 @@ namespace PeltaLio.Tests
         {
             SignIn();
             OpenActivity("$480.00");
-            On("tap", "$480.00");
+            Assert.Contains("$7.20", On("tap", "$480.00"));
             Press("DepositDetail_CancelDeposit");
             Choose("Deposit_Cancel_Alert_Cancel_Button_Text");
             Assert.Contains("*7731 | $480.00 | Cancelled", Until("$480.00 | Cancelled", 10));
