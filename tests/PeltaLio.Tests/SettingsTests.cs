@@ -115,17 +115,6 @@ namespace PeltaLio.Tests
         }
 
         [Fact]
-        public void L2_RemoveThenRegisterThisDevice()
-        {
-            SignIn();
-            Assert.Contains("row: " + DeviceInfo.Name, FromMenu("Menu_SettingsOption", "Menu_DevicesOption"));
-            Tap("Devices_RemoveDevice");
-            Assert.Contains("row: " + Text("NoDevice_RegisteredMessage"), Choose("Devices_RemoveDevice"));
-            Assert.Contains(Text("ManageDeviceAddDeviceMessage"), FromMenu("Menu_SettingsOption", "Menu_DevicesOption"));
-            Assert.Contains("row: " + DeviceInfo.Name, Choose("Register_Button"));
-        }
-
-        [Fact]
         public void L4_NotificationCentreOpensSignedInAndItsSessionEndsWhenLeft()
         {
             SignIn();
@@ -142,7 +131,7 @@ namespace PeltaLio.Tests
         public void N1_ContactAndSupportOpensTheFaq()
         {
             SignIn();
-            FromMenu("Menu_HelpAndResourcesOption", "Menu_ContactAndSupport");
+            Assert.Contains(Text("ContactAndSupport_PageTitle"), Tap("ContactAndSupport_Icon"));
             Assert.Contains("[browser] https://www.bank.example/help", Tap("Find_Answers_FAQ"));
         }
 
@@ -172,7 +161,8 @@ namespace PeltaLio.Tests
             SignIn();
             FromMenu("Menu_HelpAndResourcesOption", "Menu_ContactAndSupport");
             Tap("Call_Us");
-            Assert.Contains("~ [browser] tel:1-800-555-0100", On("tap", "1-800-555-0100"));
+            foreach (var number in new[] { "0101", "0102", "0103", "0104", "0105", "0107", "0100" })
+                Assert.Contains("~ [browser] tel:1-800-555-" + number, On("tap", "1-800-555-" + number));
         }
 
         [Fact]
@@ -200,6 +190,7 @@ namespace PeltaLio.Tests
             Assert.Contains("[browser] https://www.mobilebank.example/help", Tap("AboutUsDialogViewHelpAndSupport"));
             Screen.Do("back");
             Tap("ContactUs");
+            Assert.Contains("~ [browser] tel:1-800-555-0101", On("tap", "1-800-555-0101"));
             Assert.Contains("~ [browser] tel:1-800-555-0100", On("tap", "1-800-555-0100"));
             Assert.Contains(Text("Exit_Notice_Title"), On("tap", "Facebook"));
             Assert.DoesNotContain("[browser]", Choose("Alert_Cancel"));
@@ -278,6 +269,34 @@ namespace PeltaLio.Tests
         }
     }
 
+    public class DevicesTests : SettingsTest
+    {
+        static readonly string Bank = BankWith();
+
+        public DevicesTests() : base(Bank) { }
+
+        [Fact]
+        public void L2_RemoveThenRegisterThisDeviceWhichStaysOneDeviceOverRestarts()
+        {
+            SignIn();
+            Assert.Contains("row: " + DeviceInfo.Name, FromMenu("Menu_SettingsOption", "Menu_DevicesOption"));
+            Tap("Devices_RemoveDevice");
+            Assert.Contains("row: " + Text("NoDevice_RegisteredMessage"), Choose("Devices_RemoveDevice"));
+            Assert.Contains(Text("ManageDeviceAddDeviceMessage"), FromMenu("Menu_SettingsOption", "Menu_DevicesOption"));
+            Assert.Contains("row: " + DeviceInfo.Name, Choose("Register_Button"));
+            int Devices() => FromMenu("Menu_SettingsOption", "Menu_DevicesOption").Split("row: ").Length - 1;
+            var storage = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Phone.Start(Bank, storage);
+            EnterPassword("jmorgan", "Maple!4821");
+            Tap("BiometricID_ModalPopUp_CancelButton");
+            Assert.Equal(1, Devices());
+            Directory.Delete(storage, true);
+            Phone.Start(Bank, storage);
+            SignIn();
+            Assert.Equal(2, Devices());
+        }
+    }
+
     public class SurveyTests : SettingsTest
     {
         static readonly string Bank = BankWith("feature_obvetra_survey");
@@ -289,29 +308,35 @@ namespace PeltaLio.Tests
         {
             SignIn();
             FromMenu("Menu_HelpAndResourcesOption", "Menu_ContactAndSupport");
-            Assert.Contains("~ feedback form ", Tap("Leave_Feedback_App"));
+            Assert.Contains("~ feedback form 10124 opens", Tap("Leave_Feedback_App"));
         }
     }
 
     public class WhatsNewTests : SettingsTest
     {
-        static readonly string Bank = BankWith();
-        static readonly Dictionary<AppSettingName, string> Slides = new()
-        {
-            [AppSettingName.AppShowWhatsNewForAndroid] = "{\"AppShowWhatsNew\":[{\"Release\":\"" + AppInfo.VersionString + "\",\"Slides\":[1,2]}]}"
-        };
+        static readonly string Bank = BankForThisVersion();
 
-        public WhatsNewTests() : base(Bank, Slides) { }
+        public WhatsNewTests() : base(Bank) { }
+
+        /// <summary>A bank of its own whose what's-new slides are for this app's version (here the test host's, not the phone program's 0.0.0.0).</summary>
+        static string BankForThisVersion()
+        {
+            var server = BankStandIn.BankServer.Start();
+            var setting = server.Bank.Data.Configuration["clientAppSettings"].AsArray().Single(s => (string)s["Name"] == "AppShowWhatsNewForAndroid");
+            setting["Value"] = ((string)setting["Value"]).Replace("0.0.0.0", AppInfo.VersionString);
+            return server.BaseUrl;
+        }
 
         [Fact]
         public void M1_WhatsNewShowsOnceAndTheBankRemembersItOnAnotherPhone()
         {
             SignIn();
-            Assert.Contains(Text("Close_Whats_New"), Until(Text("Close_Whats_New"), 5));
+            Assert.Contains("Contact us from any page", Until(Text("Close_Whats_New"), 5));
+            Assert.Contains(Text("Whats_New_Ok"), Tap("Whats_New_Next"));
             Assert.Contains("x7731", Tap("Close_Whats_New"));
             var storage = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
             Directory.Delete(storage, true);
-            Phone.Start(Bank, storage, Slides);
+            Phone.Start(Bank, storage);
             SignIn();
             Assert.DoesNotContain(Text("Close_Whats_New"), Until(Text("Close_Whats_New"), 2));
         }

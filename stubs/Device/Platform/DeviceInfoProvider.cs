@@ -3,6 +3,7 @@ using PeltaLio.Shared.Enums;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Providers.Device;
 using System;
+using System.IO;
 using AppInfo = Xamarin.Essentials.AppInfo;
 using DeviceDisplay = Xamarin.Essentials.DeviceDisplay;
 using DeviceInfo = Xamarin.Essentials.DeviceInfo;
@@ -11,7 +12,8 @@ namespace PeltaLio.Device.Platform
 {
     public class DeviceInfoProvider : IDeviceInfoProvider
     {
-        public string Udid { get; } = Environment.MachineName.GetHashCode().ToString("x8");
+        // The phone's id, made on its first start and kept in its data folder, so that a restart is the same device.
+        public string Udid { get; } = Saved(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "udid"));
         public string DeviceManufacturer => DeviceInfo.Manufacturer;
         public string DeviceCategory => DeviceInfo.Platform.ToString();
         public string DeviceType => "Android";
@@ -29,5 +31,11 @@ namespace PeltaLio.Device.Platform
         public double DisplayWidth => DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density;
 
         public void SetIsRooted(bool rooted) => IsRooted = rooted;
+
+        static string Saved(string file)
+        {
+            if (!File.Exists(file)) File.WriteAllText(file, Guid.NewGuid().ToString("N")[..8]);
+            return File.ReadAllText(file);
+        }
     }
 }
