@@ -85,14 +85,14 @@ namespace PeltaLio.Tests
             Tap("Menu_AddNewCheckCardOption");
             Until(Text("AddCheckCard_SelectPin"), 10);
             On("pick", Text("AddCheckCard"), "Bills Checking x3260");
-            Screen.Do("type 7 0000");
-            Assert.Contains(Text("PinMisMatchError"), Screen.Do("type 10 1243"));
-            Screen.Do("type 10 0000");
+            Screen.Do("type 8 0000");
+            Assert.Contains(Text("PinMisMatchError"), Screen.Do("type 11 1243"));
+            Screen.Do("type 11 0000");
             Tap("Done_Text");
             Confirmed("AddCheckCard_PINZeroSet");
             Choose("Caps_OK_Button_Text");
-            Screen.Do("type 7 1234");
-            Screen.Do("type 10 1234");
+            Screen.Do("type 8 1234");
+            Screen.Do("type 11 1234");
             Tap("Done_Text");
             Confirmed("OrderCheckCardSuccessMessageOne");
         }
@@ -150,15 +150,15 @@ namespace PeltaLio.Tests
             On("tap", Text("CardHub_LockIt_Text1"));
             Assert.Contains("Streamline Travel", Tap("BlockedTransactions"));
             Tap("Controls");
-            Screen.Do("tap 9");
-            Assert.Contains("[9] switch: CustomSwitch: off", Choose("Alert_Cancel"));
-            Screen.Do("tap 9");
+            Screen.Do("tap 10");
+            Assert.Contains("[10] switch: CustomSwitch: off", Choose("Alert_Cancel"));
+            Screen.Do("tap 10");
             Choose("Alert_Confirm");
             Screen.Do("back");
             Until(Text("CardHub_LockIt_Text1"), 5);
-            Assert.Contains("[9] switch: CustomSwitch: on", On("tap", Text("CardHub_LockIt_Text1")));
-            Screen.Do("tap 9");
-            Assert.Contains("[9] switch: CustomSwitch: off", Choose("Alert_Confirm"));
+            Assert.Contains("[10] switch: CustomSwitch: on", On("tap", Text("CardHub_LockIt_Text1")));
+            Screen.Do("tap 10");
+            Assert.Contains("[10] switch: CustomSwitch: off", Choose("Alert_Confirm"));
         }
 
         [Fact]
