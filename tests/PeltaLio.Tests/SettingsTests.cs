@@ -242,6 +242,7 @@ namespace PeltaLio.Tests
             Tap("ContactInfo_EditText");
             On("type", Text("ContactInfo_EmailAddress_Placeholder"), "morgan.j@work.example");
             var placeholder = Text("ContactInfo_EmailAddress_Placeholder");
+            Assert.Contains(Text("ContactInfo_ConfirmEmailAddress_Inline_Error"), Tap("ContactInfo_SaveEmailAddress"));
             Assert.Contains(Text("ContactInfo_EmailConfirmEmailAddress_Mismatch_Error"), Screen.Do($"type {Last(placeholder)} morgan.j@work.exampel"));
             Assert.Contains(Text("EditEmailAddress_PageTitle"), Tap("ContactInfo_SaveEmailAddress"));
             Screen.Do($"type {Last(placeholder)} morgan.j@work.example");
@@ -260,7 +261,7 @@ namespace PeltaLio.Tests
             Screen.Do($"tap {Last(Text("ContactInfo_EditText"))}");
             var secondary = Last(Text("EditPhoneNumber_PhoneFormat_Placeholder"));
             Screen.Do($"type {secondary} 207555019");
-            Assert.Contains(Text("EditPhoneNumber_PageTitle"), Tap("ContactInfo_SavePhoneNumber"));
+            Assert.Contains(Text("EditPhoneNumber_PhoneNumberInvalid"), Tap("ContactInfo_SavePhoneNumber"));
             Screen.Do($"type {secondary} 2075550199");
             Tap("ContactInfo_SavePhoneNumber");
             var screen = StepUp();
