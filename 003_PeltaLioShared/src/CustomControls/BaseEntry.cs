@@ -42,7 +42,7 @@ namespace PeltaLio.Shared.CustomControls
             BindableProperty.Create(nameof(MaximumValue), typeof(object), typeof(BaseEntry), defaultBindingMode: BindingMode.TwoWay);
 
         public static readonly BindableProperty EnteredValueProperty =
-            BindableProperty.Create(nameof(EnteredValue), typeof(object), typeof(BaseEntry), defaultBindingMode: BindingMode.TwoWay);
+            BindableProperty.Create(nameof(EnteredValue), typeof(object), typeof(BaseEntry), defaultBindingMode: BindingMode.TwoWay, propertyChanged: EnteredValuePropertyChanged);
 
         public static readonly BindableProperty ConvertedDecimalValueProperty =
             BindableProperty.Create(nameof(ConvertedDecimalValue), typeof(decimal), typeof(BaseEntry), decimal.Zero, BindingMode.TwoWay);
@@ -147,8 +147,8 @@ namespace PeltaLio.Shared.CustomControls
         public object EnteredValue
         {
             get => GetValue(EnteredValueProperty);
-            // This logic runs only when the property is assigned in code. Bindings call SetValue
-            // directly and skip it.
+            // The validator notification runs only when the property is assigned in code. Bindings
+            // call SetValue directly and skip it.
             set
             {
                 SetValue(EnteredValueProperty, value);
@@ -371,6 +371,14 @@ namespace PeltaLio.Shared.CustomControls
             instance.IsValidChanged();
         }
 
+        private static void EnteredValuePropertyChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            if (bindable is BaseEntry instance && instance.ShouldConvertToDecimal)
+            {
+                instance.ConvertedDecimalValue = ((string)newValue).ConvertToDecimal(decimal.Zero);
+            }
+        }
+
         private static void AdaFocusChanged(BindableObject bindable,
             object oldValue, object newValue)
         {
@@ -386,6 +394,12 @@ namespace PeltaLio.Shared.CustomControls
         {
             if (bindable is BaseEntry instance)
             {
+                var previous = instance.Behaviors?.FirstOrDefault(b => b is EventToCommandBehavior e && e.EventName == nameof(ValueChanged) && e.Command == oldValue);
+                if (previous != null)
+                {
+                    instance.Behaviors.Remove(previous);
+                }
+
                 // Wires the command to the ValueChanged event, which OnModified raises each time
                 // the input loses focus.
                 instance.Behaviors?.Add(new EventToCommandBehavior()
@@ -401,14 +415,16 @@ namespace PeltaLio.Shared.CustomControls
             var instance = bindable as BaseEntry;
 
             // At most one Modified behaviour is added per control. Its command validates the
-            // object captured when that behaviour was added.
+            // object currently bound.
             if (instance.Behaviors.Count(b => (b as EventToCommandBehavior)?.EventName == nameof(Modified)) == 0)
             {
                 instance.Behaviors.Add(new EventToCommandBehavior()
                 {
                     Command = new Command(() =>
                     {
-                        var validatableObject = newValue as IValidatable;
+                        var validatableObject = instance.ValidatableObject;
+                        if (validatableObject == null)
+                            return;
                         validatableObject.Validate();
                         // The error text is set before IsValid because IsValid's change handler
                         // reads ValidationError to decide IsErrorVisible.
