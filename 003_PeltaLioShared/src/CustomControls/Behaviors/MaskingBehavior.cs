@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using PeltaLio.Shared.Enums;
 using Xamarin.Forms;
@@ -96,7 +97,7 @@ namespace PeltaLio.Shared.CustomControls.Behaviors
                 }
             }
 
-            for (int i = 2; i < value.Length; i += 3)
+            for (int i = 2; i < formatted.Length; i += 3)
             {
                 formatted = formatted.Insert(i, "/");
             }
@@ -115,7 +116,7 @@ namespace PeltaLio.Shared.CustomControls.Behaviors
         /// </summary>
         string FormatCurrency(string value)
         {
-            var parsed = decimal.TryParse(value, out decimal currency);
+            var parsed = decimal.TryParse(value, NumberStyles.Currency, CultureInfo.CurrentCulture, out decimal currency);
             if (!parsed)
             {
                 return string.Empty;
