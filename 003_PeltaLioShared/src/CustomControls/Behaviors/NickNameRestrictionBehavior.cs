@@ -40,7 +40,7 @@ namespace PeltaLio.Shared.CustomControls.Behaviors
         {
             // Restoring OldTextValue rather than trimming one character rejects pasted text as a
             // whole.
-            var valid = Regex.IsMatch(args.NewTextValue, NICK_NAME_REGEX);
+            var valid = Regex.IsMatch(args.NewTextValue ?? string.Empty, NICK_NAME_REGEX);
             ((Entry)sender).Text = valid ? args.NewTextValue : args.OldTextValue;
         }
     }
