@@ -46,8 +46,8 @@ namespace PeltaLio.Shared.CustomControls
         private event EventHandler ClickedEvent;
 
         /// <summary>
-        /// Each subscription calls AddClickCommand, so two subscribers attach two recognizers or
-        /// effects, and one tap then raises ClickedEvent twice, calling every handler twice.
+        /// The first subscription calls AddClickCommand; later subscribers share the same
+        /// recognizer or effect, so one tap raises ClickedEvent once.
         /// </summary>
         public event EventHandler ClickCommand
         {
@@ -56,7 +56,11 @@ namespace PeltaLio.Shared.CustomControls
                 lock (objectLock)
                 {
                     ClickedEvent += value;
-                    AddClickCommand();
+                    if (!clickCommandAdded)
+                    {
+                        clickCommandAdded = true;
+                        AddClickCommand();
+                    }
                 }
             }
 
@@ -72,6 +76,8 @@ namespace PeltaLio.Shared.CustomControls
         }
 
         private object objectLock = new object();
+
+        private bool clickCommandAdded;
 
         /// <summary>
         /// Both tap paths raise the same event with the grid as sender and empty arguments, so
