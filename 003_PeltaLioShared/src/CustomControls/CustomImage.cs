@@ -33,6 +33,8 @@ namespace PeltaLio.Shared.CustomControls
         /// </summary>
         public Action<bool> SetAdaFocusDelegate { private get; set; }
 
+        private TapGestureRecognizer _clickTapGestureRecognizer;
+
         public string CustomAutomationId
         {
             get { return (string)GetValue(CustomAutomationIdProperty); }
@@ -97,14 +99,20 @@ namespace PeltaLio.Shared.CustomControls
         }
 
         /// <summary>
-        /// Each time a non-null command is set, another tap recognizer is added and none are
-        /// removed, so replacing the command leaves the earlier handlers attached and one tap runs
-        /// every command set so far. Setting null adds nothing and removes nothing.
+        /// Each time the command changes, the tap recognizer added for the previous command is
+        /// removed, and a new one is added for a non-null command, so one tap runs only the
+        /// current command. Setting null leaves no tap recognizer from this property.
         /// </summary>
         private static void OnClickCommandChanged(BindableObject bindable, object oldValue, object newValue)
         {
             if (bindable is CustomImage image)
             {
+                if (image._clickTapGestureRecognizer != null)
+                {
+                    image.GestureRecognizers.Remove(image._clickTapGestureRecognizer);
+                    image._clickTapGestureRecognizer = null;
+                }
+
                 if (newValue is ICommand command)
                 {
                     var tapGestureRecognizer = new TapGestureRecognizer();
@@ -121,6 +129,7 @@ namespace PeltaLio.Shared.CustomControls
                     };
 
                     image.GestureRecognizers.Add(tapGestureRecognizer);
+                    image._clickTapGestureRecognizer = tapGestureRecognizer;
                 }
             }
         }
