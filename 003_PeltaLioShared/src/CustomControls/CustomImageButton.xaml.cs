@@ -119,15 +119,46 @@ namespace PeltaLio.Shared.CustomControls
             set => SetValue(CustomAutomationIdProperty, value);
         }
 
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+
+            if (Parent != null
+                && (propertyName == nameof(ButtonImage)
+                    || propertyName == nameof(CustomTileTextLine1)
+                    || propertyName == nameof(CustomTileTextLine2)
+                    || propertyName == nameof(IsVisibleFrame)))
+            {
+                UpdateInnerControls();
+            }
+        }
+
         /// <summary>
-        /// Texts, image, spoken label and visibility are copied here once, when the view gets a
-        /// parent. Bindable values that change afterwards do not reach the inner controls unless
-        /// the parent is set again.
+        /// Texts, image, spoken label and visibility are copied here when the view gets a
+        /// parent, and again whenever one of those bindable values changes while attached.
         /// </summary>
         protected override void OnParentSet()
         {
             base.OnParentSet();
 
+            UpdateInnerControls();
+
+            // Phones whose scaled width is at most 414 get a width derived from the screen;
+            // everything wider, and every non-phone, keeps a fixed 96.
+            if (Device.Idiom == TargetIdiom.Phone && Device.Info.ScaledScreenSize.Width <= CustomWidth)
+            {
+                // Subtract 96 + 4 = 100 and split the rest in three; a 375-wide screen gives (375
+                // - 100) / 3 ≈ 91.7.
+                stack.WidthRequest = (Device.Info.ScaledScreenSize.Width - (CustomWidhtRequest + 4)) / 3;
+            }
+            else
+            {
+                stack.WidthRequest = CustomWidhtRequest;
+            }
+        }
+
+        private void UpdateInnerControls()
+        {
             btnIcon.Source = ButtonImage;
             btnTextLine1.Text = CustomTileTextLine1;
             btnTextLine2.Text = CustomTileTextLine2;
@@ -145,19 +176,6 @@ namespace PeltaLio.Shared.CustomControls
             AutomationProperties.SetName(myFrame, firstLine + " " + CustomTileTextLine2 + " " + AppResources.AdaButton + " " + AppResources.DoubleTapToActivate);
             myFrame.CustomAutomationName = firstLine + " " + CustomTileTextLine2 + " " + AppResources.AdaButton + " " + AppResources.DoubleTapToActivate;
             myFrame.IsVisible = IsVisibleFrame;
-
-            // Phones whose scaled width is at most 414 get a width derived from the screen;
-            // everything wider, and every non-phone, keeps a fixed 96.
-            if (Device.Idiom == TargetIdiom.Phone && Device.Info.ScaledScreenSize.Width <= CustomWidth)
-            {
-                // Subtract 96 + 4 = 100 and split the rest in three; a 375-wide screen gives (375
-                // - 100) / 3 ≈ 91.7.
-                stack.WidthRequest = (Device.Info.ScaledScreenSize.Width - (CustomWidhtRequest + 4)) / 3;
-            }
-            else
-            {
-                stack.WidthRequest = CustomWidhtRequest;
-            }
         }
     }
 }
