@@ -128,39 +128,63 @@ namespace PeltaLio.Shared.CustomControls
         /// <summary>
         /// Gets or sets the source for the loading image
         /// </summary>
-        public string LoadingImage { get; set; }
+        public string LoadingImage
+        {
+            get => (string)GetValue(LoadingImageProperty);
+            set => SetValue(LoadingImageProperty, value);
+        }
 
         /// <summary>
         /// Gets or sets the source for the thumbnail image
         /// </summary>
-        public ImageSource Image { get; set; }
+        public ImageSource Image
+        {
+            get => (ImageSource)GetValue(ImageProperty);
+            set => SetValue(ImageProperty, value);
+        }
 
         /// <summary>
         /// Gets or sets the source for the image not found image
         /// </summary>
-        public string NotFoundImage { get; set; }
+        public string NotFoundImage
+        {
+            get => (string)GetValue(NotFoundImageProperty);
+            set => SetValue(NotFoundImageProperty, value);
+        }
 
         /// <summary>
         /// Gets or sets the source for the overlay image
         /// </summary>
-        public string OverlayImage { get; set; }
+        public string OverlayImage
+        {
+            get => (string)GetValue(OverlayImageProperty);
+            set => SetValue(OverlayImageProperty, value);
+        }
 
         /// <summary>
         /// Gets or sets the tap command
         /// </summary>
-        public ICommand TapCommand { get; set; }
+        public ICommand TapCommand
+        {
+            get => (ICommand)GetValue(TapCommandProperty);
+            set => SetValue(TapCommandProperty, value);
+        }
 
         /// <summary>
         /// Gets or sets true if the image not found image source should be displayed
         /// </summary>
-        public bool DisplayImageNotFound { get; set; }
+        public bool DisplayImageNotFound
+        {
+            get => (bool)GetValue(DisplayImageNotFoundProperty);
+            set => SetValue(DisplayImageNotFoundProperty, value);
+        }
 
         /// <summary>
         /// gets or sets the screen reader automation name
         /// </summary>
         public string CustomAutomationName
         {
-            // Unlike the image properties above, these three are backed by the BindableProperty,
+            // Like the image properties above, these three are backed by the BindableProperty,
             // so bindings to them reach this getter and setter.
             get => (string)GetValue(CustomAutomationNameProperty);
             set => SetValue(CustomAutomationNameProperty, value);
@@ -203,10 +227,16 @@ namespace PeltaLio.Shared.CustomControls
         {
             if (bindable is CustomImageThumbnailView customView)
             {
-                // Runs on every change of DisplayImageNotFound, including a change to false, so
-                // setting it false still hides the image, loading picture and overlay and shows
-                // the not-found picture.
-                customView.ShowImageNotFound();
+                // Changing DisplayImageNotFound to true shows the not-found picture; setting it
+                // false shows the thumbnail again when one is set.
+                if (newValue is bool show && show)
+                {
+                    customView.ShowImageNotFound();
+                }
+                else if (customView.Image != null)
+                {
+                    customView.ShowImageWithOverlay(customView.Image);
+                }
             }
         }
 
