@@ -40,6 +40,12 @@ namespace PeltaLio.Shared.CustomControls
         private static void CommandPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
             var bindingXleResetButton = bindable as CustomSwitch;
+            var switchBehaviors = bindingXleResetButton.Behaviors;
+            for (int i = (switchBehaviors?.Count ?? 0) - 1; i >= 0; i--)
+            {
+                if (switchBehaviors[i] is ToggledCommandBehavior)
+                    switchBehaviors.RemoveAt(i);
+            }
             (bindable as CustomSwitch).Behaviors?.Add(new ToggledCommandBehavior { Command = newValue as ICommand });
             bindingXleResetButton.IsCommandEnabled = true;
         }
