@@ -16,14 +16,14 @@ namespace PeltaLio.Shared.CustomControls
         public event EventHandler TabSelected;
 
         /// <summary>
-        /// Static, so one value is shared by every CustomTab, and each constructor resets it to 0.
+        /// Held per CustomTab, and the constructor resets it to 0.
         /// </summary>
-        private static int _currentSelectedIndex;
+        private int _currentSelectedIndex;
         /// <summary>
         /// Set only by UpdateTabStyle; FocusCurrentTab expects a tab to have been styled before it
         /// is set true.
         /// </summary>
-        private static CustomButton _focusSelectedTab;
+        private CustomButton _focusSelectedTab;
 
         public static readonly BindableProperty TabSourceProperty =
         BindableProperty.Create("TabSource", typeof(IEnumerable), typeof(CustomTab), null, BindingMode.TwoWay);
@@ -57,6 +57,8 @@ namespace PeltaLio.Shared.CustomControls
 		private readonly Style _tabButtonStyle_InActive;
 
         private readonly List<CustomButton> _tabElements;
+
+        private Grid _tabGrid;
 
         private string _currentSelectedTab;
 		public CustomTab ()
@@ -154,8 +156,8 @@ namespace PeltaLio.Shared.CustomControls
 			{
 				if (tab.CanExecute)
 				{
-					tab.CurrentTabIndex = _currentSelectedIndex;
-					tab.TriggerTabSelection(_currentSelectedIndex);
+					tab.CurrentTabIndex = tab._currentSelectedIndex;
+					tab.TriggerTabSelection(tab._currentSelectedIndex);
                     tab.CanExecute = false;
 				}
 			}
@@ -169,7 +171,7 @@ namespace PeltaLio.Shared.CustomControls
             {
                 if (tab.FocusCurrentTab)
                 {
-                    _focusSelectedTab.SetAdaFocus(true);
+                    tab._focusSelectedTab.SetAdaFocus(true);
                     tab.FocusCurrentTab = false;
                 }
             }
@@ -223,6 +225,11 @@ namespace PeltaLio.Shared.CustomControls
             //generate tab ui is triggered more than once
             //clear the tab elements before reloading them
             _tabElements?.Clear();
+            if (_tabGrid != null)
+            {
+                TabLayout.Children.Remove(_tabGrid);
+                _tabGrid = null;
+            }
 
 			// Only a List<string> with at least two entries produces tabs. Any other IEnumerable,
 			// or a single entry, adds nothing and leaves _tabElements empty.
@@ -295,6 +302,7 @@ namespace PeltaLio.Shared.CustomControls
 					rowCounter++;
 				}
 
+                _tabGrid = grid;
                 TabLayout.Children.Add(grid);
 			}
 		}
