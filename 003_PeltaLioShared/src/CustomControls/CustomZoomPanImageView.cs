@@ -86,7 +86,11 @@ namespace PeltaLio.Shared.CustomControls
 
         public double MinimumScale { get; set; }
         public double MaximumScale { get; }
-        public ImageSource Image { get; set; }
+        public ImageSource Image
+        {
+            get { return (ImageSource)GetValue(ImageProperty); }
+            set { SetValue(ImageProperty, value); }
+        }
 
         public string CustomAutomationName
         {
@@ -145,8 +149,8 @@ namespace PeltaLio.Shared.CustomControls
         }
 
         /// <summary>
-        /// Null sources are ignored, and the parent's size is tracked only if a View parent already
-        /// exists when the source arrives.
+        /// Null sources are ignored; the parent's size is tracked here if a View parent already
+        /// exists, otherwise once the parent is set.
         /// </summary>
         private static void ImageSourceChanged(BindableObject bindable, object oldValue, object newValue)
         {
@@ -158,6 +162,16 @@ namespace PeltaLio.Shared.CustomControls
                 {
                     parentView.SizeChanged += customZoomPanImageView.ParentSizeChanged;
                 }
+            }
+        }
+
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (Image != null && Parent is View parentView)
+            {
+                parentView.SizeChanged -= ParentSizeChanged;
+                parentView.SizeChanged += ParentSizeChanged;
             }
         }
 
@@ -410,6 +424,8 @@ namespace PeltaLio.Shared.CustomControls
             // Reset the translation
             Content.TranslationX = 0;
             Content.TranslationY = 0;
+            xOffset = 0;
+            yOffset = 0;
 
             // reset the anchoring to the middle of the screen
             AnchorX = 0.5;
