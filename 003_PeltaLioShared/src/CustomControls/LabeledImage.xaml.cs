@@ -72,7 +72,11 @@ namespace PeltaLio.Shared.CustomControls
             }
         }
 
-        public ICommand TapCommand { get; set; }
+        public ICommand TapCommand
+        {
+            get => (ICommand)GetValue(TapCommandProperty);
+            set => SetValue(TapCommandProperty, value);
+        }
 
         private string _loadingImage;
 
@@ -88,19 +92,23 @@ namespace PeltaLio.Shared.CustomControls
         }
 
         public static readonly BindableProperty LoadingImageProperty =
-            BindableProperty.Create(nameof(LoadingImage), typeof(string), typeof(LabeledImage), null, BindingMode.TwoWay);
+            BindableProperty.Create(nameof(LoadingImage), typeof(string), typeof(LabeledImage), null, BindingMode.TwoWay,
+                propertyChanged: (bindable, oldValue, newValue) => ((LabeledImage)bindable).LoadingImage = (string)newValue);
 
         public static readonly BindableProperty LabelTextProperty =
-            BindableProperty.Create(nameof(LabelText), typeof(string), typeof(LabeledImage), null, BindingMode.TwoWay);
+            BindableProperty.Create(nameof(LabelText), typeof(string), typeof(LabeledImage), null, BindingMode.TwoWay,
+                propertyChanged: (bindable, oldValue, newValue) => ((LabeledImage)bindable).LabelText = (string)newValue);
 
         public static readonly BindableProperty CustomAutomationNameProperty = BindableProperty.Create(
             nameof(CustomAutomationName),
             typeof(string), typeof(LabeledImage), string.Empty,
-            BindingMode.TwoWay);
+            BindingMode.TwoWay,
+            propertyChanged: (bindable, oldValue, newValue) => ((LabeledImage)bindable).CustomAutomationName = (string)newValue);
 
         public static readonly BindableProperty CustomAutomationIdProperty = BindableProperty.Create(nameof(CustomAutomationId),
             typeof(string), typeof(LabeledImage), string.Empty,
-            BindingMode.TwoWay);
+            BindingMode.TwoWay,
+            propertyChanged: (bindable, oldValue, newValue) => ((LabeledImage)bindable).CustomAutomationId = (string)newValue);
 
         /// <summary>
         /// Runs only when both sender and event args are non-null. It remembers the tapped button
