@@ -110,6 +110,9 @@ namespace PeltaLio.Shared.CustomControls
                 spanishTranslationFontSize = SpanishPhoneFontSize;
             }
 
+            view.QuickLinksGridParent.Children.Clear();
+            view.QuickLinksGridParent.ColumnDefinitions.Clear();
+
             foreach (var item in quickLinkDataSource)
             {
                 // The side margin centres the icon in its column, (120 - 72) / 2 = 24, rounded
