@@ -28,11 +28,12 @@ namespace PeltaLio.Shared.Helpers
                 var currencyConv = new CurrencyConverter();
                 // Sets the thread culture to en-US and leaves it set after return.
                 CultureInfo.CurrentCulture = new CultureInfo("en-US");
-                foreach (var match in result)
+                for (var i = result.Count - 1; i >= 0; i--)
                 {
+                    var match = result[i];
                     var trimmedmatch = match.ToString().TrimEnd('.');
                     var convMatch = currencyConv.Convert(trimmedmatch.TrimStart('$'), null, null, CultureInfo.CurrentCulture);
-                    error = error.Replace(trimmedmatch, convMatch.ToString());
+                    error = error.Remove(match.Index, trimmedmatch.Length).Insert(match.Index, convMatch.ToString());
                 }
             }
             return error;
