@@ -242,9 +242,9 @@ namespace PeltaLio.Shared.Models.Accounts
                 var displayAccountAmount = DisplayAmount?.Replace("-", AppResources.Text_Negative + " ");
                 var displayMinDueAmount = MinimumDue?.Replace("-", AppResources.Text_Negative + " ");
                 var displayName = NameWithNumber;
-                // Remove(0, 1) throws on an empty string, so MaskedNumber must be null or
-                // non-empty here.
-                var displayMaskedNumber = MaskedNumber?.Remove(0, 1);
+                // Remove(0, 1) throws on an empty string, so it is applied only to a
+                // non-empty MaskedNumber.
+                var displayMaskedNumber = string.IsNullOrEmpty(MaskedNumber) ? MaskedNumber : MaskedNumber.Remove(0, 1);
                 if (!string.IsNullOrEmpty(displayMaskedNumber))
                 {
                     displayMaskedNumber = String.Join<char>(",", displayMaskedNumber);
