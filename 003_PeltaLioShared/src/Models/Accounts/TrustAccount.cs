@@ -26,11 +26,18 @@ namespace PeltaLio.Shared.Models.Accounts
             set
             {
 
-                // A null value leaves the previous number in place. Text with no digits makes
-                // Convert.ToInt64 throw.
+                // A null value leaves the previous number in place. Text with no digits is
+                // stored as given.
                 if (value != null)
                 {
-                    var phone = Convert.ToInt64(Regex.Replace(value, @"[^0-9]", string.Empty));
+                    var digits = Regex.Replace(value, @"[^0-9]", string.Empty);
+                    if (digits.Length == 0)
+                    {
+                        _advisorPhone = value;
+                        return;
+                    }
+
+                    var phone = Convert.ToInt64(digits);
 
                     _advisorPhone = phone > 9999999999 ? $"{phone:#-###-###-####}" : $"{phone:###-###-####}";
                 }
