@@ -53,10 +53,19 @@ namespace PeltaLio.Shared.Models
 
         public override int GetHashCode()
         {
-            // Hashing falls back to reference identity, so equal transactions can hash
-            // differently. Hash-based collections and lookups will not treat them as the same
-            // item.
-            return base.GetHashCode();
+            // Hashing uses the fields that Equals always compares. The chevron id is left out
+            // because Equals compares it only when this instance has one.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (Date?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Amount?.GetHashCode() ?? 0);
+                hash = hash * 31 + (Description?.GetHashCode() ?? 0);
+                hash = hash * 31 + TransStatus.GetHashCode();
+                hash = hash * 31 + SequenceNumber.GetHashCode();
+                hash = hash * 31 + IsTransactionEligibleToShowDetails.GetHashCode();
+                return hash;
+            }
         }
 
         public void UpdateChevronAutomationId()
