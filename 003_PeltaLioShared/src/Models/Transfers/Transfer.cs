@@ -224,9 +224,9 @@ namespace PeltaLio.Shared.Models.Transfers
         {
             get
             {
-                // Throws when TransferStatus is null. The match ignores case. Any status other
+                // Returns empty text when TransferStatus is null. The match ignores case. Any status other
                 // than cancelled shows nothing.
-                return TransferStatus.Equals("CANCELLED", StringComparison.InvariantCultureIgnoreCase) ? AppResources.TransferStatus_Text : string.Empty;
+                return string.Equals(TransferStatus, "CANCELLED", StringComparison.InvariantCultureIgnoreCase) ? AppResources.TransferStatus_Text : string.Empty;
             }
         }
     }
