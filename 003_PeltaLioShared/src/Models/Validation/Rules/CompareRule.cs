@@ -102,7 +102,10 @@ namespace PeltaLio.Shared.Models.Validation.Rules
         public void Dispose()
         {
             // Removes the handler added by the target-based constructor.
-            _target.ValueChanged -= ValueChanged;
+            if (_target != null)
+            {
+                _target.ValueChanged -= ValueChanged;
+            }
         }
     }
 }
