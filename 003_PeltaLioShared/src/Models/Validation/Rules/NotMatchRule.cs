@@ -77,8 +77,11 @@ namespace PeltaLio.Shared.Models.Validation.Rules
         /// </summary>
         public void Dispose()
         {
-           // Throws if the target was null, because no handler was attached in that case.
-           _target.ValueChanged -= Target_ValueChanged;
+           // Nothing to detach if the target was null, because no handler was attached in that case.
+           if (_target != null)
+           {
+               _target.ValueChanged -= Target_ValueChanged;
+           }
         }
     }
 }
