@@ -64,8 +64,12 @@ namespace PeltaLio.Shared.Providers
 
             foreach (var setting in localAppSettings)
             {
-                // Throws if the saved file names a setting with no matching constant.
-                _constantValues.FirstOrDefault(x => x.Name == setting.Name).Value_ES = setting.Value_ES;
+                // A saved setting with no matching constant sets only its stored value.
+                var constantValue = _constantValues.FirstOrDefault(x => x.Name == setting.Name);
+                if (constantValue != null)
+                {
+                    constantValue.Value_ES = setting.Value_ES;
+                }
                 _appSettings[setting.Name] = setting.Value;
             }
         }
