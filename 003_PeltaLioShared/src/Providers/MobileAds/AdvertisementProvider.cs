@@ -73,9 +73,8 @@ namespace PeltaLio.Shared.Providers.MobileAds
 
             try
             {
-                // This call is not awaited, so the list may still be empty when a fallback is
-                // picked below.
-                LoadEvergreenAds(evergreenAds);
+                // The bundled list is loaded before any fallback is picked below.
+                await LoadEvergreenAds(evergreenAds);
 
                 var rosieEnabled = _configurationProvider.IsFeatureAvailable(Feature.Rosie);
                 var evergreenEnabled = _configurationProvider.IsFeatureAvailable(Feature.EvergreenAds);
@@ -155,14 +154,14 @@ namespace PeltaLio.Shared.Providers.MobileAds
                 if (!string.IsNullOrEmpty(page))
                     CrashLogger.TrackError(ex);
                 
-                // Throws if the bundled list is still empty, and that exception escapes to the
-                // caller.
+                // With no bundled banners there is nothing to fall back to, and null is returned.
                 var advertisement = GetEvergreenAd(evergreenAds);
-                advertisement.SessionId = sessionId;
+                if (advertisement != null)
+                    advertisement.SessionId = sessionId;
                 Classification? classification = null;
                 if (ex is AdvertisementClassificationException adEvent)
                     classification = adEvent.Classification;
-                if (!string.IsNullOrEmpty(page))
+                if (!string.IsNullOrEmpty(page) && advertisement != null)
                 {
                     _ = Task.Run(async () => await PostEvent(advertisement, AdvertisementEvent.EvergreenOfferEvent, classification));
                 }
@@ -204,7 +203,7 @@ namespace PeltaLio.Shared.Providers.MobileAds
             // since the index was stored.
             var nextAdId = lastDisplayedEvergreenAdId == -1 || lastDisplayedEvergreenAdId >= evergreenAds.Count() - 1 ? 0 : lastDisplayedEvergreenAdId + 1;
             _storageProvider.Set("LastDisplayedAdId", nextAdId);
-            return evergreenAds[nextAdId];
+            return evergreenAds.Count == 0 ? null : evergreenAds[nextAdId];
         }
 
         private async Task<byte[]> GetImageBytes(string imageUrl)
@@ -213,10 +212,9 @@ namespace PeltaLio.Shared.Providers.MobileAds
         }
 
         /// <summary>
-        /// Async void: callers cannot await it, and exceptions here are not delivered to the
-        /// caller.
+        /// Loads the bundled banners into the given list; callers await it before reading the list.
         /// </summary>
-        private async void LoadEvergreenAds(List<Advertisement> evergreenAds)
+        private async Task LoadEvergreenAds(List<Advertisement> evergreenAds)
         {
             var isCurrentCultureIsSpanish = Resources.AppResources.Culture.TwoLetterISOLanguageName == "es";
             var evergreenAdFileContent = await _fileSystemProvider.GetFileContent(isCurrentCultureIsSpanish ? "EvergreenAdsSpanish.json" : "EvergreenAds.json");
