@@ -56,8 +56,8 @@ namespace PeltaLio.Shared.Providers
             // module then reads as unavailable.
             if (_fileSystemProvider != null && _fileSystemProvider.Exists(_filePath))
             {
-                return JsonConvert
-                             .DeserializeObject<List<Availablity>>(_fileSystemProvider.ReadAllText(_filePath))
+                return (JsonConvert
+                             .DeserializeObject<List<Availablity>>(_fileSystemProvider.ReadAllText(_filePath)) ?? new List<Availablity>())
                              .Where(e => e.Module != Module.Unknown)
                              .ToList();
             }
