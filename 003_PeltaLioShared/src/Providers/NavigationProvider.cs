@@ -705,11 +705,11 @@ namespace PeltaLio.Shared.Providers
             }
             catch (ServiceException)
             {
-                //ignored
+                return null;
             }
             catch (ServiceUnavailableException)
             {
-                //ignored
+                return null;
             }
             catch (Exception ex)
             {
@@ -717,6 +717,8 @@ namespace PeltaLio.Shared.Providers
             }
             finally
             {
+                CurrentViewModel.IsBusy = false;
+
                 // The flag is cleared in finally so that a failed open cannot block every later
                 // dialog.
                 _isDialogOpening = false;
@@ -780,8 +782,7 @@ namespace PeltaLio.Shared.Providers
             try
             {
                 // This overload can run before any page exists, for example at startup, so
-                // CurrentViewModel is checked for null here. The alert branch below does not check
-                // it.
+                // CurrentViewModel is checked for null here and below.
                 if (CurrentViewModel != null)
                 {
                     CurrentViewModel.IsBusy = true;
@@ -812,9 +813,16 @@ namespace PeltaLio.Shared.Providers
 
                 if (alert != null)
                 {
-                    CurrentViewModel.Alert = alert;
+                    if (CurrentViewModel != null)
+                    {
+                        CurrentViewModel.Alert = alert;
 
-                    CurrentViewModel.IsBusy = false;
+                        CurrentViewModel.IsBusy = false;
+                    }
+                    else
+                    {
+                        model.Alert = alert;
+                    }
 
                     // An alert can carry an action to run and can still allow navigation to
                     // continue through IsContinue.
@@ -835,7 +843,10 @@ namespace PeltaLio.Shared.Providers
                 // method still reports success.
                 if (provider.IsRedirectionRequired)
                 {
-                    CurrentViewModel.IsBusy = false;
+                    if (CurrentViewModel != null)
+                    {
+                        CurrentViewModel.IsBusy = false;
+                    }
                     await provider.Redirect();
                     return true;
                 }
@@ -872,10 +883,13 @@ namespace PeltaLio.Shared.Providers
             }
             catch (ServiceException)
             {
-                // After a service error the new model is still made current even though the page
-                // may not have been shown.
-                CurrentViewModel = model;
-                //ignored
+                // After a service error the current page's busy state is cleared and the new
+                // model is not made current.
+                if (CurrentViewModel != null)
+                {
+                    CurrentViewModel.IsBusy = false;
+                }
+                return false;
             }
             catch (Exception ex)
             {
