@@ -101,7 +101,7 @@ namespace PeltaLio.Shared.Providers.Syvaren
 			if (IsInitialized)
 			{
 				CurrentState = CurrentStateTypes.BindWithUserId;
-				SyvarenSDK.Instance.BindWithUserId(userId, additionalParameters, new Dictionary<object, object>(),
+				SyvarenSDK.Instance.BindWithUserId(userId, additionalParameters, clientContext,
 				          (result, error) =>
                               CallbackHandler(result, error, handler, true));
 			}
