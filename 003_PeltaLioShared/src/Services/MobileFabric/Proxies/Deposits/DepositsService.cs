@@ -69,14 +69,14 @@ namespace PeltaLio.Shared.Services.MobileFabric.Proxies.Deposits
         }
 
         /// <summary>
-        /// Unlike most methods here, the response is not null checked, so a null response throws
-        /// instead of returning null.
+        /// Like the other methods here, the response is null checked, so a null response returns
+        /// null.
         /// </summary>
         public async Task<DepositReviewResult> ValidateDeposit(Models.Deposits.Deposit deposit, string appId, string appVersion, string channel, string platform, string deviceId)
         {
             var response = await HttpService.PostAsync<RDCPutDepositRequest, RDCPutDepositResponse>(_putRDCDeposiEndPoint, new RDCPutDepositRequest(deposit, appId, appVersion, channel, platform, deviceId));
 
-            return response.Convert();
+            return response?.Convert();
         }
 
         /// <summary>
