@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Runtime.Serialization;
 using Xamarin.Essentials;
 
@@ -11,10 +12,10 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Request.Deposits
         /// </summary>
         public GeoFenceRequest(Location location)
         {
-            // double.ToString uses the current culture, so some locales produce a comma decimal
-            // separator, for example "12,5".
-            Latitude = location?.Latitude.ToString();
-            Longitude = location?.Longitude.ToString();
+            // double.ToString would use the current culture, where some locales produce a comma decimal
+            // separator, for example "12,5", so the invariant culture is used.
+            Latitude = location?.Latitude.ToString(CultureInfo.InvariantCulture);
+            Longitude = location?.Longitude.ToString(CultureInfo.InvariantCulture);
         }
 
         [DataMember(Name = "latitude")]
