@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Runtime.Serialization;
 using PeltaLio.Shared.Models.Deposits;
 
@@ -35,10 +36,9 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Request.Deposits
                 FeeAmt = deposit.FeeRecord.TotalFee;
                 ImmediateFlag = deposit.IsImmediate.ToString().ToLower();
                 AccntRoutingTrans = deposit.Account.AccountTransNumber;
-                // A null CurrentLocation leaves Lat and Lan null. ToString is culture-dependent,
-                // as in GeoFenceRequest.
-                Lat = deposit.CurrentLocation?.Latitude.ToString();
-                Lan = deposit.CurrentLocation?.Longitude.ToString();
+                // A null CurrentLocation leaves Lat and Lan null. ToString uses the invariant culture.
+                Lat = deposit.CurrentLocation?.Latitude.ToString(CultureInfo.InvariantCulture);
+                Lan = deposit.CurrentLocation?.Longitude.ToString(CultureInfo.InvariantCulture);
                 NWAccountNumber = deposit.Account.NWAccountAliasId;
                 // AcctType and AcctDisplay both take TypeOfAccount.
                 AcctType = deposit.Account.TypeOfAccount;
