@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Request.Rewards
 {
-    public class ActivateRewardRequest : ContentPage
+    public class ActivateRewardRequest
     {
         /// <summary>
         /// The two ids are stored exactly as passed, with no null or empty check.
