@@ -51,6 +51,8 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
                 return null;
             }
 
+            Enum.TryParse(transactionResponse.TransStatus, out TransactionStatus transStatus);
+
             var transaction = new Transaction()
             {
                 TransactionType = transactionResponse.TransactionType,
@@ -58,8 +60,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
                 Description = transactionResponse.ShortDescription,
                 OriginalDescription = transactionResponse.ShortDescription,
                 RunningBalance = transactionResponse.RunningBalance,
-                TransStatus = (TransactionStatus)Enum.Parse(typeof(TransactionStatus),
-                    transactionResponse.TransStatus),
+                TransStatus = transStatus,
                 SequenceNumber = transactionResponse.SequenceNumber
             };
             
