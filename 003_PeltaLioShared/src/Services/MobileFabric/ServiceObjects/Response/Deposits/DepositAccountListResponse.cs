@@ -35,10 +35,10 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
         public bool Passed { get; set; }
 
         /// <summary>
-        /// Any reply that explicitly sends passed = false counts as successful, even when the base
-        /// check fails.
+        /// A reply counts as successful only when the base check passes and passed is not
+        /// explicitly false.
         /// </summary>
-        public override bool IsSuccessful => base.IsSuccessful || !Passed;
+        public override bool IsSuccessful => base.IsSuccessful && Passed;
 
         public DepositAccountList Convert(Enums.DepositsFilter filter)
         {
@@ -109,10 +109,8 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
                 if (!string.IsNullOrEmpty(act.Desc1))
                 {
                     acct.AvailableBalanceTitle = act.Desc1;
-                    // Only an exactly empty current balance falls back to the available balance; a
-                    // null current balance is kept as null. Both balance titles share this same
-                    // fallback value.
-                    acct.AvailableBalanceAmount = act.CurrentBalance == string.Empty ? act.AvailableBalance : act.CurrentBalance;
+                    // The available balance title shows the host's available balance.
+                    acct.AvailableBalanceAmount = act.AvailableBalance;
                 }
 
                 if (!string.IsNullOrEmpty(act.Desc2))
