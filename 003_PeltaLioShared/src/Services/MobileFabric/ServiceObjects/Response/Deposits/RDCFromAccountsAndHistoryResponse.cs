@@ -83,9 +83,9 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
                     if (!string.IsNullOrEmpty(act.Desc1))
                     {
                         acct.AvailableBalanceTitle = act.Desc1;
-                        // Only an exactly empty current balance falls back to the available
+                        // Only an exactly empty available balance falls back to the current
                         // balance; null is kept as null.
-                        acct.AvailableBalanceAmount = act.CurrentBalance == string.Empty ? act.AvailableBalance : act.CurrentBalance;
+                        acct.AvailableBalanceAmount = act.AvailableBalance == string.Empty ? act.CurrentBalance : act.AvailableBalance;
                     }
 
                     if (!string.IsNullOrEmpty(act.Desc2))
