@@ -60,9 +60,9 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.Rewards
 			// northbank.sso.api/v2/rewards/cashCard/{alias}/sso.
 			var response = await GetAsync<RewardsSSOResponse>($"{SSO_API_PATH}/{rewardsSSOVersion}/rewards/cashCard/{accountAliasId}/sso", customerQueryParams);
 
-			// Not null-conditional, so a null response reaches Convert directly, unlike
+			// Null-conditional, so a null response yields null, like
 			// GetRewardsDetails.
-			var result = response.Convert();
+			var result = response?.Convert();
 
 			return result;
         }
