@@ -86,9 +86,8 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.Sso
             var response =
                 await GetAsync<OrderChecksSsoResponse>(API_PATH + "/sso/url", customerQueryParams, 0, headers);
 
-            // No null-conditional here, unlike the other methods, so a null response reaches
-            // ConvertToOrderChecksResult as is.
-            return response.ConvertToOrderChecksResult();
+            // Null-conditional here, as in the other methods, so a null response yields null.
+            return response?.ConvertToOrderChecksResult();
         }
 
 		public async Task<CeteraSamlResult> GetCeteraSamlAsync()
