@@ -44,7 +44,7 @@ namespace PeltaLio.Shared.Services.Ras.ServiceObjects.Response
                     SessionId = SessionId,
                     AccessibilityTitle = ad.MobileAdImage.Alt,
                     SourceUrl = ad.MobileAdImage.Src,
-                    TargetUrl = ad.MobileAdCta.Url,
+                    TargetUrl = ad.MobileAdCta?.Url,
                     OfferCode = ad.OfferCode,
                     TrackingCode = ad.TrackingCode,
                     InteractionPoint = EnumHelper.GetEnum<InteractionPoint>(zoneId, true),
