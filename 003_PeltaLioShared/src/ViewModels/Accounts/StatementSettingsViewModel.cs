@@ -29,7 +29,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
         private bool _emailAddressAdaFocus;
 
         private const string EmailRegex =
-            "^([\\w\\.\\-_]+)@([\\w\\-_.]+)((\\.([a-zA-Z]+)+))$";
+            "^([\\w\\.\\-_]+)@([\\w\\-_.]+)((\\.([a-zA-Z]+)))$";
 
         public StatementSettingsViewModel(ILanguageProvider languageProvider,
             IStatementsService statementsService,
