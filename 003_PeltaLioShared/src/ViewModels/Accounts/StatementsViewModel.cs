@@ -22,10 +22,11 @@ namespace PeltaLio.Shared.ViewModels.Accounts
     public class StatementsViewModel : BaseViewModel
     {
         /// <summary>
-        /// Static so the messaging subscription is made once per process, even though each instance
-        /// registers itself.
+        /// Static so only one instance at a time holds the messaging subscription; each new
+        /// instance takes it over from the previous one.
         /// </summary>
         private static bool _lockCheck;
+        private static WeakReference<StatementsViewModel> _subscriber;
         private readonly ILanguageProvider _languageProvider;
         private readonly INavigationProvider _navigationProvider;
         private readonly IDocsImagesService _docsImagesService;
@@ -426,10 +427,12 @@ namespace PeltaLio.Shared.ViewModels.Accounts
             catch
             {
                 ShowAlert();
+                _hasErrors = true;
+                _retrievedYears.Remove(CurrentYear);
             }
 
-            // Null when the call threw; UpdateFilter then neither alerts again nor uncaches the
-            // year.
+            // Null when the call threw; the year is uncached here so a later filter change
+            // retries it, and UpdateFilter does not alert again.
             return result;
         }
 
@@ -553,16 +556,19 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 
         private void RegisterMessagingEvents()
         {
-            // The handler stays bound to the first instance that subscribed; later instances
-            // receive no email updates.
-            if (!_lockCheck)
+            // The handler is moved from the previous instance to the newest one, so the current
+            // page receives email updates.
+            if (_lockCheck && _subscriber != null && _subscriber.TryGetTarget(out var previous))
             {
-                MessagingCenter.Subscribe<object, string>(this,
-                    Messages.StatementsUpdateEmailMessage.ToString(), (sender, email) => {
-                        UpdateEmailAddress(email);
-                    });
-                _lockCheck = true;
+                MessagingCenter.Unsubscribe<object, string>(previous,
+                    Messages.StatementsUpdateEmailMessage.ToString());
             }
+            MessagingCenter.Subscribe<object, string>(this,
+                Messages.StatementsUpdateEmailMessage.ToString(), (sender, email) => {
+                    UpdateEmailAddress(email);
+                });
+            _subscriber = new WeakReference<StatementsViewModel>(this);
+            _lockCheck = true;
         }
     }
 }
