@@ -490,7 +490,8 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                 rule.ValidationMessage = _languageProvider["TransactionsSearch_InvalidCriteria_EmptyEndCheckNumber"];
                 return false;
             }
-            else if (!string.IsNullOrEmpty(StartCheckNumber.Value) && (ulong.Parse(EndCheckNumber.Value) < ulong.Parse(StartCheckNumber.Value)))
+            else if (!string.IsNullOrEmpty(StartCheckNumber.Value) && (!ulong.TryParse(EndCheckNumber.Value, out ulong endCheckNumber)
+                || !ulong.TryParse(StartCheckNumber.Value, out ulong startCheckNumber) || endCheckNumber < startCheckNumber))
             {
                 rule.ValidationMessage = _languageProvider["TransactionsSearch_InvalidCriteria_ReviewCheckNumbersRange"];
                 return false;
