@@ -552,6 +552,12 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                         StartCheckNumberValidatable.Validations.RemoveRange(0, StartCheckNumberValidatable.Validations.Count);
                     }
 
+                    if (!ulong.TryParse(StartCheckNumber.Value, out _))
+                    {
+                        ErrorText = _languageProvider["TransactionsSearch_InvalidCriteria_ReviewCheckNumbers"];
+                        return false;
+                    }
+
                     // Relies on the start field being non-empty by now; the empty-field callback
                     // sets it to "1".
                     StartCheckNumberValidatable.Value = ulong.Parse(StartCheckNumber.Value);
@@ -578,6 +584,12 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                     if (LowAmountValidatable.Validations.Count > 0)
                     {
                         LowAmountValidatable.Validations.RemoveRange(0, LowAmountValidatable.Validations.Count);
+                    }
+
+                    if (!decimal.TryParse(LowAmount.Value, out _))
+                    {
+                        ErrorText = _languageProvider["TransactionsSearch_InvalidCriteria_MinMaxAmount"];
+                        return false;
                     }
 
                     LowAmountValidatable.Value = decimal.Parse(LowAmount.Value);
