@@ -924,6 +924,11 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 						StartCheckNumberValidatable.Validations.RemoveRange(0, StartCheckNumberValidatable.Validations.Count);
 					}
 					// Need ulong types for comparison
+					if (!ulong.TryParse(StartCheckNumber.Value, out _))
+					{
+						ErrorText = _languageProvider["TransactionsSearch_InvalidCriteria_ReviewCheckNumbers"];
+						return false;
+					}
 					StartCheckNumberValidatable.Value = ulong.Parse(StartCheckNumber.Value);
 					StartCheckNumberValidatable.Validations.Add(new CompareRule<ulong>(new Validatable<ulong>() { Value = ulong.Parse(StartCheckNumber.Value) }, new Validatable<ulong>() { Value = ulong.Parse(EndCheckNumber.Value) }, ComparisonType.LessThanOrEqualTo) { ValidationMessage = _languageProvider["TransactionsSearch_InvalidCriteria_ReviewCheckNumbers"] }) ;
 					StartCheckNumberValidatable.Validate();
@@ -949,6 +954,11 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 						LowAmountValidatable.Validations.RemoveRange(0, LowAmountValidatable.Validations.Count);
 					}
 					// Need decimal types for comparison
+					if (!decimal.TryParse(LowAmount.Value, out _))
+					{
+						ErrorText = _languageProvider["TransactionsSearch_InvalidCriteria_MinMaxAmount"];
+						return false;
+					}
 					LowAmountValidatable.Value = decimal.Parse(LowAmount.Value);
 					LowAmountValidatable.Validations.Add(new CompareRule<decimal>(new Validatable<decimal>() { Value = decimal.Parse(LowAmount.Value) }, new Validatable<decimal>() { Value = decimal.Parse(HighAmount.Value) }, ComparisonType.LessThanOrEqualTo) { ValidationMessage = _languageProvider["TransactionsSearch_InvalidCriteria_MinMaxAmount"] });
 					// The high amount must also reach MIN_AMOUNT. For example, a high of 0.005
