@@ -59,6 +59,7 @@ namespace PeltaLio.Shared.ViewModels.Authentication
         private Validatable<string> _userId = new Validatable<string>();
         private Validatable<string> _password = new Validatable<string>();
         private Task _logonTask;
+        private string _logonUserId;
 
         private string _errorText = string.Empty;
 
@@ -344,7 +345,9 @@ namespace PeltaLio.Shared.ViewModels.Authentication
         {
             // This starts a sign-on that was deferred because configuration had not finished
             // loading; it does nothing when no sign-on is pending.
-            _logonTask?.RunSynchronously();
+            var pendingTask = _logonTask;
+            if (pendingTask?.Status == TaskStatus.Created)
+                pendingTask.RunSynchronously();
         }
 
         private void Logon(string userId, string password)
@@ -401,6 +404,7 @@ namespace PeltaLio.Shared.ViewModels.Authentication
                         ClearShownTermsAndConditionsFlag();
                         IsBiometricVisible = false;
                     }
+                    _logonUserId = userId;
                     await HandleLogonResult(user);
                 }
                 catch (Exception ex)
@@ -460,7 +464,7 @@ namespace PeltaLio.Shared.ViewModels.Authentication
 
                         // The session is created for Challenge as well as Success, so the security
                         // question dialog runs inside a session that already exists.
-                        _session.Create(await GetCurrentUserId(), user.DefaultProfileName, user.Profiles, user.RelationshipRcifId, user.SessionId, user.AuthRcifId);
+                        _session.Create(_logonUserId, user.DefaultProfileName, user.Profiles, user.RelationshipRcifId, user.SessionId, user.AuthRcifId);
 
                         if (user.AuthenticationStatus.StatusCode.Equals(SignonStatus.Success))
                             await LogonUser();
