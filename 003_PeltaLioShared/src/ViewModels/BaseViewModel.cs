@@ -152,7 +152,7 @@ namespace PeltaLio.Shared.ViewModels
 
             // Default Commands
             ContactUsCommand = CreateCommandAsync(async () => await NavigateToContact());
-            EvvovikInfoCommand = CreateCommand(async () => await DisplayEvvovikInfoDialog());
+            EvvovikInfoCommand = CreateCommandAsync(async () => await DisplayEvvovikInfoDialog());
             // Download runs through the synchronous guard, so it shares the busy-command check
             // with every other command.
             DownloadCommand = CreateCommand(DownloadPDF);
