@@ -129,9 +129,9 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     LogException(ex, additionalData, EventType.CardActivationFailed);
                 }
 
-                // If the call threw or never assigned result, it is still null and this line
-                // throws.
-                if (result.IsSuccessful)
+                // If the call threw or never assigned result, it is still null and the error
+                // alert is shown.
+                if (result != null && result.IsSuccessful)
                 {
                     await _navigationProvider.NavigateToAsync<StatusViewModel, StatusInfo>(new StatusInfo
                     {
@@ -149,7 +149,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                 }
                 else
                 {
-                    SetPinReminderAlerts(result.ErrorMessage);
+                    SetPinReminderAlerts(result?.ErrorMessage);
                 }
             }
         }
