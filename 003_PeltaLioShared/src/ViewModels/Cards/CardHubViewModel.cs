@@ -788,9 +788,10 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     }
 
                     // Characters 1 to 4 of the masked account number are spoken one at a time, and
-                    // character 0 is skipped. This needs a non-null Account with a masked number
-                    // of at least five characters.
-                    card.CardTitleAdaText = string.Format("{0} {1} {2} {3} {4} {5}", card.Account.ProductName, _languageProvider["CardHubEndingInAdaText"], accountNumbers[1], accountNumbers[2], accountNumbers[3], accountNumbers[4]);
+                    // character 0 is skipped. This is skipped without a masked number, which
+                    // otherwise needs at least five characters.
+                    if (accountNumbers != null)
+                        card.CardTitleAdaText = string.Format("{0} {1} {2} {3} {4} {5}", card.Account.ProductName, _languageProvider["CardHubEndingInAdaText"], accountNumbers[1], accountNumbers[2], accountNumbers[3], accountNumbers[4]);
                     i++;
 
 
@@ -870,7 +871,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     // spoken as "Current balance Text_Negative 1,234 dollars 56 cents" with the
                     // localized words.
                     AvailableBalanceForADA = AvailableBalance?.Replace("-", _languageProvider["Text_Negative"]).Split('.');
-                    if (AvailableCreditVisibility)
+                    if (AvailableCredit != null && AvailableBalanceForADA != null)
                     {
                         AvailableCreditForADA = AvailableCredit.Replace("-", _languageProvider["Text_Negative"]).Split('.');
                         double availableBalanceFractionalPart;
