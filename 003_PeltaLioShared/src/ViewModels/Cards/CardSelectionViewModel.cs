@@ -122,10 +122,10 @@ namespace PeltaLio.Shared.ViewModels.Cards
                         foreach (var card in cards.Where(c => !string.IsNullOrEmpty(c.NumberMasked)))
                         {
                             // Keeps the text from the last '*' onward with spaces removed, e.g.
-                            // "**** **** **** 1234" gives "*1234". If there is no '*', LastIndexOf
-                            // returns -1 and Substring throws.
+                            // "**** **** **** 1234" gives "*1234". If there is no '*', the whole
+                            // masked number is kept with spaces removed.
                             var positionSymbol = card.NumberMasked.LastIndexOf('*');
-                            card.DisplayText = card.NumberMasked.Substring(positionSymbol).Replace(" ", string.Empty);
+                            card.DisplayText = card.NumberMasked.Substring(Math.Max(positionSymbol, 0)).Replace(" ", string.Empty);
                             // Screen-reader text; only the lock flow includes the card status.
                             card.CardAda = $"{card.Nickname}. {_languageProvider["CardNumber"]}. {card.DisplayText} . {card.CardStatusAda}. {_languageProvider["AdaButton"]}";
                         }
