@@ -333,7 +333,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                 ExternalId = _deviceInfoProvider.Udid,
                 NickName = _deviceInfoProvider.UserAgent,
                 CardNumber = SelectedCard.CardNumber,
-                Controls = controlList.Controls?.Select(c => new LockitControl { Name = c.Name.ToString(), Locked = c.IsLocked }).ToList()
+                Controls = controlList?.Controls?.Select(c => new LockitControl { Name = c.Name.ToString(), Locked = c.IsLocked }).ToList()
             };
 
             // The same serialized log payload, built from the server response, goes with every
