@@ -433,6 +433,10 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     {
                         existingGroup.AddRange(newTransactionGroup);
 
+                        // Re-assigning the slot raises a replace notification so the view redraws
+                        // the merged group.
+                        DepositActivityGroups[DepositActivityGroups.IndexOf(existingGroup)] = existingGroup;
+
                         // The index is not advanced after a removal, because the next group has
                         // shifted into slot i.
                         result.RemoveAt(i);
@@ -464,7 +468,14 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 return depositAccounts;
             });
 
-            await InvokeMethod(refreshDepositAccounts, string.Empty, false, true);
+            try
+            {
+                await InvokeMethod(refreshDepositAccounts, string.Empty, false, true);
+            }
+            catch (Exception e) when (e is ServiceException || e is ServiceUnavailableException)
+            {
+                // InvokeMethod has already shown the error; the list is still reloaded below.
+            }
 
             // Accounts are fetched before reloading after returning from a child page, so the list
             // restarts at page 1.
