@@ -256,7 +256,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
         {
             if (SelectedFundAvailability.Validate())
             {
-                // The fee service is called only after the amount changed, the option set changed,
+                // The fee service is called only after the amount changed, the account changed,
                 // or no records were loaded yet; otherwise the cached records are reused.
                 if (_isFeeRefreshRequired || _feeRecords == null)
                 {
@@ -468,7 +468,6 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     CanChangeFundAvailability = SelectedAccount.IsValid && DepositAmount.IsValid;
                 }
                 
-                int previousOptionsCounter = SelectionOptions?.Count() ?? 0;
                 // Accounts of the GprProduct subtype offer only immediate availability; others
                 // offer tonight or immediate.
                 if(!IsNowAccount)
@@ -486,10 +485,9 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                         _languageProvider["Deposit_MakeADeposit_AvailableImmmediate"],
                     };
                 }
-                // Fees must be fetched again when the option list changes length, since the fee
-                // records were loaded for the old option set; an unchanged count keeps the cached
-                // _feeRecords.
-                _isFeeRefreshRequired = previousOptionsCounter != SelectionOptions?.Count();
+                // Fees must be fetched again after an account change, since the fee records were
+                // loaded for the old account, amount or option set.
+                _isFeeRefreshRequired = true;
             }
             else
             {
@@ -579,6 +577,10 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                 // Recomputes the fee record and fee text from the current amount and option before
                 // they are copied into the deposit.
                 await UpdateFundAvailability();
+                if (string.IsNullOrEmpty(SelectedFundAvailability.Value))
+                {
+                    return;
+                }
                 if (_deposit == null)
                 {
                     _deposit = new Deposit();
