@@ -358,7 +358,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     SelectedFundAvailabilityKey = SelectedFundAvailability.Value == _languageProvider["Deposit_MakeADeposit_AvailableImmmediate"] ? "Available Immediately" : "Available for Processing Tonight";
                 }
 
-                // Cached fee records are reused only while neither the amount nor the option set
+                // Cached fee records are reused only while neither the amount nor the account
                 // has changed since they were fetched; otherwise the service is queried again with
                 // the current amount.
                 if (!_isFeeRefreshRequired && _feeRecords != null)
@@ -414,7 +414,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     }
 
                     // The cached list replaces any earlier one and is reused until UpdateAmount or
-                    // an option-count change sets the refresh flag again.
+                    // an account update sets the refresh flag again.
                     _feeRecords = result.RDCFeeRecords?.ToList();
                     _selectedFeeRecord = _feeRecords.First(r => r.IdentifierUI == SelectedFundAvailabilityKey);
                     FeeInfo = _selectedFeeRecord.Meta;
@@ -604,10 +604,8 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     CanChangeFundAvailability = SelectedAccount.IsValid && DepositAmount.IsValid;
                 }
 
-                // A change in how many availability options exist, such as switching between a
-                // card account and a regular account, means the cached fee records no longer
-                // match, so a refresh is forced.
-                var oldOptionsCount = SelectionOptions?.Count() ?? 0;
+                // Fee records are fetched for a specific account, so after an account update the
+                // cached fee records no longer match, and a refresh is forced.
                 if (!IsNowAccount)
                 {
                     SelectionOptions = new[]
@@ -624,7 +622,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
                     };
                 }
 
-                _isFeeRefreshRequired = oldOptionsCount != SelectionOptions?.Count();
+                _isFeeRefreshRequired = true;
             }
             else
             {
@@ -705,9 +703,13 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             if (await Validate())
             {
                 // Fees are recalculated here so the deposit carries the fee for the final amount
-                // and option; a failure inside still lets navigation continue with the current fee
-                // fields.
+                // and option; a failure inside clears the selection and stops navigation.
                 await UpdateFundAvailability();
+
+                if (string.IsNullOrEmpty(SelectedFundAvailability.Value))
+                {
+                    return;
+                }
 
                 if (_deposit == null)
                 {
