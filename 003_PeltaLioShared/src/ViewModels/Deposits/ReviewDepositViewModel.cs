@@ -4,6 +4,7 @@ using System.Windows.Input;
 using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
 using PeltaLio.Shared.Enums;
+using PeltaLio.Shared.Exceptions;
 using PeltaLio.Shared.Helpers;
 using PeltaLio.Shared.Models;
 using PeltaLio.Shared.Models.Deposits;
@@ -208,10 +209,12 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             }
             catch (Exception ex)
             {
-                // Exceptions are logged and tracked, but nothing is shown to the user and no
-                // navigation happens, so the screen stays on review.
+                // Exceptions are logged and tracked, and a generic error is shown to the user while
+                // the screen stays on review, unless InvokeMethod has already shown one.
                 await _reportingService.ReportAdditionalLogging(EventType.SubmitRemoteDepositFailed, AdditionalLoggingType.RemoteDeposit, null, JsonConvert.SerializeObject(new { DepositDetails = DepositLogHelper.TransformDepositForEventReporting(Deposit), ExceptionResult = ex }));
                 Crashes.TrackError(ex);
+                if (!(ex is ServiceException || ex is ServiceUnavailableException))
+                    Alert = new Alert { Title = _languageProvider[LanguageKeys.Error_Title], Message = _languageProvider[LanguageKeys.UnableToProcess], AcceptButtonText = _languageProvider[LanguageKeys.Error_ButtonText_Ok] };
             }
         }
 
