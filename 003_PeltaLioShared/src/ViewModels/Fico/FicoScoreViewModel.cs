@@ -49,6 +49,7 @@ namespace PeltaLio.Shared.ViewModels.Fico
         private string _alertDescription;
         private bool _isScoreDescriptionAvailable;
         private bool _shouldDisplayPortrait;
+        private decimal _scoreAngle;
         /// <summary>
         /// Built once and shared, since constructing an XmlSerializer is costly; the root name must
         /// match the resource's root element.
@@ -87,9 +88,9 @@ namespace PeltaLio.Shared.ViewModels.Fico
         /// <value>The Score Angle.</value>
         public decimal ScoreAngle
         {
-            // Recomputed on every read, which reloads and parses the range XML each time; nothing
-            // raises a change notice when Score or ScoreRange change.
-            get { return GetFicoScoreMeterDegree(); }
+            // Computed once Score and ScoreRange are set, and raises a change notice when set.
+            get { return _scoreAngle; }
+            private set { SetProperty(ref _scoreAngle, value); }
         }
 
         /// <summary>
@@ -298,11 +299,12 @@ namespace PeltaLio.Shared.ViewModels.Fico
                 Score = creditScore.Score;
                 AsOfDate = creditScore.AsOfDate.ToString("MM/dd/yyyy");
                 ScoreRange = creditScore.ScoreRange;
+                ScoreAngle = GetFicoScoreMeterDegree();
                 Description = creditScore.Description;
                 ScoreADA = $"{_languageProvider["Fico_ScorePage_ScoreADA"]} {Score}.";
                 // Sequence numbers are 1-based, in the order the service returned the factors. The
                 // factor objects are changed in place, not copied.
-                KeyFactors = creditScore.KeyFactors.Select(factor =>
+                KeyFactors = creditScore.KeyFactors?.Select(factor =>
                 {
                     factor.Sequence = ++count;
                     factor.SequenceADA = $"{_languageProvider["Fico_ScorePage_ReasonNumberADA"]} {count}.";
