@@ -707,9 +707,9 @@ namespace PeltaLio.Shared.ViewModels.Payments
 
             if (IsCCTransferOptionsFeatureEnabled)
             {
-                // The cast of a null result to bool throws when the account list is missing.
+                // A missing account list counts as having no eligible card.
                 // Limits are loaded only when at least one eligible card exists.
-                if ((bool)result?.Accounts?.Exists(x => GetAccountEligibility(x)))
+                if (result?.Accounts?.Exists(x => GetAccountEligibility(x)) == true)
                 {
                     await UpdateTransferLimits();
                 }
@@ -1309,8 +1309,8 @@ namespace PeltaLio.Shared.ViewModels.Payments
             PaymentDate.Validations.AddRange(
                 new IValidationRule<DateTime>[]
                 {
-                    new CompareRule<DateTime>(new Validatable<DateTime> { Value = MaximumDate },
-                        PaymentDate, ComparisonType.LessThanOrEqualTo)
+                    new CompareRule<DateTime>(PaymentDate,
+                        new Validatable<DateTime> { Value = MaximumDate }, ComparisonType.LessThanOrEqualTo)
                     { ValidationMessage = _languageProvider["Payment_InvalidDateError"] },
                     new CompareRule<DateTime>(PaymentDate,
                         new Validatable<DateTime> { Value = MinimumDate }, ComparisonType.GreaterThanOrEqualTo)
@@ -1689,7 +1689,8 @@ namespace PeltaLio.Shared.ViewModels.Payments
         private DateTime GetMinimumFinalPaymentDate(object frequency)
         {
             var paymentDate = PaymentDate.Value;
-            if (frequency is PaymentFrequency freq && freq == PaymentFrequency.Monthly)
+            if ((frequency is PaymentFrequency freq && freq == PaymentFrequency.Monthly) ||
+                (frequency as PaymentFrequencyAndDuration)?.Frequency == PaymentFrequency.Monthly)
             {
                 // For a monthly frequency the floor is the payment date plus the default number of
                 // payments in months; with a payment date of 1/15 and a default of 3 the floor is
