@@ -182,7 +182,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
             }
             else
             {
-                // Starts as an empty CashbackOffers so the IsOptedIn check below has an object to
+                // Starts as an empty CashbackOffers so the catch block below has an object to
                 // read even when the service call throws.
                 var cashbackOffersResult = new CashbackOffers();
                 this.BusyText = _languageProvider["CashbackRewards_GettingBusyText"];
@@ -217,10 +217,11 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                         isRootedEncrypted: this._cryptoProvider.Encrypt(this._deviceInfoProvider.IsRooted.ToString().ToLower()),
                         userAgent: _deviceInfoProvider.UserAgent,
                         deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
+                    return;
                 }
 
-                // After a caught failure the result may still be the empty placeholder, which goes
-                // to the settings page as not opted in.
+                // A caught failure returns above, so only a real service result reaches this
+                // check.
                 if (cashbackOffersResult.IsOptedIn)
                 {
                     cashbackOffersResult.Account = account;
