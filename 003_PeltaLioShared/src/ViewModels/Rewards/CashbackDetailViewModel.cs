@@ -178,10 +178,13 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                                                                         deviceOsVersion: _deviceInfoProvider.DeviceOsVersion));
             }
 
-            // The activated message and the return to the list follow whether or not the call
+            // The activated message and the return to the list follow only when the call
             // succeeded.
-            await _alert.DisplayAlertAsync(string.Empty, _languageProvider["CashbackRewardsDetail_OfferNowActivateLabel"], _languageProvider["Alert_Confirm"]);
-            await NavigateBackToRefreshedView();
+            if (cashbackOffersResult?.IsSuccessful == true)
+            {
+                await _alert.DisplayAlertAsync(string.Empty, _languageProvider["CashbackRewardsDetail_OfferNowActivateLabel"], _languageProvider["Alert_Confirm"]);
+                await NavigateBackToRefreshedView();
+            }
         }
 
         public async Task NavigateBackToRefreshedView()
