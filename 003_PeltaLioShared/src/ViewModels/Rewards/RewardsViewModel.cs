@@ -301,11 +301,11 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 taskAddedAsPerFeatureFlahe.Add(RedwoodEnrollTask);
             }
 
-            // This blocks until the inner tasks for the visible features finish. Each lambda
+            // This waits until the inner tasks for the visible features finish. Each lambda
             // catches its own exceptions, so the wait does not throw for service errors.
             if (taskAddedAsPerFeatureFlahe.Any())
             {
-                Task.WaitAll(taskAddedAsPerFeatureFlahe.ToArray());
+                await Task.WhenAll(taskAddedAsPerFeatureFlahe.ToArray());
             }
             CancelBusyDialog();
         }
@@ -340,6 +340,11 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 ServiceMethod accountsServiceMethod = async () =>
                 {
                     accountList = await _accountsService.GetAccountsReporting(AccountsFilter.SummaryView, _deviceInfoProvider.AppVersion, _deviceInfoProvider.AppId, _deviceInfoProvider.Channel, _deviceInfoProvider.DeviceCategory, _deviceInfoProvider.DeviceType);
+                    IsServiceFailCashRewardVisible = false;
+                    if (accountList?.CreditAccounts != null)
+                    {
+                        CashRewards = RetrieveCashRewardEligibileAccounts(accountList.CreditAccounts);
+                    }
                     return accountList;
                 };
                 await InvokeMethod(accountsServiceMethod, _languageProvider["TermIt_ExceptionPath_Error"], false, true);
