@@ -122,7 +122,7 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth
 
                 if( !String.IsNullOrEmpty( jsonObj[ "data" ]?.ToString() ) )
                 {
-                    var isJailBroken = jsonObj["data"]["isJailBroken"];
+                    var isJailBroken = (jsonObj["data"] as JObject)?["isJailBroken"];
 
                     // When "data" arrived as a JSON string rather than an object, the flag is
                     // missing here, so the raw string is parsed instead.
