@@ -300,10 +300,9 @@ namespace PeltaLio.Shared.ViewModels.SyvarenAuth
             {
                 storedUserId = await GetStoredUserId();
                 maskedUserId = await GetMaskedUserId();
-                // _bioProvider is used here before the null check on the next line, so that check
-                // never protects this call.
-                var c = await _bioProvider.GetBiometricCapabilities();
-                IsBiometricCapable = c.IsSupported;
+                // _bioProvider may be null when the factory has no provider; the device then
+                // counts as not biometric capable.
+                IsBiometricCapable = _bioProvider != null && (await _bioProvider.GetBiometricCapabilities()).IsSupported;
                 BiometricAuthType = _bioProvider == null ? BiometricAuthenticationType.None : await _bioProvider.GetBiometricAuthType();
                 await SetBiometricVisibility();
             }).Wait();
