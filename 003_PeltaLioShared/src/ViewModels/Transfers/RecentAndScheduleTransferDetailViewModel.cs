@@ -407,11 +407,12 @@ namespace PeltaLio.Shared.ViewModels.Transfers
             // The action sheet reply is compared with its localized button text, so that text and
             // the sheet's button must come from the same language key. Clearing ModelNumber is how
             // the cancel request is narrowed to the next occurrence.
+            var originalModelNumber = CurrentTransfer.ModelNumber;
             if (CurrentTransfer.IsScheduledTransfer && transferSelected == _languageProvider["Transfer_CancelNextTransfer_ActionSheet_Button_Text"])
             {
                 CurrentTransfer.ModelNumber = null;
-                // This flag is never reset, so after one next-only cancel, later cancels from this
-                // instance still report and navigate as next-only.
+                // This flag and the model number are restored when the cancel fails, so a retry
+                // can choose a different cancel option.
                 isCancelNextTransferOnly = true;
             }
 
@@ -423,7 +424,16 @@ namespace PeltaLio.Shared.ViewModels.Transfers
 
             // InvokeMethod runs the call and fills cancelTransferResult through the closure; if
             // the service never assigns it, the next line dereferences null.
-            await this.InvokeMethod(serviceOperation);
+            try
+            {
+                await this.InvokeMethod(serviceOperation);
+            }
+            catch
+            {
+                CurrentTransfer.ModelNumber = originalModelNumber;
+                isCancelNextTransferOnly = false;
+                throw;
+            }
             
             // Reporting runs without being awaited so navigation is not held up by analytics.
             if (string.IsNullOrEmpty(cancelTransferResult.ErrorMessage)) {
