@@ -14,6 +14,7 @@ using PeltaLio.Shared.Providers.AccountsCache;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -250,7 +251,7 @@ namespace PeltaLio.Shared.ViewModels.Transfers
             {
                 var transaction = new TransactionGroup()
                 {
-                    TransactionDate = grp.TransferDate.ToString("MM/dd/yyyy")
+                    TransactionDate = grp.TransferDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)
                 };
 
                 transaction.AddRange(grp.Transactions);
@@ -273,7 +274,7 @@ namespace PeltaLio.Shared.ViewModels.Transfers
                 // no defined order.
                 TransactionGroups.Sort(delegate (TransactionGroup x, TransactionGroup y)
                 {
-                    if (!DateTime.TryParse(x.TransactionDate, out DateTime xDate) || !DateTime.TryParse(y.TransactionDate, out DateTime yDate))
+                    if (!DateTime.TryParseExact(x.TransactionDate, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime xDate) || !DateTime.TryParseExact(y.TransactionDate, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime yDate))
                         return 0;
 
                     // Scheduled transfers are shown oldest date first, so the next one to run is
