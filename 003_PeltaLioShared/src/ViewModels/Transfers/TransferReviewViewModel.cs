@@ -655,12 +655,12 @@ namespace PeltaLio.Shared.ViewModels.Transfers
                 type = EventType.TransferFailed;
             }
 
-            // Substring(Length - 5) throws ArgumentOutOfRangeException when a non-null account
-            // name is shorter than five characters; the ?. only guards against null. For a name
+            // Substring keeps the last five characters of an account name, or the whole name
+            // when it is shorter; the ?. guards against null. For a name
             // like "Checking 1234" it keeps " 1234".
             var message =
-                "{\"FromAccountName\":\"" + _fromAccountName?.Substring(_fromAccountName.Length - 5) + "\"," +
-                "\"ToAccountName\":\"" + _toAccountName?.Substring(_toAccountName.Length - 5) + "\"," +
+                "{\"FromAccountName\":\"" + _fromAccountName?.Substring(Math.Max(0, _fromAccountName.Length - 5)) + "\"," +
+                "\"ToAccountName\":\"" + _toAccountName?.Substring(Math.Max(0, _toAccountName.Length - 5)) + "\"," +
                 "\"TransferDate\":\"" + _transferDate + "\"," +
                 "\"TransferFrequency\":\"" + _transferFrequency + "\"," +
                 "\"TransferAmount\":\"" + _transferAmount + "\"," +
