@@ -429,11 +429,12 @@ namespace PeltaLio.Shared.ViewModels.Transfers
                 }
             }
 
-            // Any other count means a bounded schedule. If the final date differs from the
-            // default, the schedule is shown as ending on that date; if not, it is shown as a
-            // number of transfers.
-            if (transfer.NumberOfTransfers != 0
+            // Any other count, or a non-default final date, means a bounded schedule. If the
+            // final date differs from the default, the schedule is shown as ending on that date;
+            // if not, it is shown as a number of transfers.
+            if ((transfer.NumberOfTransfers != 0
                 && transfer.NumberOfTransfers != Constants.MaximumNumberOfTransfers)
+                || transfer.FinalTransferDate?.Date != Constants.DefaultFinalTransferDate.Date)
             {
                 if (transfer.FinalTransferDate?.Date != Constants.DefaultFinalTransferDate.Date)
                 {
@@ -1180,7 +1181,7 @@ namespace PeltaLio.Shared.ViewModels.Transfers
             // bounds are taken when the view model is constructed.
             this.TransferDate.Validations.AddRange(new List<IValidationRule<DateTime>>
                                             {
-                                                new CompareRule<DateTime>(new Validatable<DateTime>{ Value = this.MaximumDate }, this.TransferDate, ComparisonType.LessThanOrEqualTo)
+                                                new CompareRule<DateTime>(this.TransferDate, new Validatable<DateTime>{ Value = this.MaximumDate }, ComparisonType.LessThanOrEqualTo)
                                                 { ValidationMessage = this._languageProvider["TransferSetup_InvalidDateError"] },
                                                 new CompareRule<DateTime>(this.TransferDate, new Validatable<DateTime>{ Value = this.MinimumDate }, ComparisonType.GreaterThanOrEqualTo)
                                                 { ValidationMessage = this._languageProvider["TransferSetup_InvalidDateError"] }
