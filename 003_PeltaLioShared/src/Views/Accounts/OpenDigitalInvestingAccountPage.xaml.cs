@@ -55,8 +55,11 @@ namespace PeltaLio.Shared.Views.Accounts
 
         private async void DigitalInvestingHtmlWebview_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            // Throws if e.Url is not absolute, and the exception escapes this async void handler.
-            var fileUri = new Uri(e.Url);
+            // URLs that are not absolute are left to the web view.
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var fileUri))
+            {
+                return;
+            }
             // Non-file links are cancelled and opened outside the app, while the generated local
             // page still loads.
             if (!fileUri.IsFile)
