@@ -38,8 +38,8 @@ namespace PeltaLio.Shared.Views.Accounts
         private void SetListItemAdaFocus()
         {
             // The half-second delay lets the list render before focus is moved; the continuation
-            // runs on a thread-pool thread, not the UI thread.
-            Task.Delay(500).ContinueWith(t=>
+            // is dispatched to the UI thread.
+            Task.Delay(500).ContinueWith(t=> Device.BeginInvokeOnMainThread(() =>
             {
                 var itemToFocus = clickedElement as CustomGrid;
                 if (itemToFocus != null)
@@ -48,7 +48,7 @@ namespace PeltaLio.Shared.Views.Accounts
                         AppContainer.Resolve<ILanguageProvider>()["Transactions_FocusSelectedRecord"];
                     itemToFocus.SetAdaFocus(true);
                 }
-            });
+            }));
         }
 
         private void Model_ViewMoreCompleted(object sender, EventArgs e)
