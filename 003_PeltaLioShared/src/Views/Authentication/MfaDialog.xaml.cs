@@ -62,12 +62,12 @@ namespace PeltaLio.Shared.Views.Authentication
 
         private void Handle_Focused(object sender, EventArgs e)
         {
-            Task.Run(async () => await HideElements(false));
+            Device.BeginInvokeOnMainThread(async () => await HideElements(false));
         }
 
         private void Handle_Unfocused(object sender, EventArgs e)
         {
-            Task.Run(async () => await HideElements(true));
+            Device.BeginInvokeOnMainThread(async () => await HideElements(true));
         }
 
         /// <summary>
@@ -101,8 +101,7 @@ namespace PeltaLio.Shared.Views.Authentication
             }
             else
             {
-                // This can run off the UI thread because of Task.Run, so the row height is changed
-                // on the main thread.
+                // The row height is changed on the main thread.
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     MFAGrid.RowDefinitions[0].Height = headingInfoIsVisible ?
