@@ -24,14 +24,14 @@ namespace PeltaLio.Shared.Views.BudgetAndPlanning
         {
             var viewModel = BindingContext as BudgetAndPlanningViewModel;
 
-            // DisplayAlert returns true for its accept argument, which here holds the cancel
-            // label. The labelled Accept button is passed as cancel, so it returns false.
+            // DisplayAlert returns true only for its accept argument, which holds the Accept
+            // label. The Cancel button, or dismissing the alert, returns false.
             bool result = await DisplayAlert(_languageProvider["Menu_BudgetAndPlanningToolsOption"],
                                              _languageProvider["BudgetAndPlanningTools_ModelPopup_Description"],
-                                             _languageProvider["BudgetAndPlanningTools_ModelPopup_CancelButton"],
-                                             _languageProvider["BudgetAndPlanningTools_ModelPopup_AcceptButton"]);
-            // False means the user tapped the button labelled Accept.
-            if (!result)
+                                             _languageProvider["BudgetAndPlanningTools_ModelPopup_AcceptButton"],
+                                             _languageProvider["BudgetAndPlanningTools_ModelPopup_CancelButton"]);
+            // True means the user tapped the button labelled Accept.
+            if (result)
             {
                 await viewModel?.EnrollUser();
             }
