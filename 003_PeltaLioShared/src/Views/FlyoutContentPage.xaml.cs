@@ -131,13 +131,13 @@ namespace PeltaLio.Shared.Views
             };
 
             // The margin reads _childViewModel, which is null when the hosted view's context is
-            // not a BaseViewModel.
+            // not a BaseViewModel; the -50 margin is then used.
             _titleLabel = new CustomLabel
             {
                 TextColor = Color.White,
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center,
-                Margin = _childViewModel.IsContactUsVisible ? new Thickness(0, 0, 0, 0) : new Thickness(-50, 0, 0, 0),
+                Margin = _childViewModel != null && _childViewModel.IsContactUsVisible ? new Thickness(0, 0, 0, 0) : new Thickness(-50, 0, 0, 0),
                 Opacity = 0,
                 IsHeader = true,
                 HorizontalTextAlignment = TextAlignment.Center
@@ -149,7 +149,7 @@ namespace PeltaLio.Shared.Views
             // marking it as a button.
             if (MessageIconDescription != null && MessageIconDescription.IsVisible)
             {
-                string locLangMessageIconDescription = _childViewModel.HasUnreadMessages ? _languageProvider["ContactAndSupportNew_Icon"] : _languageProvider["ContactAndSupport_Icon"];
+                string locLangMessageIconDescription = _childViewModel?.HasUnreadMessages == true ? _languageProvider["ContactAndSupportNew_Icon"] : _languageProvider["ContactAndSupport_Icon"];
                 AutomationProperties.SetName(MessageIconDescription, locLangMessageIconDescription);
                 if (Device.RuntimePlatform.Equals("Android"))
                 {
