@@ -293,7 +293,7 @@ namespace PeltaLio.Shared.Views
             }
             else
             {
-                TitleLabel.IsVisible = Device.RuntimePlatform.Equals("iOS") || !_showFullScreenTitle;
+                TitleLabel.IsVisible = !_excludeNavMargin && (Device.RuntimePlatform.Equals("iOS") || !_showFullScreenTitle);
 
                 if (_showFullScreenTitle && Device.RuntimePlatform == Device.Android)
                 {
