@@ -39,9 +39,9 @@ namespace PeltaLio.Shared.Views.Rewards
                     content.Append("body { font-family: ").Append(FontFamilyPrimaryContentWebView.Value).Append(";");
                     if (!string.IsNullOrWhiteSpace(FontFamilyPrimaryContentWebViewBold?.Value?.ToString()))
                     {
-                        content.Append("font-size:").Append(FontFamilyPrimaryContentWebViewBold.Value).Append(';')
-                               .Append(" } a:link { color: #117788;font-weight:400;text-decoration:none; } </style>");
+                        content.Append("font-size:").Append(FontFamilyPrimaryContentWebViewBold.Value).Append(';');
                     }
+                    content.Append(" } a:link { color: #117788;font-weight:400;text-decoration:none; } </style>");
                 }
             }
 
