@@ -45,13 +45,12 @@ namespace PeltaLio.Shared.Views.WhatsNew
             WhatsNewCarousel.IsVisible = true;
 
             // On the first item, or on every Android appearance, the close button gets
-            // accessibility focus 2 seconds later. The continuation is not marshalled to the main
-            // thread.
+            // accessibility focus 2 seconds later, set on the main thread.
             if (_previousPosition == 0 || Device.RuntimePlatform == "Android")
             {
                 await Task.Delay(2000).ContinueWith(t =>
                 {
-                    CloseWhatsNewButton?.SetAdaFocus(false);
+                    Device.BeginInvokeOnMainThread(() => CloseWhatsNewButton?.SetAdaFocus(false));
                 });
             }
         }
@@ -108,7 +107,7 @@ namespace PeltaLio.Shared.Views.WhatsNew
                 {
                     await Task.Delay(2000).ContinueWith(t =>
                     {
-                        CloseWhatsNewButton?.SetAdaFocus(false);
+                        Device.BeginInvokeOnMainThread(() => CloseWhatsNewButton?.SetAdaFocus(false));
                     });
                 }
                 _width = width;
