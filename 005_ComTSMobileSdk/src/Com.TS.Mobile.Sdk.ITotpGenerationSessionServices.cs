@@ -15,10 +15,10 @@ public interface ITotpGenerationSessionServices : global::Android.Runtime.IJavaO
 	/// <java-name>
 	/// getUiContext
 	/// </java-name>
-	[global::Android.Runtime.Register("getUiContext", "()Lcom/ts/mobile/sdk/UIContext;", "GetGetUiContextHandler", ApiSince = 31)]
 	global::Com.TS.Mobile.Sdk.IUIContext? UiContext {
 		// Getter only, since Java exposes just getUiContext, so there is no setter handler in the
 		// invoker.
+		[global::Android.Runtime.Register("getUiContext", "()Lcom/ts/mobile/sdk/UIContext;", "GetGetUiContextHandler", ApiSince = 31)]
 		get;
 	}
 
