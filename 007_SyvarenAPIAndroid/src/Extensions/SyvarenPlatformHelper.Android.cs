@@ -53,8 +53,8 @@ namespace SyvarenAPI.Android.Extensions
             {
                 var key = keyPair.Key.ToString();
 
-                // Java strings and integers are unwrapped; other value types, including Java maps
-                // not seen as IDictionary<string, JavaObject>, are skipped.
+                // Java strings and integers are unwrapped and nested maps are converted recursively;
+                // other value types are skipped.
                 var stringObj = keyPair.Value as JavaString;
                 if (stringObj != null)
                 {
@@ -73,6 +73,13 @@ namespace SyvarenAPI.Android.Extensions
                 if (dictObj != null)
                 {
                     dict.Add(key, dictObj.ToDictionary());
+                    continue;
+                }
+
+                var mapObj = keyPair.Value as Java.Util.IMap;
+                if (mapObj != null)
+                {
+                    dict.Add(key, global::Android.Runtime.JavaDictionary<string, JavaObject>.FromJniHandle(mapObj.Handle, global::Android.Runtime.JniHandleOwnership.DoNotTransfer).ToDictionary());
                 }
             }
 

@@ -39,6 +39,7 @@ namespace Java.Util
     public class Calendar : Java.Lang.Object { }
     public class HashSet : Java.Lang.Object { }
     public class HashMap : Java.Lang.Object { public HashMap(System.Collections.IDictionary map) { } }
+    public interface IMap : Android.Runtime.IJavaObject { }
     public sealed class Locale : Java.Lang.Object
     {
         public Locale(string language) { }
