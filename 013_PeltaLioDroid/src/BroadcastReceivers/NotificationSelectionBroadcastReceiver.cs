@@ -30,11 +30,13 @@ namespace PeltaLio.Droid.BroadcastReceivers
                     // Restarts the current activity from its own intent so the chat returns to the
                     // front.
                     var secondIntent = CrossCurrentActivity.Current.Activity.Intent;
+                    secondIntent.AddFlags(ActivityFlags.NewTask);
                     context.StartActivity(secondIntent);
                 }
                 else
                 {
                     var secondIntent = CrossCurrentActivity.Current.Activity.Intent;
+                    secondIntent.AddFlags(ActivityFlags.NewTask);
                     context.StartActivity(secondIntent);
                     // With a deep link the chat is hidden first so MainActivity can dequeue the
                     // link and open the target page.
