@@ -129,7 +129,8 @@ namespace PeltaLio.Droid.Platform
 
                 _dialog = alert.Create();
                 // Tapping outside cancels the dialog without calling any button handler, so the
-                // returned task never completes.
+                // cancel handler completes the task with the first ordered button's text.
+                _dialog.CancelEvent += (s, e) => { tcs.TrySetResult(buttons.OrderBy(b => !b.Value).FirstOrDefault().Key); };
                 _dialog.SetCanceledOnTouchOutside(!blockOutsideTouchClose); //Bypass the native system keyboard check, watch out for orientation issue here
                 _dialog.ShowEvent += Dialog_ShowEvent;
                 _dialog.Show();

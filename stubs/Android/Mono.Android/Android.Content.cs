@@ -142,6 +142,7 @@ namespace Android.App
         public virtual void SetCanceledOnTouchOutside(bool cancel) { }
         public virtual void OnBackPressed() { }
         public event EventHandler ShowEvent;
+        public event EventHandler CancelEvent;
     }
     public class AlertDialog : Dialog
     {
