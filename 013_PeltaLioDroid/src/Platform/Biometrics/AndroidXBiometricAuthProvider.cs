@@ -159,8 +159,8 @@ namespace PeltaLio.Droid.Platform.Biometrics
         public override void OnAuthenticationError(int errorCode, Java.Lang.ICharSequence errorString)
         {
             base.OnAuthenticationError(errorCode, errorString);
-            // Hardware and enrolment errors raise no completion, so a listener waiting on the
-            // event gets no result for them; only unlisted codes are reported to App Center.
+            // Hardware, enrolment and unlisted errors complete as Failed; only unlisted codes are
+            // reported to App Center.
             switch ((AndroidXBiometricError)errorCode)
             {
                 case AndroidXBiometricError.ERROR_LOCKOUT:
@@ -192,6 +192,7 @@ namespace PeltaLio.Droid.Platform.Biometrics
                     });
                     break;
             }
+            Completed?.Invoke(BiometricAuthenticationResultStatus.Failed);
         }
         /// <summary>
         /// A single failed match keeps the prompt open for retry, so no result is raised here.
