@@ -101,7 +101,7 @@ namespace PeltaLio.Droid.Platform
         }
 
         /// <summary>
-        /// Only _dialogs is cleared here; _modalPages keeps its entries.
+        /// Both _dialogs and _modalPages are cleared here so they stay in step.
         /// </summary>
         public void CloseAllDialogs()
         {
@@ -111,6 +111,7 @@ namespace PeltaLio.Droid.Platform
                 dialog.Dismiss();
             }
             _dialogs.Clear();
+            _modalPages.Clear();
         }
 
         /// <summary>
