@@ -101,7 +101,7 @@ namespace PeltaLio.Droid.Renderers
 
         protected virtual string FormatHelpText()
         {
-            return (AutomationProperties.GetHelpText(Element as BaseEntry) ?? string.Empty) + AppContainer.Resolve<ILanguageProvider>()["ButtonDoubleTapEdit"];
+            return AppContainer.Resolve<ILanguageProvider>()["ButtonDoubleTapEdit"];
         }
 
         private void SetAccessibilityImportanceAndContentDescription(VisualElement element)
