@@ -14,16 +14,19 @@ namespace PeltaLio.Droid.Renderers
         {
         }
 
+        private object _lastCenteredItem;
+
         /// <summary>
-        /// After each scroll computation the current item is scrolled back to the centre, animated
+        /// When a scroll computation finds a new current item, that item is scrolled to the centre once, animated
         /// according to IsScrollAnimated. A null current item is left where it is.
         /// </summary>
         public override void ComputeScroll()
         {
             base.ComputeScroll();
 
-            if (Carousel.CurrentItem != null)
+            if (Carousel.CurrentItem != null && !Equals(Carousel.CurrentItem, _lastCenteredItem))
             {
+                _lastCenteredItem = Carousel.CurrentItem;
                 Carousel.ScrollTo(Carousel.CurrentItem, position: ScrollToPosition.Center, animate:Carousel.IsScrollAnimated);
             }
         }
