@@ -59,16 +59,16 @@ namespace PeltaLio.Droid.Renderers
             if (Element is CustomLabel)
             {
                 var element = Element as CustomLabel;
-                // Throws if CustomAutomationId is null; that one id always refreshes its
+                // That one id always refreshes its
                 // description, others only when ContentDescriptionEnabled is set.
-                if (element.CustomAutomationId.Equals("MemoHiddenCharCounterADA"))
+                if ("MemoHiddenCharCounterADA".Equals(element.CustomAutomationId))
                 {
-                    // Sets the renderer view's description, not Control's.
-                    ContentDescription = element.CustomAutomationName;
+                    // Sets Control's description.
+                    Control.ContentDescription = element.CustomAutomationName;
                 }
                 else if (element.ContentDescriptionEnabled)
                 {
-                    ContentDescription = element.CustomAutomationName;
+                    Control.ContentDescription = element.CustomAutomationName;
 
                 }
             }
