@@ -81,6 +81,7 @@ namespace PeltaLio.Droid.Renderers
             var color = Android.Graphics.Color.Black;
             var fontSize = 12f;
             string fontFamily = null;
+            var fontIsAsset = false;
             if (!string.IsNullOrWhiteSpace(styleName))
             {
                 // Throws if the style name is not in the app styles.
@@ -106,15 +107,20 @@ namespace PeltaLio.Droid.Renderers
                         case "FontFamily":
                             fontFamily = (string)setter.Value;
                             // Keeps only the asset file part before '#', so "Font.ttf#Font" loads
-                            // "Font.ttf"; a FontFamily value without '#' makes Substring throw.
-                            fontFamily = fontFamily.Substring(0, fontFamily.IndexOf("#", StringComparison.CurrentCultureIgnoreCase));
+                            // "Font.ttf"; a FontFamily value without '#' is a system font name.
+                            var hashIndex = fontFamily.IndexOf("#", StringComparison.CurrentCultureIgnoreCase);
+                            fontIsAsset = hashIndex >= 0;
+                            if (fontIsAsset)
+                            {
+                                fontFamily = fontFamily.Substring(0, hashIndex);
+                            }
                             break;
                     }
                 }
             }
             if (!string.IsNullOrEmpty(fontFamily))
             {
-                var font = Typeface.CreateFromAsset(global::Android.App.Application.Context.Assets, fontFamily);
+                var font = fontIsAsset ? Typeface.CreateFromAsset(global::Android.App.Application.Context.Assets, fontFamily) : Typeface.Create(fontFamily, TypefaceStyle.Normal);
                 textView.SetTypeface(font, TypefaceStyle.Normal);
             }
 
