@@ -115,7 +115,7 @@ namespace PeltaLio.Droid.Renderers
         }
 
         /// <summary>
-        /// Each "Parameters" change calls Init again, which adds another fragment to the same
+        /// Each "Parameters" change calls Init again, which replaces the fragment in the
         /// placeholder.
         /// </summary>
         void Element_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -123,7 +123,8 @@ namespace PeltaLio.Droid.Renderers
             if (e.PropertyName.Equals("Parameters"))
             {
                 var elem = sender as EvvovikBridgeView;
-                if (elem != null)
+                if (elem != null && _placeholderViewId != 0 && elem.Parameters != null
+                    && string.IsNullOrEmpty(elem.Parameters.ErrorCode))
                 {
                     Init(elem.Parameters);
                 }
@@ -162,7 +163,7 @@ namespace PeltaLio.Droid.Renderers
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     controlLayout.SupportFragmentManager.BeginTransaction()
-                        .Add(_placeholderViewId, bridge.View())
+                        .Replace(_placeholderViewId, bridge.View())
                         .Commit();
                 });
 

@@ -13,7 +13,7 @@ namespace AndroidX.Fragment.App
     public class DialogFragment : Fragment { }
     public abstract class FragmentTransaction : Java.Lang.Object
     {
-        public abstract FragmentTransaction Add(int containerViewId, Fragment fragment);
+        public abstract FragmentTransaction Replace(int containerViewId, Fragment fragment);
         public abstract int Commit();
     }
     public abstract class FragmentManager : Java.Lang.Object { public abstract FragmentTransaction BeginTransaction(); }
