@@ -59,15 +59,18 @@ namespace PeltaLio.Droid.Renderers
             }
             if (delay)
             {
-                // The delayed path runs on a pool thread and is not awaited, so callers continue
-                // at once.
+                // The delayed path waits on a pool thread and is not awaited, so callers continue
+                // at once; the events themselves are sent on the UI thread.
                 Task.Run(async () =>
                 {
                     await Task.Delay(500);
 
                     // The focus event is sent twice in both paths.
-                    control.SendAccessibilityEvent(EventTypes.ViewFocused);
-                    control.SendAccessibilityEvent(EventTypes.ViewFocused);
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        control.SendAccessibilityEvent(EventTypes.ViewFocused);
+                        control.SendAccessibilityEvent(EventTypes.ViewFocused);
+                    });
                 });
             }
             else
