@@ -120,7 +120,7 @@ namespace PeltaLio.Droid.Renderers
 
                 CustomTypefaceSpan span = new CustomTypefaceSpan(FindFont(fontFamily));
 
-                var hintText = new SpannableString(textEntry.Placeholder);
+                var hintText = new SpannableString(textEntry.Placeholder ?? string.Empty);
                 // The true flag makes the size density-independent, so FontSize 14 means 14 dp.
                 hintText.SetSpan(new AbsoluteSizeSpan((int)fontSize, true), 0, hintText.Length(), SpanTypes.InclusiveExclusive);
                 hintText.SetSpan(span, 0, hintText.Length(), SpanTypes.InclusiveExclusive);
