@@ -8,7 +8,7 @@ namespace PeltaLio.Droid.Renderers
 {
     /// <summary>
     /// Picker for accounts; unlike SelectionEntryRenderer it speaks only the account's DisplayName
-    /// and adds no help text or error prefix.
+    /// and adds no error prefix.
     /// </summary>
     public class AccountSelectionEntryRenderer : BaseEntryRenderer
     {
@@ -50,7 +50,8 @@ namespace PeltaLio.Droid.Renderers
                 }
             }
 
-            // No help text is appended here; FormatHelpText adds it once in the base.
+            // Help text is appended here; FormatHelpText adds only the edit hint.
+            adaValue += AutomationProperties.GetHelpText(entry) ?? string.Empty;
             return adaValue;
         }
     }
