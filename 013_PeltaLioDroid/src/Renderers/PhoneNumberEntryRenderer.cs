@@ -83,8 +83,8 @@ namespace PeltaLio.Droid.Renderers
             if (element is PhoneNumberEntry profileElement)
             {
                 SetImportantForAccessibility(profileElement);
-                // FormatHelpText is appended after FormatADAString, which already adds the help
-                // text, so the text may be read twice.
+                // FormatADAString already adds the help text; FormatHelpText adds only the edit
+                // hint.
                 ContentDescription = FormatADAString() + FormatHelpText();
             }
         }
