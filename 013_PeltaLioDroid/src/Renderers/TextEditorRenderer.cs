@@ -142,7 +142,7 @@ namespace PeltaLio.Droid.Renderers
                 }
 
                 var typeface = new CustomTypefaceSpan(FindFont(fontFamily));
-                var placeholderTextSpan = new SpannableString(textEditor.Placeholder);
+                var placeholderTextSpan = new SpannableString(textEditor.Placeholder ?? string.Empty);
                 // Inclusive-exclusive spans cover the whole placeholder; the hint is replaced
                 // outright each time.
                 placeholderTextSpan.SetSpan(new AbsoluteSizeSpan((int)textSizeInPx, true), 0, placeholderTextSpan.Length(), SpanTypes.InclusiveExclusive);
