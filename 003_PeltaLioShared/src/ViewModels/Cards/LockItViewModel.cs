@@ -144,7 +144,7 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     if (!string.IsNullOrEmpty(card.NumberMasked))
                     {
                         var lastIndex = card.NumberMasked.LastIndexOf('*');
-                        card.DisplayText = _languageProvider["CardText"] + " " + card.NumberMasked.Substring(lastIndex).Replace(" ", string.Empty);
+                        card.DisplayText = _languageProvider["CardText"] + " " + card.NumberMasked.Substring(Math.Max(lastIndex, 0)).Replace(" ", string.Empty);
                     }
                 }
 
