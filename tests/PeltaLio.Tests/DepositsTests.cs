@@ -89,6 +89,11 @@ namespace PeltaLio.Tests
             screen = Press("Deposit_MakeADeposit_Continue");
             Assert.Contains(Text("Deposit_MakeADeposit_DailyLimitError"), screen);
             On("type", "AmountEntry", "250");
+            On("pick", "OptionPicker", Text("Deposit_MakeADeposit_AvailableImmmediate"));
+            On("type", "AmountEntry", "1.50");
+            Assert.Contains(Text("Deposit_MakeADeposit_FeeGreaterThanDeposit"), Press("Deposit_MakeADeposit_Continue"));
+            Assert.Contains("AmountEntry", Choose("Error_ButtonText_Ok"));
+            On("type", "AmountEntry", "250");
             On("pick", "OptionPicker", Text("Deposit_MakeADeposit_AvailableTonight"));
             Press("Deposit_MakeADeposit_Continue");
             screen = Press("Deposit_CheckImage_Continue");
