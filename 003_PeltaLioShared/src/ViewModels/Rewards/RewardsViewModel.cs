@@ -416,8 +416,8 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                     // element.
                     var account = cashbackAccountsServiceResult.CashbackAccountsList.Single();
 
-                    // The result starts as an empty instance, so the error report and the
-                    // IsOptedIn check below still have an object if the offers call throws.
+                    // The result starts as an empty instance, so the error report still has an
+                    // object if the offers call throws.
                     var cashbackOffersResult = new CashbackOffers();
                     ServiceMethod cashbackOptInServiceMethod = async () =>
                     {
@@ -442,11 +442,11 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                                 ErrorMessage = string.IsNullOrEmpty(cashbackOffersResult.ErrorMessage) ? ex.Message : cashbackOffersResult.ErrorMessage
                             }.ToJson, _deviceInfoProvider.Udid, _deviceInfoProvider.AppVersion, _deviceInfoProvider.DeviceType,
                             _cryptoProvider.Encrypt(_deviceInfoProvider.IsRooted.ToString().ToLower()), _deviceInfoProvider.UserAgent, _deviceInfoProvider.DeviceOsVersion));
+                        return;
                     }
 
-                    // Opted-in accounts go to their offers. Otherwise, or when the offers call
-                    // failed and left the empty result, the user goes to the settings page to opt
-                    // in.
+                    // Opted-in accounts go to their offers. Otherwise the user goes to the
+                    // settings page to opt in.
                     if (cashbackOffersResult.IsOptedIn)
                     {
                         cashbackOffersResult.Account = account;
