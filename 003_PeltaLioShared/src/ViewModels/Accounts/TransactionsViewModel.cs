@@ -37,6 +37,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 		private readonly INavigationProvider _navigationProvider;
 		private readonly ILanguageProvider _languageProvider;
 		private static bool _lockCheck;
+		private static WeakReference<TransactionsViewModel> _subscriber;
 		private readonly IDeviceInfoProvider _deviceInfoProvider;
 		private readonly ICryptoProvider _cryptoProvider;
 		private readonly ICardService _cardService;
@@ -1468,16 +1469,18 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 
 		private void RegisterMessagingEvents()
         {
-            // The static flag means only the first instance ever subscribes. Later instances never
-            // receive the statements focus message.
-            if (!_lockCheck)
+            // The handler is moved from the previous instance to the newest one, so the current
+            // page receives the statements focus message.
+            if (_lockCheck && _subscriber != null && _subscriber.TryGetTarget(out var previous))
             {
-                MessagingCenter.Subscribe<object>(this, Messages.StatementsAdaFocused.ToString(), (senderParam) =>
-                {
-                    FocusStatementTab = true;
-                });
-                _lockCheck = true;
+                MessagingCenter.Unsubscribe<object>(previous, Messages.StatementsAdaFocused.ToString());
             }
+            MessagingCenter.Subscribe<object>(this, Messages.StatementsAdaFocused.ToString(), (senderParam) =>
+            {
+                FocusStatementTab = true;
+            });
+            _subscriber = new WeakReference<TransactionsViewModel>(this);
+            _lockCheck = true;
         }
 
 		protected bool CheckModuleAvailability()
