@@ -351,7 +351,7 @@ namespace PeltaLio.Shared.ViewModels.Settings
                 {
                     ValidationMessage = _languageProvider["ContactInfo_EmailAddress_Inline_Error"],
                 },
-                new IsMatchingRegexRule<string>("^([\\w\\.\\-_]+)@([\\w\\-_.]+)((\\.([a-zA-Z]+)+))$")
+                new IsMatchingRegexRule<string>("^([\\w\\.\\-_]+)@([\\w\\-_.]+)((\\.([a-zA-Z]+)))$")
                 {
                     ValidationMessage=_languageProvider["ContactInfo_EmailAddress_Format_Error"]
                 }
@@ -364,7 +364,7 @@ namespace PeltaLio.Shared.ViewModels.Settings
                 {
                     ValidationMessage = _languageProvider["ContactInfo_ConfirmEmailAddress_Inline_Error"],
                 },
-                new IsMatchingRegexRule<string>("^([\\w\\.\\-_]+)@([\\w\\-_.]+)((\\.([a-zA-Z]+)+))$")
+                new IsMatchingRegexRule<string>("^([\\w\\.\\-_]+)@([\\w\\-_.]+)((\\.([a-zA-Z]+)))$")
                 {
                     ValidationMessage=_languageProvider["ContactInfo_EmailAddress_Format_Error"]
                 },
