@@ -109,6 +109,9 @@ namespace PeltaLio.Tests
             screen = Tap("TransactionsSearch_ViewResultsButtonText");
             Assert.Contains("row: Check 1044", screen);
             Assert.DoesNotContain("Check 1042", screen);
+            Screen.Do("back");
+            TypeInto(check, 2, "1044.5");
+            Assert.Contains(Text("TransactionsSearch_InvalidCriteria_ReviewCheckNumbersRange"), Tap("TransactionsSearch_ViewResultsButtonText"));
         }
 
         [Fact]
