@@ -321,7 +321,7 @@ namespace PeltaLio.Shared.Views
             {
                 // On Android with the full-screen title, the in-page title hides because the nav
                 // title view replaces it.
-                TitleLabel.IsVisible = Device.RuntimePlatform.Equals("iOS") || !_showFullScreenTitle;
+                TitleLabel.IsVisible = !_excludeNavMargin && (Device.RuntimePlatform.Equals("iOS") || !_showFullScreenTitle);
 
                 if (_showFullScreenTitle && Device.RuntimePlatform == Device.Android)
                 {
