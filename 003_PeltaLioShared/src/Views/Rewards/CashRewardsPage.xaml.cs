@@ -71,8 +71,7 @@ namespace PeltaLio.Shared.Views.Rewards
         {
             // File URLs belong to the page load and pass through; the tapped link is cancelled and
             // handed to the navigator to open outside the view.
-            var uri = new Uri(e.Url);
-            if (uri.IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
                 return;
 
             e.Cancel = true;
