@@ -31,10 +31,8 @@ namespace PeltaLio.Shared.Views.Accounts
 
         private async void CeteraDisclosureHtmlWebview_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            // e.Url must be an absolute URI or this constructor throws inside an async void
-            // handler.
-            var fileUri = new Uri(e.Url);
-            if (fileUri.IsFile)
+            // URLs that are not absolute are left to the web view.
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var fileUri) || fileUri.IsFile)
             {
                 // Local file navigation, such as the generated page, loads inside the web view.
                 return;
