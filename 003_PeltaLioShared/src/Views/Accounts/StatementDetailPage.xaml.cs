@@ -64,7 +64,7 @@ namespace PeltaLio.Shared.Views.Accounts
         {
             if(!String.IsNullOrEmpty(e?.Url))
             {
-                if (new Uri(e.Url).IsFile)
+                if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
                 {
                     return;
                 }
