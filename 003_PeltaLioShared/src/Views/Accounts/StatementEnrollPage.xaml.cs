@@ -74,12 +74,11 @@ namespace PeltaLio.Shared.Views.Accounts
 
         /// <summary>
         /// Any non-file navigation is cancelled and opens the configured enrolled online statements
-        /// URL, whatever link was tapped. A relative or malformed URL throws here because there is
-        /// no try/catch.
+        /// URL, whatever link was tapped. A relative or malformed URL is left to the web view.
         /// </summary>
         private async void LearnMore_Navigating(object sender, WebNavigatingEventArgs e)
         {            
-            if (new Uri(e.Url).IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
             {
                 return;
             }
