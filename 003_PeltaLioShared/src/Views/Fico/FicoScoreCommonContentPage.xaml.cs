@@ -95,7 +95,7 @@ namespace PeltaLio.Shared.Views.Fico
         {
             // Local file URLs, such as the page's own HTML, load in place; any other link is
             // opened outside the app and the web view does not navigate.
-            if (new Uri(e.Url).IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
                 return;
 
             var navigationProvider = AppContainer.Resolve<INavigationProvider>();
