@@ -133,13 +133,12 @@ namespace PeltaLio.Shared.Views.Fico
 
         /// <summary>
         /// Lets local file loads through and sends every other URL to the app's navigation
-        /// provider, then cancels the web view's own navigation. A URL that Uri cannot parse throws
-        /// here.
+        /// provider, then cancels the web view's own navigation. A URL that is not absolute is left
+        /// to the web view.
         /// </summary>
         private async void AlertWebView_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            var url = new Uri(e.Url);
-            if (url.IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var url) || url.IsFile)
             {
                 return;
             }
