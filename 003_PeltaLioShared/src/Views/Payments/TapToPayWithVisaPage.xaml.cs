@@ -73,8 +73,7 @@ namespace PeltaLio.Shared.Views.Payments
         {
             // Local file URLs, such as the loaded HTML itself, navigate inside the view; any other
             // URL is cancelled here and opened through the navigation provider instead.
-            var uri = new Uri(e.Url);
-            if (uri.IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
             {
                 return;
             }
