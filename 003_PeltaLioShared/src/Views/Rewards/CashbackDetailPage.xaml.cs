@@ -84,8 +84,7 @@ namespace PeltaLio.Shared.Views.Rewards
         {
             // Local file URLs are the page itself loading and pass through; any other link is
             // cancelled here and opened through the navigator instead.
-            var uri = new Uri(e.Url);
-            if (uri.IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
                 return;
 
             e.Cancel = true;
