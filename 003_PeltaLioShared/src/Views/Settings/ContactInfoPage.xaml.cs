@@ -77,7 +77,11 @@ namespace PeltaLio.Shared.Views.Settings
         /// </summary>
         private async void ContactInfoWebView_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            if (new Uri(e.Url).IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri))
+            {
+                return;
+            }
+            if (uri.IsFile)
             {
                 if (e.Url.EndsWith("/messageUs"))
                 {
