@@ -26,7 +26,7 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
             // Local file URLs are the dialog's own page and its assets, so they load inside the
             // web view; any other link is cancelled and handed to the navigation provider to open
             // outside the app.
-            if (new Uri(e.Url).IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
             {
                 return;
             }
