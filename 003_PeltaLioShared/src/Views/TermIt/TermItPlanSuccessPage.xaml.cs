@@ -79,8 +79,8 @@ namespace PeltaLio.Shared.Views.TermIt
         /// </summary>
         private async void SuccessPage_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            // new Uri throws on a relative or malformed URL.
-            if (new Uri(e.Url).IsFile)
+            // A relative or malformed URL is left to the web view.
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
             {
                 return;
             }
