@@ -94,7 +94,7 @@ namespace PeltaLio.Shared.Views.TermIt
         /// </summary>
         private async void ReviewPage_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            if (new Uri(e.Url).IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
             {
                 return;
             }
