@@ -106,7 +106,7 @@ namespace PeltaLio.Shared.Views.TermIt
         /// </summary>
         private async void ViewPlanLink_Navigating(object sender, WebNavigatingEventArgs e)
         {
-            if (new Uri(e.Url).IsFile)
+            if (!Uri.TryCreate(e.Url, UriKind.Absolute, out var uri) || uri.IsFile)
                 return;
 
             e.Cancel = true;
