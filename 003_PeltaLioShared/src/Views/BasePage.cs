@@ -202,7 +202,7 @@ namespace PeltaLio.Shared.Views
                 {
                     Task.Delay(1000).ContinueWith(t =>
                     {
-                        title?.SetAdaFocus(false);
+                        Device.BeginInvokeOnMainThread(() => title?.SetAdaFocus(false));
                     });
                 }
             }
