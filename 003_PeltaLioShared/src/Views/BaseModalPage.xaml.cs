@@ -160,11 +160,11 @@ namespace PeltaLio.Shared.Views
         {
             if (enableTitleAdaFocus)
             {
-                // Focus is set after a 500 ms delay on a background continuation, presumably once
-                // the page has been announced.
+                // Focus is set on the main thread after a 500 ms delay, presumably once the page
+                // has been announced.
                 Task.Delay(500).ContinueWith(t =>
                 {
-                    TitleLabel?.SetAdaFocus(Device.RuntimePlatform == Device.Android);
+                    Device.BeginInvokeOnMainThread(() => TitleLabel?.SetAdaFocus(Device.RuntimePlatform == Device.Android));
                 });
             }
             AutomationProperties.SetIsInAccessibleTree(CloseGrid, true);
