@@ -33,7 +33,7 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
             // taken focus, so it is not overridden.
             Task.Delay(1000).ContinueWith(t =>
             {
-                EnterOtp?.SetAdaFocus();
+                Device.BeginInvokeOnMainThread(() => EnterOtp?.SetAdaFocus());
             });
         }
 
@@ -53,7 +53,7 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
         /// </summary>
         private Task OnResendOtpInvoked(bool success)
         {
-            return Task.Delay(1000).ContinueWith(t =>
+            return Task.Delay(1000).ContinueWith(t => Device.BeginInvokeOnMainThread(() =>
             {
                 if (success)
                 {
@@ -63,7 +63,7 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
                 {
                     SendNewCodeLabel.SetAdaFocus(false);
                 }
-            });
+            }));
         }
     }
 }
