@@ -497,7 +497,7 @@ namespace PeltaLio.Shared.Views.SyvarenAuth
             TimeoutLabel.Text = AppContainer.Resolve<ILanguageProvider>()[idleTimeLogout ? "Login_Timeout" : "Mfa_Timeout"];
             // Accessibility focus moves to the notice after a one-second delay, giving it time to
             // become visible and laid out first.
-            Task.Delay(1000).ContinueWith(t => TimeoutLabel.SetAdaFocus());
+            Task.Delay(1000).ContinueWith(t => Device.BeginInvokeOnMainThread(() => TimeoutLabel.SetAdaFocus()));
         }
 
         /// <summary>
