@@ -123,7 +123,7 @@ namespace PeltaLio.Shared.CustomControls
                 // When the AdaFocus property is set, 
                 // calling the SetAdaFocus delegate which will raise an ADA announcement/focus behavior, 
                 // but the delay seems to be needed to make it work consistently
-                Task.Delay(customLabel.QuickAdaFocus ? 200 : 2000).ContinueWith(t => customLabel.SetAdaFocus());
+                Task.Delay(customLabel.QuickAdaFocus ? 200 : 2000).ContinueWith(t => Device.BeginInvokeOnMainThread(() => customLabel.SetAdaFocus()));
             }
         }
     }
