@@ -293,12 +293,11 @@ namespace PeltaLio.Shared.CustomControls
             }
 
             // The 2000 ms delay gives the accessibility tree time to pick up the visibility change
-            // before focus is requested. The continuation runs on a thread-pool thread, not the UI
-            // thread.
+            // before focus is requested on the UI thread.
             if (newValue is bool && (bool)newValue)
             {
                 var firstGridItem = children.FirstOrDefault() as CustomGrid;
-                Task.Delay(2000).ContinueWith(t => firstGridItem?.SetAdaFocus());
+                Task.Delay(2000).ContinueWith(t => Device.BeginInvokeOnMainThread(() => firstGridItem?.SetAdaFocus()));
             }
         }
     }
