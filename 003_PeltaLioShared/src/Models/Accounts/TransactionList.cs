@@ -40,7 +40,8 @@ namespace PeltaLio.Shared.Models.Accounts
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Lists that are equal have the same count, so it is a hash that agrees with Equals.
+            return Transactions?.Count ?? 0;
         }
     }
 }
