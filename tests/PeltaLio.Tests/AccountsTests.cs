@@ -157,6 +157,8 @@ namespace PeltaLio.Tests
             Assert.Contains("label: Dana Whitfield", On("tap", "x2277"));
             Assert.Contains("[browser] tel:518-555-0147", On("tap", "518-555-0147"));
             Screen.Do("back");
+            Assert.Contains("label: Owen Marsh", On("tap", "x8851"));
+            Screen.Do("back");
             Assert.Contains("row: Harbor Index Fund", On("tap", "x5190"));
             Screen.Do("back");
             Assert.Contains("label: Northshore Life", On("tap", "x0031"));
