@@ -532,7 +532,7 @@ namespace PeltaLio.Shared.ViewModels
             // Drops the first character of the masked number. The remaining characters are then
             // joined with commas so a screen reader reads them one by one. Example: "*1234"
             // becomes "1,2,3,4".
-            var maskedNo = account?.MaskedNumber?.Remove(0, 1);
+            var maskedNo = string.IsNullOrEmpty(account?.MaskedNumber) ? account?.MaskedNumber : account.MaskedNumber.Remove(0, 1);
 
             if (!string.IsNullOrEmpty(account?.Name) && !string.IsNullOrEmpty(maskedNo))
             {
