@@ -432,7 +432,7 @@ namespace PeltaLio.Shared.ViewModels.Accounts
                 // The first character of the masked number is dropped, and the remaining digits
                 // are joined with commas so a screen reader says them one by one. For example,
                 // "x1234" becomes "1,2,3,4".
-                var splitString = _currentAccount.MaskedNumber?.Remove(0, 1);
+                var splitString = string.IsNullOrEmpty(_currentAccount.MaskedNumber) ? _currentAccount.MaskedNumber : _currentAccount.MaskedNumber.Remove(0, 1);
 
                 if (!string.IsNullOrEmpty(_currentAccount.Name) && !string.IsNullOrEmpty(splitString))
                 {
