@@ -27,8 +27,8 @@ namespace PeltaLio.Device.Platform
             AppContainer.Resolve<INavigationProvider>().CurrentViewModel.IsCommandExecuting = false;
             Screen.Dismiss(_open);
             var choice = await (_open = Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray()));
-            // An alert dismissed without a button leaves its task unfinished, as on Android.
-            return choice ?? await new TaskCompletionSource<string>().Task;
+            // An alert dismissed with back answers with its first button, as on Android.
+            return choice ?? buttons.OrderBy(b => !b.Value).First().Key;
         }
 
         public Task ShowAlert(string message) => DisplayAlertAsync(null, message, AppContainer.Resolve<ILanguageProvider>()["Caps_OK_Button_Text"]);
