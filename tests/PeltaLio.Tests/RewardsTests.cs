@@ -219,6 +219,8 @@ namespace PeltaLio.Tests
             Tap("TermIt_TransactionListPage_GetStarted");
             Assert.Contains(Text("TermIt_TransactionListPage_GetStarted"), Choose("BudgetAndPlanningTools_ModelPopup_CancelButton"));
             Tap("TermIt_TransactionListPage_GetStarted");
+            Assert.Contains(Text("TermIt_TransactionListPage_GetStarted"), Screen.Do("back"));
+            Tap("TermIt_TransactionListPage_GetStarted");
             Assert.Contains(Text("BudgetAndPlanningTools_TimerDescription1"), Choose("BudgetAndPlanningTools_ModelPopup_AcceptButton"));
             Assert.Contains(Text("BudgetAndPlanningTools_AnalyzeSpending"), Services("Menu_BudgetAndPlanningToolsOption", "BudgetAndPlanningTools_AnalyzeSpending"));
         }
