@@ -119,7 +119,7 @@ namespace PeltaLio.Shared.Providers
         {
             // Entries that parse to NotFound are dropped.
             return _fileSystemProvider?.Exists(_filePath) != true ? new List<AppSetting>()
-                   : JsonConvert.DeserializeObject<List<AppSetting>>(_fileSystemProvider.ReadAllText(_filePath)).Where(e => e.Name != AppSettingName.NotFound).ToList();
+                   : (JsonConvert.DeserializeObject<List<AppSetting>>(_fileSystemProvider.ReadAllText(_filePath)) ?? new List<AppSetting>()).Where(e => e.Name != AppSettingName.NotFound).ToList();
         }
     }
 }
