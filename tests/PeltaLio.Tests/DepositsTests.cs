@@ -64,6 +64,8 @@ namespace PeltaLio.Tests
         {
             SignIn();
             OpenDeposit();
+            Assert.Contains("row: Everyday Checking x7731 | $2,400.75", Tap("Deposit_ReviewDeposit_DepositTo"));
+            Screen.Do("tap Close");
             Fill("250", "Deposit_MakeADeposit_AvailableTonight");
             Press("Deposit_MakeADeposit_Continue");
             Assert.Contains("$250.00", TakePictures());
