@@ -42,7 +42,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
         public string TransactionId { get; set; }
 
         /// <summary>
-        /// Must name a TransactionStatus member, or the conversion throws.
+        /// A value that names no TransactionStatus member converts as PENDING.
         /// </summary>
         [JsonProperty("transStatus")]
         public string TransStatus { get; set; }
