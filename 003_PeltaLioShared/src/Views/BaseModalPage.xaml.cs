@@ -49,9 +49,9 @@ namespace PeltaLio.Shared.Views
                         // The height in the same units picks the ratio: 17–18 gives 18:9, above 18
                         // and below 19 gives 18.5:9, 19 or more gives 19:9. Below 17 no case
                         // matches and the background is left as it is.
-                        var twelveRatio = mainDisplayInfo.Height / dotsPerInch;
+                        var height = mainDisplayInfo.Height / dotsPerInch;
 
-                        switch (twelveRatio)
+                        switch (height)
                         {
                             case double z18 when ((z18 >= 17) && (z18 <= 18)): //18:9
                                 BackgroundImageSource = "headerbg18x9.png";

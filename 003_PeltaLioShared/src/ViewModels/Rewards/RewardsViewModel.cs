@@ -217,9 +217,9 @@ namespace PeltaLio.Shared.ViewModels.Rewards
             ShowBusyDialog(_busyPageProvider);
             IList<Task> taskAddedAsPerFeatureFlahe = new List<Task>();
 
-            Task instantBagelTask = null;
+            Task relationshipTask = null;
             Task cashbackTask = null;
-            Task RedwoodEnrollTask = null;
+            Task cashRewardTask = null;
             
             if (IsRelationshipVisible)
             {
@@ -230,7 +230,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 // StartNew with an async lambda returns a Task<Task>. Awaiting it gives back the
                 // inner task, which is stored here and finishes only when the whole service call
                 // has run.
-                instantBagelTask = await Task.Factory.StartNew(async () =>
+                relationshipTask = await Task.Factory.StartNew(async () =>
                 {
                     try
                     {
@@ -247,7 +247,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                         CrashLogger.TrackError(ex);
                     }
                 });
-                taskAddedAsPerFeatureFlahe.Add(instantBagelTask);
+                taskAddedAsPerFeatureFlahe.Add(relationshipTask);
             }
             if (IsCashbackVisible)
             {
@@ -274,7 +274,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                 // Same pattern as the relationship flag: it stays true if the accounts call
                 // throws, and GetCashCardAccountDetails then calls the service again.
                 IsServiceFailCashRewardVisible = true;
-                RedwoodEnrollTask = await Task.Factory.StartNew(async () =>
+                cashRewardTask = await Task.Factory.StartNew(async () =>
                 {
                     try
                     {
@@ -298,7 +298,7 @@ namespace PeltaLio.Shared.ViewModels.Rewards
                     }
 
                 });
-                taskAddedAsPerFeatureFlahe.Add(RedwoodEnrollTask);
+                taskAddedAsPerFeatureFlahe.Add(cashRewardTask);
             }
 
             // This waits until the inner tasks for the visible features finish. Each lambda
