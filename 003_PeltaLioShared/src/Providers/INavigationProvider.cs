@@ -26,7 +26,7 @@ namespace PeltaLio.Shared.Providers
 
         BaseViewModel CurrentViewModel { get; set; }
 
-        Page Topviewmodel { get; set; }
+        Page TopPage { get; set; }
 
         bool IsToRootPage { get; set; }
 

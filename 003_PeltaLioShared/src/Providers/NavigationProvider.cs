@@ -103,7 +103,7 @@ namespace PeltaLio.Shared.Providers
         /// </summary>
         public bool HasOpenDialog => _openDialogCount > 0;
 
-        public Page Topviewmodel { get; set; }
+        public Page TopPage { get; set; }
 
         public bool IsToRootPage { get; set; }
 
@@ -535,9 +535,9 @@ namespace PeltaLio.Shared.Providers
 
                 NavigationCompleted?.Invoke(this, EventArgs.Empty);
 
-                // Topviewmodel holds the page on top of the stack, which is the wrapper just
+                // TopPage holds the page on top of the stack, which is the wrapper just
                 // pushed, not its view model.
-                Topviewmodel = Navigation.NavigationStack[Navigation.NavigationStack.Count - 1];
+                TopPage = Navigation.NavigationStack[Navigation.NavigationStack.Count - 1];
 
                 CallObvetraOperations(viewType);
             }

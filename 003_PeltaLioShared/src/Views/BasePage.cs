@@ -332,7 +332,7 @@ namespace PeltaLio.Shared.Views
             // live, and no navigation to root is under way.
             if (BackAction != null && !App.IsAppInBackground && PageIndex == Navigation.NavigationStack.Count - 1)
             {
-                if (Navigation.NavigationStack.Any(e => e.BindingContext == _navigator.CurrentViewModel) || _navigator.Topviewmodel.BindingContext == _navigator.CurrentViewModel)
+                if (Navigation.NavigationStack.Any(e => e.BindingContext == _navigator.CurrentViewModel) || _navigator.TopPage.BindingContext == _navigator.CurrentViewModel)
                 {
                     if (!_session.IsSessionExpired && !_navigator.IsToRootPage)
                     {

@@ -229,7 +229,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
         /// Builds the accounts for one header, reading the detail list from the page property whose
         /// name is in CollName. Loan accounts are also copied into creditAccount.
         /// </summary>
-        private List<Account> GetAccounts(AccountHeader header, HostAccount pag, out List<Account> creditAccount)
+        private List<Account> GetAccounts(AccountHeader header, HostAccount hostAccount, out List<Account> creditAccount)
         {
             // First letter for CollName needs to be capitalized. It needs to match HostAccount property names
             header.CollName = $"{Char.ToUpper(header.CollName[0])}{header.CollName.Substring(1)}";
@@ -237,7 +237,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Accounts
             creditAccount = new List<Account>();
             // Throws if no property matches the capitalised name or if its value is not a detail
             // list, for example a null list.
-            var details = pag.GetType().GetProperty(header.CollName).GetValue(pag) as List<HostAccountDetail>;
+            var details = hostAccount.GetType().GetProperty(header.CollName).GetValue(hostAccount) as List<HostAccountDetail>;
             foreach (var acc in details)
             {
                 var accountName = HttpUtility.HtmlDecode(acc.AccountDisplayLabel);

@@ -63,7 +63,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
             };
         }
 
-        private List<Account> GetAccounts(AccountHeader header, HostAccount pag)
+        private List<Account> GetAccounts(AccountHeader header, HostAccount hostAccount)
         {
             // Upper-cases the first letter so the server's collection name matches a HostAccount
             // property name, e.g. "checking" becomes "Checking". An empty CollName throws here,
@@ -74,7 +74,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
             // GetValue throws. If the property is not a List<HostAccountDetail>, the cast yields
             // null and the loop below throws.
             var collection =
-                pag.GetType().GetProperty(header.CollName).GetValue(pag) as List<HostAccountDetail>;
+                hostAccount.GetType().GetProperty(header.CollName).GetValue(hostAccount) as List<HostAccountDetail>;
 
             // Unlike the RDC from-accounts mapper, null entries are not skipped here, so a null
             // detail throws.

@@ -40,7 +40,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
             };
         }
 
-        private List<Account> GetAccounts(AccountHeader header, HostAccount pag)
+        private List<Account> GetAccounts(AccountHeader header, HostAccount hostAccount)
         {
             // Upper-cases the first letter so the server's collection name matches a HostAccount
             // property name, e.g. "savings" becomes "Savings". An empty name throws here, and the
@@ -50,7 +50,7 @@ namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Response.Deposits
             // If the named property is missing, GetValue throws. If the property holds another
             // type, or the list itself is null, the foreach below throws.
             var collection =
-                pag.GetType().GetProperty(header.CollName).GetValue(pag) as List<HostAccountDetail>;
+                hostAccount.GetType().GetProperty(header.CollName).GetValue(hostAccount) as List<HostAccountDetail>;
 
             foreach (var act in collection)
             {
