@@ -88,7 +88,7 @@ namespace PeltaLio.Shared.CustomControls
                 // Icons take a fifth of the usable width whatever the link count, while columns
                 // split it by count. Phone 400 wide, 3 links: icon (400 - 40) / 5 = 72, column 360
                 // / 3 = 120.
-                width = ((int)Application.Current.MainPage.Width - (DeviceInfo.Idiom == DeviceIdiom.Tablet ? 210 : PhoneWidthDeduction)) / 5;
+                width = ((int)Application.Current.MainPage.Width - (DeviceInfo.Idiom == DeviceIdiom.Tablet ? 210 : PhoneWidthDeduction)) / MaxQuickLinkCount;
                 columnWidth = ((int)Application.Current.MainPage.Width - (DeviceInfo.Idiom == DeviceIdiom.Tablet ? 200 : PhoneWidthDeduction)) / quickLinkDataSource.Count;
             }
 
