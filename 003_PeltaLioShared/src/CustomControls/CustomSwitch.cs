@@ -39,15 +39,15 @@ namespace PeltaLio.Shared.CustomControls
         /// </summary>
         private static void CommandPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            var bindingXleResetButton = bindable as CustomSwitch;
-            var switchBehaviors = bindingXleResetButton.Behaviors;
+            var customSwitch = bindable as CustomSwitch;
+            var switchBehaviors = customSwitch.Behaviors;
             for (int i = (switchBehaviors?.Count ?? 0) - 1; i >= 0; i--)
             {
                 if (switchBehaviors[i] is ToggledCommandBehavior)
                     switchBehaviors.RemoveAt(i);
             }
-            (bindable as CustomSwitch).Behaviors?.Add(new ToggledCommandBehavior { Command = newValue as ICommand });
-            bindingXleResetButton.IsCommandEnabled = true;
+            customSwitch.Behaviors?.Add(new ToggledCommandBehavior { Command = newValue as ICommand });
+            customSwitch.IsCommandEnabled = true;
         }
 
         public static readonly BindableProperty IsOnProperty =
