@@ -26,9 +26,10 @@ namespace PeltaLio.Device.Platform
                 return null;
             AppContainer.Resolve<INavigationProvider>().CurrentViewModel.IsCommandExecuting = false;
             Screen.Dismiss(_open);
-            var choice = await (_open = Screen.Ask(title, message, buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray()));
+            var shown = buttons.OrderBy(b => !b.Value).Take(3).Select(b => b.Key).ToArray();
+            var choice = await (_open = Screen.Ask(title, message, shown));
             // An alert dismissed with back answers with its first button, as on Android.
-            return choice ?? buttons.OrderBy(b => !b.Value).First().Key;
+            return choice ?? shown[0];
         }
 
         public Task ShowAlert(string message) => DisplayAlertAsync(null, message, AppContainer.Resolve<ILanguageProvider>()["Caps_OK_Button_Text"]);
