@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Xamarin.Forms;
 
 namespace PeltaLio.Shared.Services.MobileFabric.ServiceObjects.Request.Rewards
 {
