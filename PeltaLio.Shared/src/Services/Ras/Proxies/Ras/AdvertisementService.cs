@@ -49,9 +49,10 @@ namespace PeltaLio.Shared.Services.Ras.Proxies.Ras
                 AddOnErrorAction();
             }
 
-            var request = GetRequest(null)
+            // The client credentials go as headers, as PostEvent sends them, and not in the URL.
+            var request = GetRequest(new Dictionary<string, string> { { "client_id", _clientId }, { "client_secret", _clientSecret } })
                 .AppendPathSegment(GET_ADS_PATH_SEGMENT, false)
-                .SetQueryParams(new { sessionId, rcifId, guestId, channelId, page, zone, deviceType, operatingSystem, language, coordinates, _clientId, _clientSecret, userAgent }, NullValueHandling.Remove);
+                .SetQueryParams(new { sessionId, rcifId, guestId, channelId, page, zone, deviceType, operatingSystem, language, coordinates, userAgent }, NullValueHandling.Remove);
 
             _stopWatchProvider.Start();
 
@@ -83,8 +84,7 @@ namespace PeltaLio.Shared.Services.Ras.Proxies.Ras
 
         public async Task PostEvent(Advertisement advertisement, string channelId, string rcifId, AdvertisementEvent advertisementEvent, Classification? classification)
         {
-            // Events send the client credentials as headers, unlike GetAds, which sends them in
-            // the query string.
+            // Events send the client credentials as headers, as GetAds does.
             var headers = new Dictionary<string, string>()
             {
                 { "client_id", _clientId },
