@@ -100,8 +100,9 @@ namespace PeltaLio.Shared.Views.Fico
 
             var navigationProvider = AppContainer.Resolve<INavigationProvider>();
 
-            await navigationProvider.OpenUri(e.Url, showExitNotice: true);
+            // Set before the await, as the web view reads it when this handler first returns.
             e.Cancel = true;
+            await navigationProvider.OpenUri(e.Url, showExitNotice: true);
         }
     }
 }
