@@ -143,8 +143,9 @@ namespace PeltaLio.Shared.Views.Fico
                 return;
             }
 
-            await AppContainer.Resolve<INavigationProvider>().OpenUri(e.Url, true);
+            // Set before the await, as the web view reads it when this handler first returns.
             e.Cancel = true;
+            await AppContainer.Resolve<INavigationProvider>().OpenUri(e.Url, true);
         }
 
         /// <summary>
