@@ -77,13 +77,12 @@ namespace PeltaLio.Droid.Renderers
                 {
                     stickyShown = true;
                     _customListView.StickyHeaderCommand?.Execute(null);
-                    // Returning stops the unstick step from running in the same call.
-                    return;
                 }
+                // While the condition holds the header stays sticky; the unstick step is skipped.
+                return;
             }
 
-            // While the condition still holds the sticky state is already set, so this unsticks on
-            // the next scroll call.
+            // Reached only once the condition no longer holds, so this unsticks once.
             if (stickyShown)
             {
                 stickyShown = false;
