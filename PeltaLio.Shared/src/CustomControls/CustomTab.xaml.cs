@@ -274,6 +274,7 @@ namespace PeltaLio.Shared.CustomControls
                     if (rowCounter == SelectedTabIndex)
 					{
                         _currentSelectedTab = tabText;
+                        _focusSelectedTab = button;
                         // Apply Automation name on the button (Bug - 19256)
                         AutomationProperties.SetName(button, string.Format("Selected. {0}. tab {1} of {2}", tabText, rowCounter + 1, tabList.Count));
                     }
