@@ -30,6 +30,7 @@ namespace PeltaLio.Shared.Views
 
         private readonly IBusyPageProvider _busyPageProvider;
         private bool _isClosing;
+        private bool _isShown;
         CancellationTokenSource _busyDialogCts;
         private CustomLabel _dialogHeader;
         
@@ -81,9 +82,10 @@ namespace PeltaLio.Shared.Views
         
         private void Handle_SizeChanged(object sender, EventArgs e)
         {
-            // Each size change parks the dialog just below its own bottom edge, off screen, until
-            // Show slides it in.
-            this.TranslationY = this.Height;            
+            // Until Show slides it in, each size change parks the dialog just below its own bottom
+            // edge, off screen; a shown dialog stays in place.
+            if (!_isShown)
+                this.TranslationY = this.Height;            
         }
 
         internal virtual async void CloseDialog(object sender, EventArgs e)
@@ -116,6 +118,7 @@ namespace PeltaLio.Shared.Views
 
         public async Task Show(bool show)
         {
+            _isShown = show;
             if (show)
             {
                 if (Device.Idiom == TargetIdiom.Tablet)
