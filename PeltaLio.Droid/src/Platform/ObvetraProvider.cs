@@ -230,22 +230,22 @@ namespace PeltaLio.Droid.Platform
     {
         public override void OnFormSubmitted(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.OnFormSubmitted.ToString());
+            MessagingCenter.Send<object>(this, ObvetraMessageType.OnFormSubmitted.ToString());
         }
 
         public override void OnFormDisplayed(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.OnFormDisplayed.ToString());
+            MessagingCenter.Send<object>(this, ObvetraMessageType.OnFormDisplayed.ToString());
         }
 
         public override void OnFormDismissed(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.OnFormDismissed.ToString());
+            MessagingCenter.Send<object>(this, ObvetraMessageType.OnFormDismissed.ToString());
         }
 
         public override void OnFormClosed(MDFormListenerData p0)
         {
-            MessagingCenter.Send(this, ObvetraMessageType.OnFormClosed.ToString());
+            MessagingCenter.Send<object>(this, ObvetraMessageType.OnFormClosed.ToString());
         }
     }
 
