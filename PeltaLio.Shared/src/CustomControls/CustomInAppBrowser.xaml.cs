@@ -123,15 +123,14 @@ namespace PeltaLio.Shared.CustomControls
 			}
 
 			this.FwdButton.IsEnabled = WebViewElement.CanGoForward;
-			// Only the first https page sets the host label and closes the busy dialog; later
-			// navigations leave the label unchanged, and a non-https first page keeps the busy
-			// dialog open.
+			// Only the first https page sets the host label; later navigations leave it unchanged.
+			// Any loaded page, https or not, closes the busy dialog.
 			if (!_isLoaded && e?.Url != null && e.Url.StartsWith(HTTPS) == true)
 			{
 				BaseUrlElement.Text = new Uri(e.Url).Host;
 				_isLoaded = true;
-				CancelBusyDialog();
 			}
+			CancelBusyDialog();
 		}
 
 		/// <summary>
