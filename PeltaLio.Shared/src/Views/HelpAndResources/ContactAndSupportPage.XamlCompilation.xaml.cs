@@ -12,7 +12,6 @@ using SkiaSharp;
 
 namespace PeltaLio.Shared.Views.HelpAndResources
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ContactAndSupportPage : BasePage
     {
     }
