@@ -95,15 +95,13 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 
                 return annuityAccount;
             });
-            // If the call fails, InvokeMethod reports it with the AccountDetailError text;
-            // annuityAccount may still be null afterwards.
+            // If the call fails or returns null, InvokeMethod reports it with the AccountDetailError
+            // text and throws, so the lines below run only with an annuityAccount.
             await InvokeMethod(serviceMethod, _languageProvider["AccountDetailError"], fromPageLoad: true);
 
             PageTitle = _selectedAccount?.DisplayAccountTitle;
             SetMaskedAccountTitleAda(_selectedAccount);
 
-            // No null check here, unlike the investment screen, so a failed load throws at this
-            // line.
             ProductName = annuityAccount.ProductName;
             // The AsOf text is prefixed, so for example "As of" and "01/31" become "As of 01/31".
             AsOfDate = _languageProvider["AsOf"] + " " + annuityAccount.AsOfDate;

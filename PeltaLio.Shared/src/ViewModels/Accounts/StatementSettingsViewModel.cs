@@ -104,8 +104,8 @@ namespace PeltaLio.Shared.ViewModels.Accounts
 
         /// <summary>
         /// Returns true only when the email passes validation and the enrollment call completes
-        /// without throwing; any exception becomes an alert and false. A result that reports
-        /// failure without throwing still returns true.
+        /// without throwing; any exception becomes an alert and false. InvokeMethod throws on a
+        /// result that reports failure, so that also gives false.
         /// </summary>
         protected async Task<bool> RequestSubmitStatementSettings(bool enroll)
         {
