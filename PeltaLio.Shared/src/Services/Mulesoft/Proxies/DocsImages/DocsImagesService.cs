@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Flurl.Http;
@@ -42,9 +43,8 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.DocsImages
             string path = $"{API_PATH}/v1/accounts/{accountAliasId}/transaction/image/{imageId}";
 
             NameValueCollection queryParams =  new NameValueCollection();
-            // amount.ToString() uses the current culture, so the decimal separator in the query
-            // follows the device locale.
-            queryParams.Add("amount", amount.ToString()); 
+            // The amount is sent with the invariant culture, so the decimal separator is always a dot.
+            queryParams.Add("amount", amount.ToString(CultureInfo.InvariantCulture)); 
             queryParams.Add("postingDate", postingDate);
             queryParams.Add("mediaType", EnumHelper.GetDescription(mediaType));
 
@@ -130,9 +130,8 @@ namespace PeltaLio.Shared.Services.Mulesoft.Proxies.DocsImages
             {
                 { "documentType", statement.Type },
             };
-            // ToShortDateString uses the current culture, so the date format sent depends on
-            // device settings.
-            queryParams.Add("documentDate", statement.Date.ToShortDateString());
+            // The date is sent in en-US short form (M/d/yyyy), whatever the app language.
+            queryParams.Add("documentDate", statement.Date.ToString("d", new CultureInfo("en-US")));
 
             GetStatementDataResponse response = await GetAsync<GetStatementDataResponse>(path, queryParams, timeout);
 
