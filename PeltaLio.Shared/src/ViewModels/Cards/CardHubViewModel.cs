@@ -20,6 +20,7 @@ using PeltaLio.Shared.Providers.Syvaren;
 using PeltaLio.Shared.Resources;
 using PeltaLio.Shared.Services.Contracts;
 using PeltaLio.Shared.ViewModels.Accounts;
+using PeltaLio.Shared.ViewModels.Payments;
 using Syvaren;
 using TalreRex.Enums;
 using TalreRex.Helpers;
@@ -700,14 +701,14 @@ namespace PeltaLio.Shared.ViewModels.Cards
                     IsBackButtonaAction = true;
                     break;
                 case CardHubConvenienceId.Payments:
-                    // Payments only sets the back flag and checks availability. When the module is
-                    // unavailable, CheckModuleAvailability shows the alert. When the feature flag
-                    // is off, nothing happens.
+                    // Payments opens the payments landing page when the module is available. When
+                    // it is unavailable, CheckModuleAvailability shows the alert. When the feature
+                    // flag is off, nothing happens.
                     if (_configurationProvider.IsFeatureAvailable(Feature.CreditCardPayments))
                     {
                         IsBackButtonaAction = true;
                         if (CheckModuleAvailability())
-                            break;
+                            await _navigationProvider.PushToAsync<CreditCardPaymentsLandingViewModel, CardHubCard>(CurrentCard);
                     }
                     break;
                 case CardHubConvenienceId.DigitalWallet:
