@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using BankStandIn;
 using PeltaLio.Device;
 using Xamarin.Essentials;
@@ -55,9 +56,9 @@ namespace PeltaLio.Tests
     /// <summary>The customer clarity flag on, as the bank's configuration has it.</summary>
     public class DepositsTests : DepositPhoneTest
     {
-        static readonly string OwnBank = BankServer.Start().BaseUrl;
+        static readonly BankServer OwnBank = BankServer.Start();
 
-        public DepositsTests() : base(OwnBank) { }
+        public DepositsTests() : base(OwnBank.BaseUrl) { }
 
         [Fact]
         public void F1_DepositACheckForTonight()
@@ -68,8 +69,14 @@ namespace PeltaLio.Tests
             Screen.Do("tap Close");
             Fill("250", "Deposit_MakeADeposit_AvailableTonight");
             Press("Deposit_MakeADeposit_Continue");
-            Assert.Contains("$250.00", TakePictures());
+            Press("Deposit_CheckFront");
+            Assert.Contains(Text("Deposit_CheckImageReview_UseThisImage"), Press("Deposit_CheckFront"));
+            Screen.Do("back");
+            Press("Deposit_CheckBack");
+            Assert.Contains("$250.00", Press("Deposit_CheckImage_Continue"));
             var screen = Press("Deposit_ReviewDeposit_MakeDeposit");
+            var front = OwnBank.Bank.Data.Users.First(u => u.UserId == "jmorgan").Deposits.Last().Front;
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes("check_front.jpg")), OwnBank.Bank.Data.Images[front]);
             Assert.Contains(Text("Deposit_Confirmation_CompletedStatus"), screen);
             Assert.Contains("Everyday Checking x7731", screen);
             Assert.Contains("$250.00", screen);

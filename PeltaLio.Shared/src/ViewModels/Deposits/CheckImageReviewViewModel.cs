@@ -49,8 +49,7 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             RetakeImageCommand = CreateCommand(RetakeImage, true);
             UseThisImageCommand = CreateCommand(UseThisImage, true);
 
-            // Subscribed for the life of the instance. Only UseThisImage unsubscribes, so leaving
-            // any other way keeps this handler attached to the provider.
+            // Subscribed for the life of the instance; UseThisImage and Dispose unsubscribe.
             _depositPhotoProvider.ImageCaptured += ImageCaptured;
         }
 
@@ -153,6 +152,16 @@ namespace PeltaLio.Shared.ViewModels.Deposits
             _depositPhotoProvider.ImageCaptured -= ImageCaptured;
             // Not awaited: navigation runs on after this method returns.
             _navigationProvider.RemoveLastFromBackStackAsync();
+        }
+
+        /// <summary>
+        /// Unsubscribing stops later captures for the other side from overwriting this one after
+        /// the page is gone.
+        /// </summary>
+        public override void Dispose()
+        {
+            _depositPhotoProvider.ImageCaptured -= ImageCaptured;
+            base.Dispose();
         }
 
         private void RetakeImage()

@@ -1,5 +1,6 @@
 using PeltaLio.Shared.Providers;
 using PeltaLio.Shared.Styles.Theme1;
+using PeltaLio.Shared.ViewModels.Deposits;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -11,6 +12,24 @@ namespace PeltaLio.Shared.Views.Deposits
         public CheckImageReviewPage()
         {
             InitializeComponent();
+            // Back pops the page without the navigation provider, so the model is disposed on
+            // Popped, as CheckImagePage does.
+            if (CurrentNavigationPage != null)
+            {
+                CurrentNavigationPage.Popped += CurrentNavigationPage_Popped;
+            }
+        }
+
+        private void CurrentNavigationPage_Popped(object sender, NavigationEventArgs e)
+        {
+            if (e.Page.BindingContext == BindingContext)
+            {
+                CurrentNavigationPage.Popped -= CurrentNavigationPage_Popped;
+                if (BindingContext is CheckImageReviewViewModel model)
+                {
+                    model.Dispose();
+                }
+            }
         }
 
         /// <summary>
